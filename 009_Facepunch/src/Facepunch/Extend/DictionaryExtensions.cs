@@ -1,0 +1,52 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Facepunch.Extend
+{
+	public static class DictionaryExtensions
+	{
+		private static readonly nint NativeMethodInfoPtr_GetOrCreate_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0;
+
+		private static readonly nint NativeMethodInfoPtr_GetOrCreatePooled_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0;
+
+		private static readonly nint NativeMethodInfoPtr_Clone_Public_Static_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
+
+		/// <summary>
+		/// Forwards to the native Clone for this TKey and TValue pair. The pointer comes from the
+		/// per-type store, not from the non-generic field above.
+		/// </summary>
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1252369, XrefRangeEnd = 1252388, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe static Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> Clone<TKey, TValue>(this Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue> dict)
+		{
+			IntPtr val2 = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(dict);
+			// The call is static, so the instance pointer is zero. val2 receives any native
+			// exception.
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Clone_Public_Static_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>.Pointer, IntPtr.Zero, (void**)args, ref val2);
+			// Checked before the result is read, so a native exception surfaces as a managed one.
+			Il2CppException.RaiseExceptionIfNecessary(val2);
+			IntPtr num = val;
+			// A zero result comes back as null.
+			return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>>(num) : null;
+		}
+
+		private sealed class MethodInfoStoreGeneric_GetOrCreate_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0<TKey, TValue>
+		{
+			internal static nint Pointer;
+		}
+
+		private sealed class MethodInfoStoreGeneric_GetOrCreatePooled_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0<TKey, TValue>
+		{
+			internal static nint Pointer;
+		}
+
+		private sealed class MethodInfoStoreGeneric_Clone_Public_Static_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0<TKey, TValue>
+		{
+			internal static nint Pointer;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+namespace Facepunch.Extend;
+
+public static class NumberExtensions
+{
+	private static readonly nint NativeMethodInfoPtr_FormatBytes_Public_Static_String_T_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_Clamp_Public_Static_T_T_T_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_FormatSeconds_Public_Static_String_UInt64_0;
+
+	private static readonly nint NativeMethodInfoPtr_FormatSeconds_Public_Static_String_Int64_0;
+
+	private static readonly nint NativeMethodInfoPtr_FormatSecondsLong_Public_Static_String_UInt64_0;
+
+	private static readonly nint NativeMethodInfoPtr_FormatSecondsLong_Public_Static_String_Int64_0;
+
+	private static readonly nint NativeMethodInfoPtr_FormatNumberShort_Public_Static_String_UInt64_0;
+
+	private static readonly nint NativeMethodInfoPtr_FormatNumberShort_Public_Static_String_Int64_0;
+
+	private static readonly nint NativeMethodInfoPtr_FormatDistance_Public_Static_String_Single_0;
+
+	/// <summary>
+	/// Static fields in a generic class exist once per closed type argument, so every T keeps its
+	/// own native method pointer.
+	/// </summary>
+	private sealed class MethodInfoStoreGeneric_FormatBytes_Public_Static_String_T_Boolean_0<T>
+	{
+		internal static nint Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Clamp_Public_Static_T_T_T_T_0<T>
+	{
+		internal static nint Pointer;
+	}
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Reflection;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using UnityEngine;
+using UnityEngine.Bindings;
+
+#if NET6_0_OR_GREATER
+using System.Runtime.CompilerServices;
+#endif
+
+
+namespace Facepunch
+{
+    public static class ComponentExtensions
+    {
+        #region Duplicate
+        private static readonly nint NativeMethodInfoPtr_Duplicate_Public_Static_T_T_0;
+
+        private sealed class MethodInfoStoreGeneric_Duplicate_Public_Static_T_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        private static readonly nint NativeMethodInfoPtr_Duplicate_Public_Static_Il2CppArrayBase_1_T_T_Int32_Boolean_0;
+
+        private sealed class MethodInfoStoreGeneric_Duplicate_Public_Static_Il2CppArrayBase_1_T_T_Int32_Boolean_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+
+        #endregion
+
+
+        #region SetActive
+        private static readonly nint NativeMethodInfoPtr_SetActive_Public_Static_Void_T_Boolean_0;
+
+        private sealed class MethodInfoStoreGeneric_SetActive_Public_Static_Void_T_Boolean_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+        #endregion
+
+
+        #region WorldToRectTransform
+        private static readonly nint NativeMethodInfoPtr_WorldToRectTransform_Public_Static_Vector2_T_Vector2_0;
+
+        private sealed class MethodInfoStoreGeneric_WorldToRectTransform_Public_Static_Vector2_T_Vector2_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+        #endregion
+
+
+        #region GetWorldRect
+
+        private static readonly nint NativeMethodInfoPtr_GetWorldRect_Public_Static_Rect_T_0;
+
+        private sealed class MethodInfoStoreGeneric_GetWorldRect_Public_Static_Rect_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+        #endregion
+
+
+        #region GetComponent
+
+        private static readonly nint NativeMethodInfoPtr_GetComponent_Public_Static_Boolean_T_byref_U_0;
+
+        private sealed class MethodInfoStoreGeneric_GetComponent_Public_Static_Boolean_T_byref_U_0<T, U>
+        {
+            internal static IntPtr Pointer;
+        }
+        #endregion
+
+        #region GetComponentInParent
+
+        private static readonly nint NativeMethodInfoPtr_GetComponentInParent_Public_Static_Boolean_T_byref_U_0;
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInParent_Public_Static_Boolean_T_byref_U_0<T, U>
+        {
+            internal static IntPtr Pointer;
+        }
+        #endregion
+
+        #region GetComponentInChildren
+
+        private static readonly nint NativeMethodInfoPtr_GetComponentInChildren_Public_Static_Boolean_T_byref_U_0;
+
+        private sealed class MethodInfoStoreGeneric_GetComponentInChildren_Public_Static_Boolean_T_byref_U_0<T, U>
+        {
+            internal static IntPtr Pointer;
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,39 @@
+namespace Il2CppI18N.Rare
+{
+	/// <summary>
+	/// Native ENCibm1025 object that shares the CP21025 table and ToChars through inheritance.
+	/// </summary>
+	[global::System.Serializable]
+	public class ENCibm1025 : global::Il2CppI18N.Rare.CP21025
+	{
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1136110, XrefRangeEnd = 1136122, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe ENCibm1025()
+			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ENCibm1025>.NativeClassPtr))
+		{
+			global::System.IntPtr exceptionPtr = default(global::System.IntPtr);
+			global::System.IntPtr* args = null;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppI18N.Rare.ENCibm1025.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+			// Rethrows any native constructor failure as a managed exception.
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		}
+
+		static ENCibm1025()
+		{
+			// The class pointer must be set before class init and the method lookup that read it.
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppI18N.Rare.ENCibm1025>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("I18N.Rare.dll", "I18N.Rare", "ENCibm1025");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppI18N.Rare.ENCibm1025>.NativeClassPtr);
+			global::Il2CppI18N.Rare.ENCibm1025.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppI18N.Rare.ENCibm1025>.NativeClassPtr, 100663408);
+		}
+
+		/// <summary>
+		/// Wraps an existing native pointer and skips the native constructor.
+		/// </summary>
+		public ENCibm1025(global::System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}

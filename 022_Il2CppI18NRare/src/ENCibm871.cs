@@ -1,0 +1,39 @@
+namespace Il2CppI18N.Rare
+{
+	/// <summary>
+	/// Native ENCibm871 object that shares the CP20871 table and ToChars through inheritance.
+	/// </summary>
+	[global::System.Serializable]
+	public class ENCibm871 : global::Il2CppI18N.Rare.CP20871
+	{
+		private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1135941, XrefRangeEnd = 1135953, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe ENCibm871()
+			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ENCibm871>.NativeClassPtr))
+		{
+			global::System.IntPtr exceptionPtr = default(global::System.IntPtr);
+			global::System.IntPtr* args = null;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppI18N.Rare.ENCibm871.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+			// Rethrows any native constructor failure as a managed exception.
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		}
+
+		static ENCibm871()
+		{
+			// The class pointer must be set before class init and the method lookup that read it.
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppI18N.Rare.ENCibm871>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("I18N.Rare.dll", "I18N.Rare", "ENCibm871");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppI18N.Rare.ENCibm871>.NativeClassPtr);
+			global::Il2CppI18N.Rare.ENCibm871.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppI18N.Rare.ENCibm871>.NativeClassPtr, 100663404);
+		}
+
+		/// <summary>
+		/// Wraps an existing native pointer and skips the native constructor.
+		/// </summary>
+		public ENCibm871(global::System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+}

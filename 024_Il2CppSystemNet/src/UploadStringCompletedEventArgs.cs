@@ -1,0 +1,31 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppSystem;
+using Il2CppSystem.Net;
+
+#nullable enable
+namespace Il2CppSystem.Net
+{
+    /// <summary>
+    /// Managed view of the native UploadStringCompletedEventArgs. It adds nothing beyond its base
+    /// class.
+    /// </summary>
+    public class UploadStringCompletedEventArgs : Il2CppSystem.ComponentModel.AsyncCompletedEventArgs
+    {
+        static UploadStringCompletedEventArgs()
+        {
+            Il2CppClassPointerStore<UploadStringCompletedEventArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Net", "UploadStringCompletedEventArgs");
+            // The native class is initialized once, before instances are used.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UploadStringCompletedEventArgs>.NativeClassPtr);
+        }
+
+        public UploadStringCompletedEventArgs(nint pointer)
+            : base(pointer)
+        {
+        }
+    }
+}

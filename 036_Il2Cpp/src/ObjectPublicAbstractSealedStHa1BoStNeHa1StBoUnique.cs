@@ -1,0 +1,30 @@
+/*
+ * Exposes a native static boolean of a nested runtime class as a read-only managed property,
+ * reading it through the native runtime on every access.
+ */
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.Attributes;
+using Il2CppSystem.Collections;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+public abstract partial class ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique : Il2CppSystem.Object
+{
+    public abstract partial class ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique : Il2CppSystem.Object
+    {
+        public ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique(IntPtr pointer) : base(pointer) { }
+
+        public static unsafe bool field_Public_Static_Boolean_0 {
+            get
+            {
+                bool value;
+                // Copies the current native value into the stack local; nothing is cached, so each
+                // read sees later native changes.
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_field_Public_Static_Boolean_0, (void*)&value);
+                return value;
+            }
+        }
+    }
+}
