@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.Transform of UnityEngine.CoreModule.dll: a proxy on the stand-in runtime with only the members that the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace UnityEngine
+{
+    public class Transform : UnityEngine.Component
+    {
+        static Transform()
+        {
+            Il2CppClassPointerStore<Transform>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Transform");
+        }
+
+        public Transform(IntPtr pointer) : base(pointer) { }
+    }
+}
