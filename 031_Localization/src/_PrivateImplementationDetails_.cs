@@ -16,10 +16,10 @@ using Il2CppInterop.Runtime.Attributes;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
 	/// <summary>
-	/// Opaque struct with no managed fields; only its native class pointer is set, and the native
-	/// blob size is given in the type name.
+	/// Opaque struct with no managed fields; only its native class pointer is set, and its size is
+	/// the native blob size that the type name gives.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 108)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=108")]
 	public struct ValueTypeNPrivateSealed1
 	{
@@ -29,7 +29,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 68)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=68")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -52,8 +52,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		get
 		{
 			ValueTypeNPrivateSealed1 result = default(ValueTypeNPrivateSealed1);
-			// The managed struct has no declared size, so only the native field type sets how many
-			// bytes this copy writes.
+			// The native field type sets how many bytes this copy writes: the struct's declared size.
 			IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_71E51B66AE7FF1C9004919B50A642F958C9B8A2E0E0509A13E746832280750B9, &result);
 			return result;
 		}
