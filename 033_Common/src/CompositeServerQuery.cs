@@ -98,6 +98,17 @@ public sealed class CompositeServerQuery : Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe Task RunQueryAsync(double timeoutInSeconds)
+	{
+		nint* args = stackalloc nint[1];
+		// A value-type argument is passed as the address of the value.
+		args[0] = (nint)(&timeoutInSeconds);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunQueryAsync_Public_Virtual_Final_New_Task_Double_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Task>(intPtr);
+	}
+
 	static CompositeServerQuery()
 	{
 		// The class pointer must be stored before any field or method lookup below, because every

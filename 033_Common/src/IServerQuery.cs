@@ -66,6 +66,19 @@ public class IServerQuery : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe virtual global::Il2CppSystem.Threading.Tasks.Task RunQueryAsync(double timeoutInSeconds)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		// A value-type argument is passed as the address of the value.
+		*ptr = (IntPtr)(&timeoutInSeconds);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunQueryAsync_Public_Abstract_Virtual_New_Task_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(intPtr);
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_get_Servers_Public_Abstract_Virtual_New_get_IReadOnlyList_1_ServerInfo_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_add_OnServerFound_Public_Abstract_Virtual_New_add_Void_Action_1_ServerInfo_0;
@@ -74,9 +87,6 @@ public class IServerQuery : Il2CppObjectBase
 
 	private static readonly IntPtr NativeMethodInfoPtr_AddFilter_Public_Abstract_Virtual_New_Void_String_String_0;
 
-	/// <summary>
-	/// Resolved at startup, though no wrapper method here calls it.
-	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_RunQueryAsync_Public_Abstract_Virtual_New_Task_Double_0;
 
 	static IServerQuery()
