@@ -14,6 +14,17 @@ public static class PlayerItemExtensions
     private static readonly IntPtr NativeMethodInfoPtr_GetDefinition_Public_Static_IPlayerItemDefinition_IPlayerItem_0;
 
     /// <summary>
+    /// A static class can't be a type argument, so the class pointer stays local and the method is
+    /// found by name.
+    /// </summary>
+    static PlayerItemExtensions()
+    {
+        IntPtr classPointer = IL2CPP.GetIl2CppClass("Rust.Platform.dll", "", "PlayerItemExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPointer);
+        PlayerItemExtensions.NativeMethodInfoPtr_GetDefinition_Public_Static_IPlayerItemDefinition_IPlayerItem_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetDefinition", "IPlayerItemDefinition", "IPlayerItem");
+    }
+
+    /// <summary>
     /// Returns the definition the native code finds for item, or null when it returns a zero
     /// pointer.
     /// </summary>

@@ -14,6 +14,17 @@ using System;
  public static class ServerInfoExtensions
  {
      private static readonly IntPtr NativeMethodInfoPtr_QueryRulesAsync_Public_Static_Task_1_Dictionary_2_String_String_ServerInfo_0;
+
+    /// <summary>
+    /// A static class can't be a type argument, so the class pointer stays local and the method is
+    /// found by name.
+    /// </summary>
+    static ServerInfoExtensions()
+    {
+        IntPtr classPointer = IL2CPP.GetIl2CppClass("Rust.Platform.dll", "", "ServerInfoExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPointer);
+        ServerInfoExtensions.NativeMethodInfoPtr_QueryRulesAsync_Public_Static_Task_1_Dictionary_2_String_String_ServerInfo_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "QueryRulesAsync", "System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<System.String,System.String>>", "ServerInfo");
+    }
  
      /// <summary>
      /// Starts the native rules query and returns its task; the task is null only if the native
@@ -89,6 +100,21 @@ using System;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(ServerInfoExtensions._QueryRulesAsync_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// The outer class is looked up again by name, since a static class has no pointer store.
+        /// </summary>
+        static _QueryRulesAsync_d__0()
+        {
+            Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Rust.Platform.dll", "", "ServerInfoExtensions"), "<QueryRulesAsync>d__0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr);
+            ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr, "<>1__state");
+            ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr, "<>t__builder");
+            ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr_server = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr, "server");
+            ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr, "<>u__1");
+            ServerInfoExtensions._QueryRulesAsync_d__0.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr, false, "MoveNext", "System.Void");
+            ServerInfoExtensions._QueryRulesAsync_d__0.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ServerInfoExtensions._QueryRulesAsync_d__0>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
         }
 
         public _QueryRulesAsync_d__0(IntPtr pointer)

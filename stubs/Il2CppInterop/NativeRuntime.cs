@@ -59,6 +59,7 @@ namespace Il2CppInterop.Runtime
             public int Offset = -1;
             public IntPtr StaticData;
             public int Size;
+            public bool Reference;
         }
 
         internal sealed class MethodInfo
@@ -301,6 +302,7 @@ namespace Il2CppInterop.Runtime
                 Type t = m.Name.StartsWith("get_", StringComparison.Ordinal) ? m.ReturnType
                     : m.Name.StartsWith("set_", StringComparison.Ordinal) ? m.GetParameters()[^1].ParameterType : null;
                 if (t != null && !t.ContainsGenericParameters) size = t.IsValueType ? ManagedSize(t) : IntPtr.Size;
+                f.Reference = t != null && !t.IsValueType;
             }
             if (size == 0)
             {
@@ -320,13 +322,15 @@ namespace Il2CppInterop.Runtime
             Buffer.MemoryCopy((void*)f.StaticData, value, size, size);
         }
 
+        /// <summary>As in IL2CPP, a reference field is given the object pointer itself, a value field the value's address.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void StaticSet(IntPtr field, void* value)
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
             lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
-            Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
+            if (f.Reference) *(IntPtr*)f.StaticData = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
