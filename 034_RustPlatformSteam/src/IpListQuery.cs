@@ -707,4 +707,17 @@ public class IpListQuery : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFilter_Public_Virtual_Final_New_Void_String_String_0, thisPtr, (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	[CallerCount(0)]
+	public virtual unsafe Il2CppSystem.Threading.Tasks.Task RunQueryAsync(double timeoutSeconds)
+	{
+		nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// A value-type argument is passed as the address of the value.
+		nint* arguments = stackalloc nint[1];
+		arguments[0] = (nint)(&timeoutSeconds);
+		nint exception = 0;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunQueryAsync_Public_Virtual_Final_New_Task_Double_0, thisPtr, (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return (result == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+	}
 }

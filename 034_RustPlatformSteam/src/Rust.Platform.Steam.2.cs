@@ -16,6 +16,20 @@ public partial class SteamPlatform : Il2CppSystem.Object
 {
 	public sealed partial class _LoadAvatarFromSteamAsync_d__1 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+		private static readonly IntPtr NativeFieldInfoPtr_userId;
+
+		private static readonly IntPtr NativeFieldInfoPtr_texture;
+
+		private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 		static _LoadAvatarFromSteamAsync_d__1()
 		{
 			// Field and method handles are resolved once, by name and metadata token, when the

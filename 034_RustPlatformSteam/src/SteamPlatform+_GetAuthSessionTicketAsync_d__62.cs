@@ -15,6 +15,32 @@ namespace Rust.Platform.Steam
 	{
 		public sealed partial class _GetAuthSessionTicketAsync_d__62 : Il2CppSystem.ValueType
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+			private static readonly IntPtr NativeFieldInfoPtr_address;
+
+			private static readonly IntPtr NativeFieldInfoPtr_port;
+
+			private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+			static _GetAuthSessionTicketAsync_d__62()
+			{
+				Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__62>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<GetAuthSessionTicketAsync>d__62");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__62>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__62>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__62>.NativeClassPtr, "<>t__builder");
+				NativeFieldInfoPtr_address = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__62>.NativeClassPtr, "address");
+				NativeFieldInfoPtr_port = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__62>.NativeClassPtr, "port");
+				NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetAuthSessionTicketAsync_d__62>.NativeClassPtr, "<>u__1");
+			}
+
+			public _GetAuthSessionTicketAsync_d__62(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			public unsafe int __1__state
 			{
 				get

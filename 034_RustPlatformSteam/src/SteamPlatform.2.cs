@@ -41,6 +41,34 @@ public partial class SteamPlatform : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeMethodInfoPtr__GetItemDefinitionsWithPrices_b__30_0_Internal_IPlayerItemDefinition_InventoryDef_0;
 
+		/// <summary>
+		/// The nested class is found through the outer class handle; the methods are found by name,
+		/// as their metadata tokens are not known here.
+		/// </summary>
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__7_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__7_0");
+			NativeFieldInfoPtr___9__22_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__22_0");
+			NativeFieldInfoPtr___9__29_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__29_0");
+			NativeFieldInfoPtr___9__30_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__30_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__Initialize_b__7_0_Internal_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<Initialize>b__7_0", "System.Void", "System.Exception");
+			NativeMethodInfoPtr__OnDefinitionsUpdated_b__22_0_Internal_SteamItemDefinition_InventoryDef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnDefinitionsUpdated>b__22_0", "Rust.Platform.Steam.SteamItemDefinition", "Steamworks.InventoryDef");
+			NativeMethodInfoPtr__CraftItem_b__29_0_Internal_InventoryItem_SteamItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CraftItem>b__29_0", "Steamworks.InventoryItem", "Rust.Platform.Steam.SteamItem");
+			NativeMethodInfoPtr__GetItemDefinitionsWithPrices_b__30_0_Internal_IPlayerItemDefinition_InventoryDef_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetItemDefinitionsWithPrices>b__30_0", "IPlayerItemDefinition", "Steamworks.InventoryDef");
+		}
+
+		/// <summary>
+		/// Wraps an existing native object; no native constructor runs here.
+		/// </summary>
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		[CachedScanResults(RefRangeStart = 222, RefRangeEnd = 1784, XrefRangeStart = 222, XrefRangeEnd = 1784, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(1562)]
 		public unsafe __c()

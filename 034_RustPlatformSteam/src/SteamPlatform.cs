@@ -238,4 +238,138 @@ public partial class SteamPlatform : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	/// <summary>
+	/// Handles to the native fields and methods of this class, resolved once in the static
+	/// constructor and read by the members in every piece of this class.
+	/// </summary>
+	private static readonly IntPtr NativeFieldInfoPtr__avatars;
+	private static readonly IntPtr NativeFieldInfoPtr__hooks;
+	private static readonly IntPtr NativeFieldInfoPtr__initialized;
+	private static readonly IntPtr NativeFieldInfoPtr__dlcCache;
+	private static readonly IntPtr NativeFieldInfoPtr__workshopCache;
+	private static readonly IntPtr NativeFieldInfoPtr__ItemDefinitions_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Items_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr_confiscatedLoop;
+	private static readonly IntPtr NativeFieldInfoPtr__playerCache;
+	private static readonly IntPtr NativeFieldInfoPtr__UserId_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__UserName_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Country_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Language_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Version_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__Branch_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__achievements;
+	private static readonly IntPtr NativeMethodInfoPtr_ConfiscatedItems_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_InventoryDropAsync_Private_Task_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_UserId_Public_Virtual_Final_New_get_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_UserName_Public_Virtual_Final_New_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_UserName_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Country_Public_Virtual_Final_New_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Country_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Language_Public_Virtual_Final_New_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Language_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Version_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Branch_Public_Virtual_Final_New_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Branch_Private_set_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAuthTicketForWebApi_Public_Virtual_Final_New_IAuthTicket_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAuthTicketForWebApiAsync_Public_Virtual_Final_New_Task_1_IAuthTicket_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Friends_Public_Virtual_Final_New_get_IEnumerable_1_IPlayerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FilterGeneric_Public_Virtual_Final_New_String_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClearRichPresence_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetRichPresence_Public_Virtual_Final_New_String_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetRichPresence_Public_Virtual_Final_New_Void_String_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateServerQuery_Public_Virtual_Final_New_IServerQuery_IEnumerable_1_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddServerToHistory_Public_Virtual_Final_New_Void_ServerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveServerFromHistory_Public_Virtual_Final_New_Void_ServerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_FavoriteServers_Public_Virtual_Final_New_get_IReadOnlyList_1_ServerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddServerToFavorites_Public_Virtual_Final_New_Void_ServerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveServerFromFavorites_Public_Virtual_Final_New_Void_ServerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ToPlatformServer_Internal_Static_ServerInfo_ServerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ToSteamServer_Internal_Static_ServerInfo_ServerInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAchievement_Public_Virtual_Final_New_IAchievement_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RequestCurrentStats_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetGlobalStatInt_Public_Virtual_Final_New_Int64_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlayerStatInt_Public_Virtual_Final_New_Int64_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetGlobalStatFloat_Public_Virtual_Final_New_Double_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlayerStatFloat_Public_Virtual_Final_New_Double_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_OptimalSampleRate_Public_Virtual_Final_New_get_UInt32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_VoiceRecord_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_HasVoiceData_Public_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetCompressedVoiceData_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DecompressVoiceData_Public_Virtual_Final_New_Int32_Il2CppStructArray_1_Byte_MemoryStream_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	/// <summary>
+	/// The class handle comes first: every field and method lookup below is made on it. The
+	/// methods are found by name and parameter types, as their metadata tokens are not known here.
+	/// </summary>
+	static SteamPlatform()
+	{
+		Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Platform.Steam.dll", "Rust.Platform.Steam", "SteamPlatform");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr);
+		NativeFieldInfoPtr__avatars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "_avatars");
+		NativeFieldInfoPtr__hooks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "_hooks");
+		NativeFieldInfoPtr__initialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "_initialized");
+		NativeFieldInfoPtr__dlcCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "_dlcCache");
+		NativeFieldInfoPtr__workshopCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "_workshopCache");
+		NativeFieldInfoPtr__ItemDefinitions_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<ItemDefinitions>k__BackingField");
+		NativeFieldInfoPtr__Items_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<Items>k__BackingField");
+		NativeFieldInfoPtr_confiscatedLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "confiscatedLoop");
+		NativeFieldInfoPtr__playerCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "_playerCache");
+		NativeFieldInfoPtr__UserId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<UserId>k__BackingField");
+		NativeFieldInfoPtr__UserName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<UserName>k__BackingField");
+		NativeFieldInfoPtr__Country_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<Country>k__BackingField");
+		NativeFieldInfoPtr__Language_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<Language>k__BackingField");
+		NativeFieldInfoPtr__Version_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<Version>k__BackingField");
+		NativeFieldInfoPtr__Branch_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "<Branch>k__BackingField");
+		NativeFieldInfoPtr__achievements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, "_achievements");
+		NativeMethodInfoPtr_ConfiscatedItems_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "ConfiscatedItems", "System.Void");
+		NativeMethodInfoPtr_InventoryDropAsync_Private_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "InventoryDropAsync", "System.Threading.Tasks.Task");
+		NativeMethodInfoPtr_get_UserId_Public_Virtual_Final_New_get_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_UserId", "System.UInt64");
+		NativeMethodInfoPtr_get_UserName_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_UserName", "System.String");
+		NativeMethodInfoPtr_set_UserName_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "set_UserName", "System.Void", "System.String");
+		NativeMethodInfoPtr_get_Country_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_Country", "System.String");
+		NativeMethodInfoPtr_set_Country_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "set_Country", "System.Void", "System.String");
+		NativeMethodInfoPtr_get_Language_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_Language", "System.String");
+		NativeMethodInfoPtr_set_Language_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "set_Language", "System.Void", "System.String");
+		NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_Version", "System.String");
+		NativeMethodInfoPtr_set_Version_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "set_Version", "System.Void", "System.String");
+		NativeMethodInfoPtr_get_Branch_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_Branch", "System.String");
+		NativeMethodInfoPtr_set_Branch_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "set_Branch", "System.Void", "System.String");
+		NativeMethodInfoPtr_GetAuthTicketForWebApi_Public_Virtual_Final_New_IAuthTicket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetAuthTicketForWebApi", "IAuthTicket");
+		NativeMethodInfoPtr_GetAuthTicketForWebApiAsync_Public_Virtual_Final_New_Task_1_IAuthTicket_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetAuthTicketForWebApiAsync", "System.Threading.Tasks.Task<IAuthTicket>");
+		NativeMethodInfoPtr_get_Friends_Public_Virtual_Final_New_get_IEnumerable_1_IPlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_Friends", "System.Collections.Generic.IEnumerable<IPlayerInfo>");
+		NativeMethodInfoPtr_FilterGeneric_Public_Virtual_Final_New_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "FilterGeneric", "System.String", "System.String");
+		NativeMethodInfoPtr_ClearRichPresence_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "ClearRichPresence", "System.Void");
+		NativeMethodInfoPtr_GetRichPresence_Public_Virtual_Final_New_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetRichPresence", "System.String", "System.String");
+		NativeMethodInfoPtr_SetRichPresence_Public_Virtual_Final_New_Void_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "SetRichPresence", "System.Void", "System.String", "System.String");
+		NativeMethodInfoPtr_CreateServerQuery_Public_Virtual_Final_New_IServerQuery_IEnumerable_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "CreateServerQuery", "IServerQuery", "System.Collections.Generic.IEnumerable<System.String>");
+		NativeMethodInfoPtr_AddServerToHistory_Public_Virtual_Final_New_Void_ServerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "AddServerToHistory", "System.Void", "ServerInfo");
+		NativeMethodInfoPtr_RemoveServerFromHistory_Public_Virtual_Final_New_Void_ServerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "RemoveServerFromHistory", "System.Void", "ServerInfo");
+		NativeMethodInfoPtr_get_FavoriteServers_Public_Virtual_Final_New_get_IReadOnlyList_1_ServerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_FavoriteServers", "System.Collections.Generic.IReadOnlyList<ServerInfo>");
+		NativeMethodInfoPtr_AddServerToFavorites_Public_Virtual_Final_New_Void_ServerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "AddServerToFavorites", "System.Void", "ServerInfo");
+		NativeMethodInfoPtr_RemoveServerFromFavorites_Public_Virtual_Final_New_Void_ServerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "RemoveServerFromFavorites", "System.Void", "ServerInfo");
+		NativeMethodInfoPtr_ToPlatformServer_Internal_Static_ServerInfo_ServerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "ToPlatformServer", "ServerInfo", "Steamworks.Data.ServerInfo");
+		NativeMethodInfoPtr_ToSteamServer_Internal_Static_ServerInfo_ServerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "ToSteamServer", "Steamworks.Data.ServerInfo", "ServerInfo");
+		NativeMethodInfoPtr_GetAchievement_Public_Virtual_Final_New_IAchievement_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetAchievement", "IAchievement", "System.String");
+		NativeMethodInfoPtr_RequestCurrentStats_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "RequestCurrentStats", "System.Void");
+		NativeMethodInfoPtr_GetGlobalStatInt_Public_Virtual_Final_New_Int64_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetGlobalStatInt", "System.Int64", "System.String");
+		NativeMethodInfoPtr_GetPlayerStatInt_Public_Virtual_Final_New_Int64_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetPlayerStatInt", "System.Int64", "System.String");
+		NativeMethodInfoPtr_GetGlobalStatFloat_Public_Virtual_Final_New_Double_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetGlobalStatFloat", "System.Double", "System.String");
+		NativeMethodInfoPtr_GetPlayerStatFloat_Public_Virtual_Final_New_Double_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetPlayerStatFloat", "System.Double", "System.String");
+		NativeMethodInfoPtr_get_OptimalSampleRate_Public_Virtual_Final_New_get_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_OptimalSampleRate", "System.UInt32");
+		NativeMethodInfoPtr_get_VoiceRecord_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_VoiceRecord", "System.Boolean");
+		NativeMethodInfoPtr_get_HasVoiceData_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "get_HasVoiceData", "System.Boolean");
+		NativeMethodInfoPtr_GetCompressedVoiceData_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "GetCompressedVoiceData", "System.Byte[]");
+		NativeMethodInfoPtr_DecompressVoiceData_Public_Virtual_Final_New_Int32_Il2CppStructArray_1_Byte_MemoryStream_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, "DecompressVoiceData", "System.Int32", "System.Byte[]", "System.IO.MemoryStream");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SteamPlatform>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object; no native constructor runs here.
+	/// </summary>
+	public SteamPlatform(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }

@@ -100,7 +100,7 @@ public class SteamServerQuery : Il2CppSystem.Object
 			IntPtr exc;
 			// One argument slot on the stack. A null value becomes a zero pointer, which clears
 			// the native property.
-			void** ptr = (void**)stackalloc IntPtr[1];
+			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Query_Private_set_Void_Base_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -142,7 +142,7 @@ public class SteamServerQuery : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		void** ptr = (void**)stackalloc IntPtr[1];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnServerFound_Public_Virtual_Final_New_add_Void_Action_1_ServerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -155,7 +155,7 @@ public class SteamServerQuery : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		void** ptr = (void**)stackalloc IntPtr[1];
+		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnServerFound_Public_Virtual_Final_New_rem_Void_Action_1_ServerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -179,11 +179,24 @@ public class SteamServerQuery : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		// Two argument slots in parameter order: key first, then value.
-		void** ptr = (void**)stackalloc IntPtr[2];
+		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFilter_Public_Virtual_Final_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual Il2CppSystem.Threading.Tasks.Task RunQueryAsync(double timeoutInSeconds)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc;
+		// A value-type argument is passed as the address of the value.
+		void** ptr = stackalloc void*[1];
+		*ptr = &timeoutInSeconds;
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunQueryAsync_Public_Virtual_Final_New_Task_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(num);
 	}
 
 	static SteamServerQuery()
@@ -450,7 +463,7 @@ public class SteamServerQuery : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			void** ptr = (void**)stackalloc IntPtr[1];
+			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// The receiver is unboxed for the same reason as in MoveNext.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);

@@ -43,10 +43,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Explicit layout with no declared fields: the struct's size and contents exist only on the
-	/// native side.
+	/// Explicit layout with no declared fields: the struct's contents exist only on the native side,
+	/// and its size is the native block's, as its name gives it.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 910)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=910")]
 	public struct StaticArrayInitTypeSize910
 	{
@@ -58,7 +58,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1424)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1424")]
 	public struct StaticArrayInitTypeSize1424
 	{

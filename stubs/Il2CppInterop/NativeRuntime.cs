@@ -318,7 +318,7 @@ namespace Il2CppInterop.Runtime
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
             Buffer.MemoryCopy((void*)f.StaticData, value, size, size);
         }
 
@@ -328,9 +328,9 @@ namespace Il2CppInterop.Runtime
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
             if (f.Reference) *(IntPtr*)f.StaticData = (IntPtr)value;
-            else Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
+            else Buffer.MemoryCopy(value, (void*)f.StaticData, Math.Max(FieldSlot, size), size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

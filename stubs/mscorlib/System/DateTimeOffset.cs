@@ -1,0 +1,14 @@
+// Stand-in for System.DateTimeOffset of mscorlib.dll: a blittable value type with its real fields in their real order.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem
+{
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+    public struct DateTimeOffset
+    {
+        public DateTime m_dateTime;
+        public short m_offsetMinutes;
+    }
+}
