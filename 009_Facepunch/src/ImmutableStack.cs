@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Facepunch;
 
 public class ImmutableStack<T> : IImmutableStack<T>, IEnumerable<T>
 {
@@ -19,7 +20,7 @@ public class ImmutableStack<T> : IImmutableStack<T>, IEnumerable<T>
             return GetEnumerator();
         }
 
-        public int Count
+        public override int Count
         {
             get
             {
@@ -27,12 +28,12 @@ public class ImmutableStack<T> : IImmutableStack<T>, IEnumerable<T>
             }
         }
 
-        public IImmutableStack<T> Pop()
+        public override IImmutableStack<T> Pop()
         {
             throw new InvalidOperationException("The stack is empty.");
         }
 
-        public T Peek()
+        public override T Peek()
         {
             throw new InvalidOperationException("The stack is empty.");
         }
@@ -53,7 +54,7 @@ public class ImmutableStack<T> : IImmutableStack<T>, IEnumerable<T>
         count = tail.Count + 1;
     }
 
-    public virtual int Count
+    public override int Count
     {
         get
         {
@@ -64,12 +65,12 @@ public class ImmutableStack<T> : IImmutableStack<T>, IEnumerable<T>
     /// <summary>
     /// Returns the shared tail and builds nothing new, so popped stacks share their nodes.
     /// </summary>
-    public virtual IImmutableStack<T> Pop()
+    public override IImmutableStack<T> Pop()
     {
         return _tail;
     }
 
-    public virtual T Peek()
+    public override T Peek()
     {
         return _head;
     }

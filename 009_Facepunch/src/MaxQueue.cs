@@ -11,6 +11,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Facepunch;
 using IntPtr = System.IntPtr;
 
 /// <summary>

@@ -72,5 +72,8 @@ namespace Facepunch
         /// </summary>
         public IImmutableStack(IntPtr pointer) : base(pointer) {
         }
+
+        public IImmutableStack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IImmutableStack<T>>.NativeClassPtr)) {
+        }
     }
 }
