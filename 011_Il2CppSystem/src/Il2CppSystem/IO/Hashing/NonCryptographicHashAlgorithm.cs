@@ -104,7 +104,7 @@ namespace Il2CppSystem.IO.Hashing
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint zero = 0;
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(source);
+			*ptr = &source;
 			// Append is abstract in the runtime, so the slot is resolved against the object's
 			// actual class before invoking; calling the base method handle directly would reach no
 			// implementation.
@@ -118,7 +118,7 @@ namespace Il2CppSystem.IO.Hashing
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint zero = 0;
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(destination);
+			*ptr = &destination;
 			// Resolved through the object's virtual table for the same reason as Append: the core
 			// hash writer exists only in concrete subclasses.
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NonCryptographicHashAlgorithm.NativeMethodInfoPtr_GetCurrentHashCore_Protected_Abstract_Virtual_New_Void_Span_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
@@ -227,7 +227,7 @@ namespace Il2CppSystem.IO.Hashing
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint zero = 0;
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(destination);
+			*ptr = &destination;
 			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NonCryptographicHashAlgorithm.NativeMethodInfoPtr_GetCurrentHash_Public_Int32_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Returns the count the native method reports as written into the destination span.
