@@ -291,6 +291,14 @@ namespace Facepunch
 
 		public static event Action<string, bool> RunBind;
 
+		/// <summary>
+		/// Running a bind hands it, with the flag its caller gives, to whoever listens on RunBind.
+		/// </summary>
+		private static void RunBindImpl(string bind, bool flag)
+		{
+			Input.RunBind?.Invoke(bind, flag);
+		}
+
 		public static void Frame()
 		{
 			foreach ( Action action in Input.frameThinks )

@@ -94,6 +94,35 @@ public class Memoized<TResult, TArgs> : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Built from a managed factory, as Facepunch.Input builds it: Get runs the factory once per
+    /// argument and answers from the cache after that.
+    /// </summary>
+    public Memoized(Func<TArgs, TResult> factory) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Memoized<TResult, TArgs>>.NativeClassPtr))
+    {
+        managedFactory = factory;
+    }
+
+    [CallerCount(0)]
+    public unsafe TResult Get(TArgs args)
+    {
+        if (managedFactory != null)
+        {
+            if (!managedCache.TryGetValue(args, out TResult value)) managedCache[args] = value = managedFactory(args);
+            return value;
+        }
+        IntPtr exception = default(IntPtr);
+        void** ptr = stackalloc void*[1];
+        *ptr = args is Il2CppObjectBase o ? (void*)o.Pointer : System.Runtime.CompilerServices.Unsafe.AsPointer(ref args);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(Memoized<TResult, TArgs>.NativeMethodInfoPtr_Get_Public_TResult_TArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
+    }
+
+    private readonly Func<TArgs, TResult>? managedFactory;
+
+    private readonly Dictionary<TArgs, TResult> managedCache = new Dictionary<TArgs, TResult>();
+
+    /// <summary>
     /// Wraps an existing native object without running its constructor.
     /// </summary>
     public Memoized(IntPtr pointer) : base(pointer)
