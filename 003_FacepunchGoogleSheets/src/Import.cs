@@ -12,11 +12,16 @@ namespace Facepunch.GoogleSheets
 {
     public abstract class Import
     {
+		/// <summary>
+		/// Base address of the sheet host; a run that can't reach it points this at another server.
+		/// </summary>
+		public static string BaseUrl = "https://docs.google.com";
+
 		public static T[] FromUrl<T>( string sheetId ) where T : new()
 		{
 			// Columns are split on the quote-comma-quote sequence, so each cell in this CSV output
 			// is expected to be double-quoted.
-			string url = $"https://docs.google.com/spreadsheets/d/{sheetId}/gviz/tq?tqx=out:csv";
+			string url = $"{BaseUrl}/spreadsheets/d/{sheetId}/gviz/tq?tqx=out:csv";
 			string csv;
 
 			using ( var c = new WebClient() )
