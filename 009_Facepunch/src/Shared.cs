@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public static class StringBuilderExtensions
 {
+    static StringBuilderExtensions()
+    {
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "", "StringBuilderExtensions");
+        NativeMethodInfoPtr_QuoteSafe_Public_Static_StringBuilder_StringBuilder_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "QuoteSafe", "");
+    }
+
     private static readonly nint NativeMethodInfoPtr_QuoteSafe_Public_Static_StringBuilder_StringBuilder_String_0;
 
     [CallerCount(2)]

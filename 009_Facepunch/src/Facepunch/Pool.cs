@@ -16,6 +16,26 @@ namespace Facepunch
 	/// </summary>
 	public static class Pool
 	{
+		static Pool()
+		{
+			global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch", "Pool");
+			NativeFieldInfoPtr_Directory = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "Directory");
+			NativeMethodInfoPtr_FreeList_Public_Static_Void_byref_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FreeList", "");
+			NativeMethodInfoPtr_FreeListAndItems_Public_Static_Void_byref_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FreeListAndItems", "");
+			NativeMethodInfoPtr_ClearList_Public_Static_Void_ICollection_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ClearList", "");
+			NativeMethodInfoPtr_FreeMemoryStream_Public_Static_Void_byref_MemoryStream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FreeMemoryStream", "");
+			NativeMethodInfoPtr_Free_Public_Static_Void_byref_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Free", "");
+			NativeMethodInfoPtr_FreeDynamic_Public_Static_Void_byref_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FreeDynamic", "");
+			NativeMethodInfoPtr_FreeInternal_Private_Static_Void_byref_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FreeInternal", "");
+			NativeMethodInfoPtr_Get_Public_Static_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Get", "");
+			NativeMethodInfoPtr_GetList_Public_Static_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetList", "");
+			NativeMethodInfoPtr_ResizeBuffer_Public_Static_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ResizeBuffer", "");
+			NativeMethodInfoPtr_FillBuffer_Public_Static_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FillBuffer", "");
+			NativeMethodInfoPtr_FindCollection_Public_Static_PoolCollection_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindCollection", "");
+			NativeMethodInfoPtr_Clear_Public_Static_Void_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Clear", "");
+			NativeMethodInfoPtr_Contains_Private_Static_Boolean_String_String_CompareOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Contains", "");
+		}
+
 		public unsafe static Il2CppMscorlib.Collections.Concurrent.ConcurrentDictionary<Il2CppMscorlib.Type, Pool.IPoolCollection> Directory
 		{
 			get
@@ -185,6 +205,13 @@ namespace Facepunch
 		/// </summary>
 		public class IPooled : Il2CppObjectBase
 		{
+			static IPooled()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPooled>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch", "Pool"), "IPooled");
+				NativeMethodInfoPtr_EnterPool_Public_Abstract_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPooled>.NativeClassPtr, false, "EnterPool", "");
+				NativeMethodInfoPtr_LeavePool_Public_Abstract_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPooled>.NativeClassPtr, false, "LeavePool", "");
+			}
+
 			[CallerCount(0)]
 			public unsafe virtual void EnterPool()
 			{
@@ -224,6 +251,19 @@ namespace Facepunch
 		/// </summary>
 		public class IPoolCollection : Il2CppObjectBase
 		{
+			static IPoolCollection()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch", "Pool"), "IPoolCollection");
+				NativeMethodInfoPtr_get_ItemsCapacity_Public_Abstract_Virtual_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "get_ItemsCapacity", "");
+				NativeMethodInfoPtr_get_ItemsInStack_Public_Abstract_Virtual_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "get_ItemsInStack", "");
+				NativeMethodInfoPtr_get_ItemsInUse_Public_Abstract_Virtual_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "get_ItemsInUse", "");
+				NativeMethodInfoPtr_get_ItemsCreated_Public_Abstract_Virtual_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "get_ItemsCreated", "");
+				NativeMethodInfoPtr_get_ItemsTaken_Public_Abstract_Virtual_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "get_ItemsTaken", "");
+				NativeMethodInfoPtr_get_ItemsSpilled_Public_Abstract_Virtual_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "get_ItemsSpilled", "");
+				NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "Reset", "");
+				NativeMethodInfoPtr_Add_Public_Abstract_Virtual_New_Void_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IPoolCollection>.NativeClassPtr, false, "Add", "");
+			}
+
 			public unsafe virtual long ItemsCapacity
 			{
 				[CallerCount(0)]
@@ -361,6 +401,38 @@ namespace Facepunch
 		/// </summary>
 		public class PoolCollection<T> : global::Il2CppSystem.Object where T : class, new()
 		{
+			static PoolCollection()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch", "Pool"), "PoolCollection`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				NativeFieldInfoPtr_collectionLock = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "collectionLock");
+				NativeFieldInfoPtr_buffer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "buffer");
+				NativeFieldInfoPtr__ItemsCapacity_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "_ItemsCapacity_k__BackingField");
+				NativeFieldInfoPtr__ItemsInStack_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "_ItemsInStack_k__BackingField");
+				NativeFieldInfoPtr__ItemsInUse_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "_ItemsInUse_k__BackingField");
+				NativeFieldInfoPtr__ItemsCreated_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "_ItemsCreated_k__BackingField");
+				NativeFieldInfoPtr__ItemsTaken_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "_ItemsTaken_k__BackingField");
+				NativeFieldInfoPtr__ItemsSpilled_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "_ItemsSpilled_k__BackingField");
+				NativeMethodInfoPtr_get_ItemsCapacity_Public_Virtual_Final_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "get_ItemsCapacity", "");
+				NativeMethodInfoPtr_set_ItemsCapacity_Private_set_Void_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "set_ItemsCapacity", "");
+				NativeMethodInfoPtr_get_ItemsInStack_Public_Virtual_Final_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "get_ItemsInStack", "");
+				NativeMethodInfoPtr_set_ItemsInStack_Private_set_Void_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "set_ItemsInStack", "");
+				NativeMethodInfoPtr_get_ItemsInUse_Public_Virtual_Final_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "get_ItemsInUse", "");
+				NativeMethodInfoPtr_set_ItemsInUse_Private_set_Void_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "set_ItemsInUse", "");
+				NativeMethodInfoPtr_get_ItemsCreated_Public_Virtual_Final_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "get_ItemsCreated", "");
+				NativeMethodInfoPtr_set_ItemsCreated_Private_set_Void_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "set_ItemsCreated", "");
+				NativeMethodInfoPtr_get_ItemsTaken_Public_Virtual_Final_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "get_ItemsTaken", "");
+				NativeMethodInfoPtr_set_ItemsTaken_Private_set_Void_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "set_ItemsTaken", "");
+				NativeMethodInfoPtr_get_ItemsSpilled_Public_Virtual_Final_New_get_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "get_ItemsSpilled", "");
+				NativeMethodInfoPtr_set_ItemsSpilled_Private_set_Void_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "set_ItemsSpilled", "");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "_ctor", "");
+				NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "Reset", "");
+				NativeMethodInfoPtr_Resize_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "Resize", "");
+				NativeMethodInfoPtr_Add_Public_Void_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "Add", "");
+				NativeMethodInfoPtr_Take_Public_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "Take", "");
+				NativeMethodInfoPtr_Fill_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "Fill", "");
+				NativeMethodInfoPtr_Facepunch_Pool_IPoolCollection_Add_Private_Virtual_Final_New_Void_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, false, "Facepunch_Pool_IPoolCollection_Add", "");
+			}
+
 			public unsafe static Il2CppMscorlib.Object collectionLock
 			{
 				get

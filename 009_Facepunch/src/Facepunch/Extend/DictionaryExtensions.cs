@@ -7,6 +7,14 @@ namespace Facepunch.Extend
 {
 	public static class DictionaryExtensions
 	{
+		static DictionaryExtensions()
+		{
+			global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch.Extend", "DictionaryExtensions");
+			NativeMethodInfoPtr_GetOrCreate_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetOrCreate", "");
+			NativeMethodInfoPtr_GetOrCreatePooled_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetOrCreatePooled", "");
+			NativeMethodInfoPtr_Clone_Public_Static_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Clone", "");
+		}
+
 		private static readonly nint NativeMethodInfoPtr_GetOrCreate_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0;
 
 		private static readonly nint NativeMethodInfoPtr_GetOrCreatePooled_Public_Static_TValue_Dictionary_2_TKey_TValue_TKey_0;

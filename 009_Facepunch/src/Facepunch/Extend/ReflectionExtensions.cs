@@ -7,6 +7,12 @@ namespace Facepunch.Extend
 {
 	public static class ReflectionExtensions
 	{
+		static ReflectionExtensions()
+		{
+			global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch.Extend", "ReflectionExtensions");
+			NativeMethodInfoPtr_HasAttribute_Public_Static_Boolean_MemberInfo_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "HasAttribute", "");
+		}
+
 		private static readonly nint NativeMethodInfoPtr_HasAttribute_Public_Static_Boolean_MemberInfo_Type_0;
 
 		/// <summary>
