@@ -54,8 +54,7 @@ namespace Il2CppInterop.Runtime
                         var h = System.Runtime.InteropServices.GCHandle.Alloc(a, System.Runtime.InteropServices.GCHandleType.Pinned);
                         try { Buffer.MemoryCopy((void*)h.AddrOfPinnedObject(), (void*)pins[i], 16, size); } finally { h.Free(); }
                     }
-                    else *(IntPtr*)pins[i] = v;
-                    values[i] = (void*)pins[i];
+                    values[i] = a != null && a.GetType().IsValueType ? (void*)pins[i] : (void*)v;
                 }
                 IntPtr result = NativeRuntime.Record(method_, obj, values, args.Length, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);

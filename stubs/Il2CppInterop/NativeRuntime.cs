@@ -19,9 +19,12 @@ namespace Il2CppInterop.Runtime
         public IntPtr Object;
         public long Token;
         public string ClassName;
+        /// <summary>The argument array as passed: a reference-type argument is the object pointer itself.</summary>
+        public IntPtr[] Pointers;
+        /// <summary>The first bytes at each argument pointer, copied at the call: a value-type argument's value.</summary>
         public byte[][] Arguments;
 
-        /// <summary>Reads argument i as the value that the caller passed.</summary>
+        /// <summary>Reads argument i as the value-type value that the caller passed.</summary>
         public unsafe T Arg<T>(int i) where T : unmanaged
         {
             fixed (byte* p = Arguments[i]) return *(T*)p;
@@ -321,12 +324,19 @@ namespace Il2CppInterop.Runtime
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>As in IL2CPP, a reference-type field is set from the object pointer itself, a value type from a pointer to its data.</summary>
         internal static void StaticSet(IntPtr field, void* value)
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
-            Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
+            bool reference;
+            lock (Lock)
+            {
+                if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+                reference = value == null || ObjectClasses.ContainsKey((IntPtr)value);
+            }
+            if (reference) *(IntPtr*)f.StaticData = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -535,9 +545,10 @@ namespace Il2CppInterop.Runtime
                 return IntPtr.Zero;
             }
             if (args == null) count = 0;
-            var call = new NativeCall { Method = method, Object = obj, Token = m.Token, ClassName = m.Class.FullName, Arguments = new byte[count][] };
+            var call = new NativeCall { Method = method, Object = obj, Token = m.Token, ClassName = m.Class.FullName, Pointers = new IntPtr[count], Arguments = new byte[count][] };
             for (int i = 0; i < count; i++)
             {
+                call.Pointers[i] = (IntPtr)args[i];
                 call.Arguments[i] = new byte[16];
                 if (args[i] != null) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
             }
