@@ -97,7 +97,8 @@ namespace Facepunch.GoogleSheets
 							{
 								if ( int.TryParse( strings[x], out int intVal ) )
 								{
-									objects[x] = intVal;
+									// An array of an enum type stores only values of that enum, not plain ints.
+									objects[x] = Enum.ToObject( elementType, intVal );
 								}
 								else
 								{

@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Il2CppInterop.Runtime;
 using ProtoBuf;
 using Network;
 
 namespace Rust.Demo
 {
-	public partial class Reader
+	public partial class Reader : Il2CppSystem.Object
 	{
 		public static Reader Active { get; internal set; }
 		private BinaryReader reader;
@@ -37,6 +38,16 @@ namespace Rust.Demo
 		}
 
 		private long startPosition { get; set; }
+
+		static Reader()
+		{
+			Il2CppClassPointerStore<Reader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Demo.dll", "Rust.Demo", "Reader");
+		}
+
+		public Reader(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 
 		public Reader(string name, Stream stream)
 		{
@@ -105,6 +116,27 @@ namespace Rust.Demo
 			this.CurrentTime = 0L;
 		}
 
+		/// <summary>
+		/// Moves playback time on by the given time. Going back (Stop, or a scrub backwards) jumps
+		/// to the index's last keyframe at or before the new time; the packets from there are read
+		/// again to reach it.
+		/// </summary>
+		public void Progress(long time)
+		{
+			if (time >= 0)
+			{
+				this.CurrentTime += time;
+				return;
+			}
+			Indexer.Keyframe keyframe = this.Index.FindKeyframe(this.CurrentTime + time);
+			this.stream.Seek(keyframe.Position, SeekOrigin.Begin);
+			this.CurrentTime = keyframe.Time;
+			this.realTimeLastScrub = UnityEngine.Time.realtimeSinceStartup;
+			// The reader doesn't look into the packets, so the set of networkables it hands on
+			// starts empty, for the handler to fill.
+			this.OnScrubToKeyframe?.Invoke(keyframe, new HashSet<NetworkableId>());
+		}
+
 		public void ResetToStart()
 		{
 			// The header must be read again after seeking to the start so the stream sits just
@@ -119,7 +151,7 @@ namespace Rust.Demo
 			// Each packet advances playback time by its own time value, so packets must be read in
 			// stream order.
 			var packet = Data.ReadPacket(stream);
-			Progress(packet.time);
+			Progress(packet.Time);
 			return packet;
 		}
 	}
