@@ -20,5 +20,11 @@ namespace Fleck
     public static class FrameTypeExtensions
     {
         private static readonly System.IntPtr NativeMethodInfoPtr_IsDefined_Public_Static_Boolean_FrameType_0;
+
+        static FrameTypeExtensions()
+        {
+            System.IntPtr classPointer = IL2CPP.GetIl2CppClass("Fleck.dll", "Fleck", "FrameTypeExtensions");
+            NativeMethodInfoPtr_IsDefined_Public_Static_Boolean_FrameType_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "IsDefined", "System.Boolean", "Fleck.FrameType");
+        }
     }
 }

@@ -9,6 +9,17 @@ namespace Fleck
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_CopyFromMemory_Private_Static_T_Span_1_Byte_0;
 
+		/// <summary>
+		/// A static class can't be a type argument in C#, so the class pointer stays local; the
+		/// methods are found by name.
+		/// </summary>
+		static IntExtensions()
+		{
+			System.IntPtr classPointer = IL2CPP.GetIl2CppClass("Fleck.dll", "Fleck", "IntExtensions");
+			NativeMethodInfoPtr_ToLittleEndianInt_Public_Static_Int32_Span_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "ToLittleEndianInt", "System.Int32", "System.Span<System.Byte>");
+			NativeMethodInfoPtr_CopyFromMemory_Private_Static_T_Span_1_Byte_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "CopyFromMemory", "T", "System.Span<System.Byte>");
+		}
+
 		[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1282581, RefRangeEnd = 1282583, XrefRangeStart = 1282576, XrefRangeEnd = 1282581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static int ToLittleEndianInt(this Il2CppSystem.Span<byte> source)
@@ -46,7 +57,7 @@ namespace Fleck
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_CopyFromMemory_Private_Static_T_Span_1_Byte_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CopyFromMemory_Private_Static_T_Span_1_Byte_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 	}
 }

@@ -13,5 +13,27 @@ namespace Il2CppSystem.IO
         }
 
         public Stream(IntPtr pointer) : base(pointer) { }
+
+        public virtual bool CanRead => NativeCalls.Call<bool>(this, "get_CanRead");
+
+        public virtual bool CanSeek => NativeCalls.Call<bool>(this, "get_CanSeek");
+
+        public virtual bool CanWrite => NativeCalls.Call<bool>(this, "get_CanWrite");
+
+        public virtual long Length => NativeCalls.Call<long>(this, "get_Length");
+
+        public virtual long Position
+        {
+            get => NativeCalls.Call<long>(this, "get_Position");
+            set => NativeCalls.Call(this, "set_Position", value);
+        }
+
+        public virtual int EndRead(IAsyncResult asyncResult) => NativeCalls.Call<int>(this, "EndRead", asyncResult);
+
+        public virtual void EndWrite(IAsyncResult asyncResult) => NativeCalls.Call(this, "EndWrite", asyncResult);
+
+        public virtual void Flush() => NativeCalls.Call(this, "Flush");
+
+        public virtual void Close() => NativeCalls.Call(this, "Close");
     }
 }
