@@ -13,8 +13,6 @@ using Azure.Storage;
 using Azure.Storage.Blobs;
 using Azure.Storage.Blobs.Models;
 using Facepunch.Extend;
-using ProtoBuf;
-using Rust.Demo;
 using UnityEngine;
 
 public class DemoUploadManager
@@ -49,7 +47,26 @@ public class DemoUploadManager
 	{
 		queue.Enqueue(request);
 		// Interlocked because uploads may run on other threads while requests are queued.
-		Interlocked.Add(ref bytesInQueue, request.fileLength);
+		Interlocked.Add(ref bytesInQueue, request.BytesToUpload);
+	}
+
+	/// <summary>
+	/// The upload worker: while connected, uploads each queued demo with the concurrency that the
+	/// history gives, then deletes the local file. An empty queue is checked again a second later.
+	/// </summary>
+	public async Task ProcessQueue()
+	{
+		while (IsConnected())
+		{
+			if (!queue.TryDequeue(out DemoUploadRequest request))
+			{
+				await Task.Delay(1000);
+				continue;
+			}
+			await UploadDemoToAzure(request, CalculateConcurrency(request.BytesToUpload));
+			Interlocked.Add(ref bytesInQueue, -request.BytesToUpload);
+			DeleteLocalDemo(request);
+		}
 	}
 
 	private int CalculateConcurrency(long bytesToSend)
@@ -88,7 +105,7 @@ public class DemoUploadManager
 		{
 			blobContainer = new BlobContainerClient(new Uri(UploadUrl));
 			timeStart = DateTime.UtcNow;
-			string name = Path.GetFileName(request.fileName);
+			string name = Path.GetFileName(request.DemoDiskPath);
 			// Only the last 36 characters of the file name become the blob name, so longer names
 			// that share an ending overwrite the same blob.
 			if (name.Length > 36)
@@ -105,7 +122,16 @@ public class DemoUploadManager
 				MaximumConcurrency = concurrency,
 				MaximumTransferSize = 4194304
 			};
-			return await blobContainer.GetBlobClient(name).UploadAsync(request.fileName, options);
+			Response<BlobContentInfo> response = await blobContainer.GetBlobClient(name).UploadAsync(request.DemoDiskPath, options);
+			TimeSpan timeTaken = DateTime.UtcNow - timeStart;
+			history.Add(new UploadResult
+			{
+				Bytes = request.BytesToUpload,
+				TimeTaken = timeTaken,
+				Concurrency = concurrency,
+				BandwidthPerSecondPerThread = (long)(request.BytesToUpload / timeTaken.TotalSeconds / concurrency)
+			});
+			return response;
 		}
 		catch (Exception ex)
 		{
@@ -119,10 +145,10 @@ public class DemoUploadManager
 		{
 			// A missing file is not an error; any delete failure is logged and swallowed so the
 			// caller carries on.
-			if (File.Exists(request.fileName))
+			if (File.Exists(request.DemoDiskPath))
 			{
-				File.Delete(request.fileName);
-				Debug.Log("Deleted " + request.fileName);
+				File.Delete(request.DemoDiskPath);
+				Debug.Log("Deleted " + request.DemoDiskPath);
 			}
 		}
 		catch (Exception ex)

@@ -79,6 +79,7 @@ public class FullServerDemos : Il2CppSystem.Object
 		// Converts a non-zero exc into a managed exception, so callers see failures of the native
 		// method as ordinary throws.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		upload = new DemoUploadManager(() => isConnected.Invoke());
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -93,6 +94,8 @@ public class FullServerDemos : Il2CppSystem.Object
 		void** parms = null;
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FullServerDemos.NativeMethodInfoPtr_OnDemoThreadStart_Internal_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		// The demo thread's start also starts the upload worker, which runs while connected.
+		_ = upload.ProcessQueue();
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -207,29 +210,9 @@ public class FullServerDemos : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Native reference to the upload manager. The getter returns null when the native field is
-	/// zero.
+	/// The upload manager is managed code, not a native object, so the proxy holds it itself.
 	/// </summary>
-	public unsafe DemoUploadManager upload
-	{
-		get
-		{
-			// The field offset is fetched from the runtime on every access instead of being
-			// cached. The result is cast to int for pointer arithmetic.
-			System.IntPtr ptr = System.IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FullServerDemos.NativeFieldInfoPtr_upload));
-			System.IntPtr intPtr = *(System.IntPtr*)(void*)ptr;
-			// Il2CppObjectPool supplies the managed wrapper for the native pointer, so repeated
-			// reads need not allocate a new wrapper each time.
-			return (intPtr == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DemoUploadManager>(intPtr);
-		}
-		set
-		{
-			System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// Reference fields are written through the GC write barrier so the native collector
-			// tracks the new reference. A plain pointer store would bypass it.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, System.IntPtr.Add(ptr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FullServerDemos.NativeFieldInfoPtr_upload)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-		}
-	}
+	public DemoUploadManager upload;
 
 	/// <summary>
 	/// Native reference to the disk manager. It follows the same null and write-barrier rules as

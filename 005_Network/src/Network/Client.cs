@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Facepunch.Network;
-using Network.ConVar;
 using Network.Visibility;
 using UnityEngine;
 
@@ -36,6 +34,14 @@ public class Client : BaseNetwork
 	public static int MaxDecryptThreadWait;
 
 	public Network.Visibility.Manager visibility;
+
+	/// <summary>
+	/// Wraps a native object; the RakNet client passes the one it allocates.
+	/// </summary>
+	public Client(nint pointer)
+		: base(pointer)
+	{
+	}
 
 	/// <summary>
 	/// A client never reports support for server demos.

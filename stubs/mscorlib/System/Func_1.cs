@@ -13,5 +13,7 @@ namespace Il2CppSystem
         }
 
         public Func(IntPtr pointer) : base(pointer) { }
+
+        public virtual T Invoke() => NativeCalls.Call<T>(this, "Invoke");
     }
 }

@@ -1,17 +1,15 @@
-// Stand-in for System.Guid of mscorlib.dll: a proxy on the stand-in runtime with only the members that the parts call.
+// Stand-in for System.Guid of mscorlib.dll: a blittable value type with its real fields in their real order.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
-    public class Guid : Il2CppSystem.ValueType
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+    public struct Guid
     {
-        static Guid()
-        {
-            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
-        }
-
-        public Guid(IntPtr pointer) : base(pointer) { }
+        public int _a;
+        public short _b, _c;
+        public byte _d, _e, _f, _g, _h, _i, _j, _k;
     }
 }
