@@ -28,11 +28,13 @@ namespace Il2CppSystem.IO
             set => NativeCalls.Call(this, "set_Position", value);
         }
 
+        public virtual int ReadByte() => NativeCalls.Call<int>(this, "ReadByte");
+
+        public virtual void Flush() => NativeCalls.Call(this, "Flush");
+
         public virtual int EndRead(IAsyncResult asyncResult) => NativeCalls.Call<int>(this, "EndRead", asyncResult);
 
         public virtual void EndWrite(IAsyncResult asyncResult) => NativeCalls.Call(this, "EndWrite", asyncResult);
-
-        public virtual void Flush() => NativeCalls.Call(this, "Flush");
 
         public virtual void Close() => NativeCalls.Call(this, "Close");
     }
