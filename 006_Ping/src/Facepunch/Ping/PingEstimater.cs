@@ -575,7 +575,7 @@ namespace Facepunch.Ping
 
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1303541, XrefRangeEnd = 1303553, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe global::Facepunch.Ping.PingSample _CalculateClosestRegion_b__22_0(global::Facepunch.Ping.PingAddress x)
+            public unsafe global::PingSample _CalculateClosestRegion_b__22_0(global::Facepunch.Ping.PingAddress x)
             {
                 // Throws early if this wrapper has no runtime object, before any argument is
                 // marshalled.
@@ -586,14 +586,14 @@ namespace Facepunch.Ping
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Facepunch.Ping.PingEstimater.__c.NativeMethodInfoPtr__CalculateClosestRegion_b__22_0_Internal_PingSample_PingAddress_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 global::System.IntPtr intPtr2 = intPtr;
-                global::Facepunch.Ping.PingSample @object;
+                global::PingSample @object;
                 if (intPtr == (nint)((nint)0))
                 {
                     @object = null;
                 }
                 else
                 {
-                    @object = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Facepunch.Ping.PingSample>(intPtr2);
+                    @object = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::PingSample>(intPtr2);
                 }
                 return @object;
             }
