@@ -53,10 +53,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	private static readonly IntPtr NativeFieldInfoPtr_A69B0568E90E8F261BEC1FB6B41390A349CC345CA0F57021B43AE8A23DD04F9E;
 
 	/// <summary>
-	/// The explicit layout declares no fields, so the managed size of this struct does not come
-	/// from any field here.
+	/// The explicit layout declares no fields; its size is the one that the native type's name
+	/// gives, so that the blob copies above fit.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 295)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=295")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -68,7 +68,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 386)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=386")]
 	public struct ValueTypeNPrivateSealed1
 	{
