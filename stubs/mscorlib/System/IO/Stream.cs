@@ -31,5 +31,11 @@ namespace Il2CppSystem.IO
         public virtual int ReadByte() => NativeCalls.Call<int>(this, "ReadByte");
 
         public virtual void Flush() => NativeCalls.Call(this, "Flush");
+
+        public virtual int EndRead(IAsyncResult asyncResult) => NativeCalls.Call<int>(this, "EndRead", asyncResult);
+
+        public virtual void EndWrite(IAsyncResult asyncResult) => NativeCalls.Call(this, "EndWrite", asyncResult);
+
+        public virtual void Close() => NativeCalls.Call(this, "Close");
     }
 }
