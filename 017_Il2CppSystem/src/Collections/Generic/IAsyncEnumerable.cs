@@ -14,7 +14,7 @@ namespace Il2CppSystem.Collections.Generic
     /// Generic proxy; each distinct T gets its own static constructor and so its own native generic
     /// class.
     /// </summary>
-    public class IAsyncEnumerable<T> : Il2CppObjectBase
+    public class IAsyncEnumerable<T> : Il2CppSystem.Object
     {
         [CallerCount(0)]
         public virtual unsafe Il2CppSystem.Collections.Generic.IAsyncEnumerator<T> GetAsyncEnumerator(Il2CppSystem.Threading.CancellationToken cancellationToken = null)

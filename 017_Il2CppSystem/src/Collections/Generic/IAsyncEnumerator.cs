@@ -15,7 +15,7 @@ namespace Il2CppSystem.Collections.Generic
     /// <summary>
     /// Generic proxy for the native async enumerator; one closed native class per T.
     /// </summary>
-    public class IAsyncEnumerator<T> : Il2CppObjectBase
+    public class IAsyncEnumerator<T> : Il2CppSystem.Object
     {
         [CallerCount(0)]
         public virtual unsafe Il2CppSystem.Threading.Tasks.ValueTask<bool> MoveNextAsync()

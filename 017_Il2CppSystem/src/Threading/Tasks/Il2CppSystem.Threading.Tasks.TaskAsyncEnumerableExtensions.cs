@@ -1,14 +1,23 @@
 using System;
+using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Threading.Tasks;
 
 /// <summary>
-/// Only the handle fields are declared here; no callable wrapper method is defined.
+/// Only the handle fields are declared here; no callable wrapper method is defined. A static class
+/// can't be a type argument, so the class pointer is held in a local, not in Il2CppClassPointerStore.
 /// </summary>
 public static class TaskAsyncEnumerableExtensions
 {
     private static readonly nint NativeMethodInfoPtr_ConfigureAwait_Public_Static_ConfiguredCancelableAsyncEnumerable_1_T_IAsyncEnumerable_1_T_Boolean_0;
-    
+
+    static TaskAsyncEnumerableExtensions()
+    {
+        nint classPointer = IL2CPP.GetIl2CppClass("Microsoft.Bcl.AsyncInterfaces.dll", "System.Threading.Tasks", "TaskAsyncEnumerableExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPointer);
+        NativeMethodInfoPtr_ConfigureAwait_Public_Static_ConfiguredCancelableAsyncEnumerable_1_T_IAsyncEnumerable_1_T_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "ConfigureAwait", "System.Runtime.CompilerServices.ConfiguredCancelableAsyncEnumerable`1<T>", "System.Collections.Generic.IAsyncEnumerable`1<T>", "System.Boolean");
+    }
+
     /// <summary>
     /// One storage slot per closed T for a generic method handle, because each instantiation has
     /// its own native pointer.
