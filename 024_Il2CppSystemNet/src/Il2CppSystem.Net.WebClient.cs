@@ -23,6 +23,26 @@ public partial class WebClient : Component
     /// <summary>Holds the byte counts of a transfer in progress.</summary>
     public sealed partial class ProgressData : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_BytesReceived;
+
+        private static readonly nint NativeFieldInfoPtr_TotalBytesToReceive;
+
+        private static readonly nint NativeFieldInfoPtr_HasUploadPhase;
+
+        static ProgressData()
+        {
+            Il2CppClassPointerStore<ProgressData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WebClient>.NativeClassPtr, "ProgressData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProgressData>.NativeClassPtr);
+            NativeFieldInfoPtr_BytesReceived = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProgressData>.NativeClassPtr, "BytesReceived");
+            NativeFieldInfoPtr_TotalBytesToReceive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProgressData>.NativeClassPtr, "TotalBytesToReceive");
+            NativeFieldInfoPtr_HasUploadPhase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProgressData>.NativeClassPtr, "HasUploadPhase");
+        }
+
+        public ProgressData(nint pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Reads and writes the 64-bit field in place at its native offset; there is no range
         /// check, so a negative or oversized value is stored as given.

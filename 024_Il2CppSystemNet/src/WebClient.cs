@@ -10,6 +10,41 @@ namespace Il2CppSystem.Net;
 
 public partial class WebClient : Il2CppSystem.ComponentModel.Component
 {
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_3_Private_Void_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_4_Private_Void_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_5_Private_Void_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_6_Private_Void_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_7_Private_Void_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_8_Private_Void_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_9_Private_Void_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr__StartAsyncOperation_b__78_10_Private_Void_Object_0;
+
+	static WebClient()
+	{
+		Il2CppClassPointerStore<WebClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Net", "WebClient");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WebClient>.NativeClassPtr);
+		// The lambdas' tokens are not known here, so they are looked up by name.
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_3_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_3", "System.Void", "System.Object");
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_4_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_4", "System.Void", "System.Object");
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_5_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_5", "System.Void", "System.Object");
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_6_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_6", "System.Void", "System.Object");
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_7_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_7", "System.Void", "System.Object");
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_8_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_8", "System.Void", "System.Object");
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_9_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_9", "System.Void", "System.Object");
+		NativeMethodInfoPtr__StartAsyncOperation_b__78_10_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WebClient>.NativeClassPtr, false, "<StartAsyncOperation>b__78_10", "System.Void", "System.Object");
+	}
+
+	public WebClient(nint pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Every wrapper below has the same shape and differs only in the native method pointer it
 	/// passes, so a change to one should be copied to all eight.

@@ -13,5 +13,9 @@ namespace Il2CppSystem
         }
 
         public Delegate(IntPtr pointer) : base(pointer) { }
+
+        public static Delegate Combine(Delegate a, Delegate b) => NativeCalls.CallStatic<Delegate, Delegate>("Combine", a, b);
+
+        public static Delegate Remove(Delegate source, Delegate value) => NativeCalls.CallStatic<Delegate, Delegate>("Remove", source, value);
     }
 }
