@@ -13,5 +13,15 @@ namespace Il2CppSystem.Runtime.CompilerServices
         }
 
         public ConfiguredValueTaskAwaitable(IntPtr pointer) : base(pointer) { }
+
+        public class ConfiguredValueTaskAwaiter : Il2CppSystem.ValueType
+        {
+            static ConfiguredValueTaskAwaiter()
+            {
+                Il2CppClassPointerStore<ConfiguredValueTaskAwaiter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConfiguredValueTaskAwaitable<T>>.NativeClassPtr, "ConfiguredValueTaskAwaiter");
+            }
+
+            public ConfiguredValueTaskAwaiter(IntPtr pointer) : base(pointer) { }
+        }
     }
 }
