@@ -13,5 +13,15 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public List(IntPtr pointer) : base(pointer) { }
+
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "Enumerator");
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer) { }
+        }
     }
 }
