@@ -15,7 +15,7 @@ public sealed class PrivateImplementationDetails : Object
 	/// Each nested struct stands for a fixed-size blob whose byte count is in its name, for example
 	/// 40 bytes for StaticArrayInitTypeSize40.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 16)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=16")]
 	public struct StaticArrayInitTypeSize16
 	{
@@ -27,7 +27,7 @@ public sealed class PrivateImplementationDetails : Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 40)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=40")]
 	public struct StaticArrayInitTypeSize40
 	{
@@ -37,7 +37,7 @@ public sealed class PrivateImplementationDetails : Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 76)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=76")]
 	public struct StaticArrayInitTypeSize76
 	{
@@ -47,7 +47,7 @@ public sealed class PrivateImplementationDetails : Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1024)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1024")]
 	public struct StaticArrayInitTypeSize1024
 	{

@@ -20,6 +20,8 @@ namespace Il2CppInterop.Runtime
         public long Token;
         public string ClassName;
         public byte[][] Arguments;
+        /// <summary>The argument pointers as the caller passed them: a reference argument is the object itself.</summary>
+        public IntPtr[] Pointers;
 
         /// <summary>Reads argument i as the value that the caller passed.</summary>
         public unsafe T Arg<T>(int i) where T : unmanaged
@@ -59,6 +61,8 @@ namespace Il2CppInterop.Runtime
             public int Offset = -1;
             public IntPtr StaticData;
             public int Size;
+            /// <summary>The field holds an object reference, which a static setter passes as the pointer itself.</summary>
+            public bool Reference;
         }
 
         internal sealed class MethodInfo
@@ -301,12 +305,14 @@ namespace Il2CppInterop.Runtime
                 Type t = m.Name.StartsWith("get_", StringComparison.Ordinal) ? m.ReturnType
                     : m.Name.StartsWith("set_", StringComparison.Ordinal) ? m.GetParameters()[^1].ParameterType : null;
                 if (t != null && !t.ContainsGenericParameters) size = t.IsValueType ? ManagedSize(t) : IntPtr.Size;
+                f.Reference = t != null && !t.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(t);
             }
             if (size == 0)
             {
                 var member = f.Class.ManagedType?.GetProperty(f.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
                 Type t = member?.PropertyType;
                 size = t != null && !t.ContainsGenericParameters && t.IsValueType ? ManagedSize(t) : IntPtr.Size;
+                f.Reference = t != null && !t.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(t);
             }
             return f.Size = size;
         }
@@ -316,7 +322,7 @@ namespace Il2CppInterop.Runtime
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
             Buffer.MemoryCopy((void*)f.StaticData, value, size, size);
         }
 
@@ -325,8 +331,9 @@ namespace Il2CppInterop.Runtime
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
-            Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
+            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
+            if (f.Reference) *(IntPtr*)f.StaticData = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)f.StaticData, Math.Max(FieldSlot, size), size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -535,10 +542,11 @@ namespace Il2CppInterop.Runtime
                 return IntPtr.Zero;
             }
             if (args == null) count = 0;
-            var call = new NativeCall { Method = method, Object = obj, Token = m.Token, ClassName = m.Class.FullName, Arguments = new byte[count][] };
+            var call = new NativeCall { Method = method, Object = obj, Token = m.Token, ClassName = m.Class.FullName, Arguments = new byte[count][], Pointers = new IntPtr[count] };
             for (int i = 0; i < count; i++)
             {
                 call.Arguments[i] = new byte[16];
+                call.Pointers[i] = (IntPtr)args[i];
                 if (args[i] != null) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
             }
             lock (Lock)

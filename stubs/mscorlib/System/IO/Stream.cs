@@ -13,5 +13,25 @@ namespace Il2CppSystem.IO
         }
 
         public Stream(IntPtr pointer) : base(pointer) { }
+
+        public virtual bool CanRead => NativeCalls.Call<bool>(this, "get_CanRead");
+
+        public virtual bool CanSeek => NativeCalls.Call<bool>(this, "get_CanSeek");
+
+        public virtual bool CanWrite => NativeCalls.Call<bool>(this, "get_CanWrite");
+
+        public virtual long Length => NativeCalls.Call<long>(this, "get_Length");
+
+        public virtual long Position
+        {
+            get => NativeCalls.Call<long>(this, "get_Position");
+            set => NativeCalls.Call(this, "set_Position", value);
+        }
+
+        public virtual void Flush() => NativeCalls.Call(this, "Flush");
+
+        public virtual void Close() => NativeCalls.Call(this, "Close");
+
+        public virtual int ReadByte() => NativeCalls.Call<int>(this, "ReadByte");
     }
 }
