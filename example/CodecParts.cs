@@ -35,6 +35,12 @@ internal static partial class Program
         var pending = new DeflaterPending();
         pending.end = 42;
         Console.WriteLine($"  DeflaterPending.end (a PendingBuffer field) read back: {pending.end}");
+        var deflaterStream = new QuavoRoSDK.Net.Utilities.Zip.Compression.Streams.DeflaterOutputStream(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuavoRoSDK.Net.Utilities.Zip.Compression.Streams.DeflaterOutputStream>.NativeClassPtr));
+        var deflater = new Deflater(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Deflater>.NativeClassPtr));
+        deflaterStream.def = deflater;
+        Console.WriteLine($"  DeflaterOutputStream.def written and read back: {deflaterStream.def.Pointer == deflater.Pointer}");
+        deflaterStream.Finish();
+        PrintLastCall("DeflaterOutputStream.Finish()");
         PrivateImplementationDetails.StaticArrayInitTypeSize1024 blob = PrivateImplementationDetails.InitData1024;
         Console.WriteLine($"  <PrivateImplementationDetails> static blob read whole: {System.Runtime.CompilerServices.Unsafe.SizeOf<PrivateImplementationDetails.StaticArrayInitTypeSize1024>()} bytes");
     }
