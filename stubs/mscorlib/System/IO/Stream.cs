@@ -31,5 +31,8 @@ namespace Il2CppSystem.IO
         public virtual int ReadByte() => NativeCalls.Call<int>(this, "ReadByte");
 
         public virtual void Flush() => NativeCalls.Call(this, "Flush");
+
+        public virtual void Close() => NativeCalls.Call(this, "Close");
+
     }
 }
