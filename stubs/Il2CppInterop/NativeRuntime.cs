@@ -319,7 +319,7 @@ namespace Il2CppInterop.Runtime
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
             Buffer.MemoryCopy((void*)f.StaticData, value, size, size);
         }
 
@@ -332,11 +332,11 @@ namespace Il2CppInterop.Runtime
             bool reference;
             lock (Lock)
             {
-                if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+                if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
                 reference = value == null || ObjectClasses.ContainsKey((IntPtr)value);
             }
             if (reference) *(IntPtr*)f.StaticData = (IntPtr)value;
-            else Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
+            else Buffer.MemoryCopy(value, (void*)f.StaticData, Math.Max(FieldSlot, size), size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -534,6 +534,15 @@ namespace Il2CppInterop.Runtime
             return Record(method, obj, args, caller?.GetParameters().Length ?? 0, out exc);
         }
 
+        /// <summary>An argument pointer that can be read: an object of this runtime, or a value on this thread's stack.</summary>
+        private static bool Readable(void* p)
+        {
+            byte here;
+            long distance = (long)p - (long)&here;
+            if (p != null && distance > 0 && distance < 1 << 20) return true;
+            lock (Lock) return p != null && ObjectClasses.ContainsKey((IntPtr)p);
+        }
+
         /// <summary>Records a call whose argument count is known, and answers it.</summary>
         internal static IntPtr Record(IntPtr method, IntPtr obj, void** args, int count, out IntPtr exc)
         {
@@ -550,7 +559,7 @@ namespace Il2CppInterop.Runtime
             {
                 call.Pointers[i] = (IntPtr)args[i];
                 call.Arguments[i] = new byte[16];
-                if (args[i] != null) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
+                if (Readable(args[i])) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
             }
             lock (Lock)
             {

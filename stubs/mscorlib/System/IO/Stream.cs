@@ -34,5 +34,7 @@ namespace Il2CppSystem.IO
 
         public virtual Il2CppSystem.Threading.Tasks.Task FlushAsync(Il2CppSystem.Threading.CancellationToken cancellationToken) =>
             NativeCalls.Call<Il2CppSystem.Threading.Tasks.Task>(this, "FlushAsync", cancellationToken);
+
+        public virtual void Close() => NativeCalls.Call(this, "Close");
     }
 }
