@@ -59,6 +59,10 @@ public class RuntimeLibraryTests
         Assert.Equal((1, 4, 3), (dequeue._head, dequeue._tail, dequeue._size));
         Assert.Equal(0, dequeue.DequeueHead());
         Assert.Equal(dequeue.Pointer, NativeRuntime.Calls.Last(c => c.ClassName.Contains("Dequeue")).Object);
+
+        var operation = New<VoidAsyncOperationWithData<int>>();
+        Assert.Equal(0, operation.Item);
+        Assert.Equal("System.Threading.Channels.VoidAsyncOperationWithData`1[System.Int32]", LastCallOn(operation.Pointer).ClassName);
     }
 
     [Fact]
