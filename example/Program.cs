@@ -15,5 +15,7 @@ internal static partial class Program
     /// <summary>Each part's run, in build order.</summary>
     private static readonly Action<string[]>[] Parts =
     {
+        Run_004, Run_009, Run_011, Run_014,
+        Run_021, Run_022, Run_027,
     };
 }
