@@ -16,6 +16,6 @@ internal static partial class Program
     private static readonly Action<string[]>[] Parts =
     {
         Run_004, Run_009, Run_011, Run_014,
-        Run_021, Run_022, Run_027,
+        Run_013, Run_015, Run_017, Run_021, Run_022, Run_024, Run_025, Run_026, Run_027,
     };
 }
