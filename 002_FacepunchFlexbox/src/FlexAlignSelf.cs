@@ -27,6 +27,11 @@ namespace Facepunch.Flexbox
 		[FieldOffset(4)]
 		public FlexAlign Value;
 
+		/// <summary>
+		/// No alignment given (HasValue false): the node follows its parent's alignment.
+		/// </summary>
+		public static FlexAlignSelf Auto => default;
+
 		static FlexAlignSelf()
 		{
 			Il2CppClassPointerStore<FlexAlignSelf>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Flexbox.dll", "Facepunch.Flexbox", "FlexAlignSelf");

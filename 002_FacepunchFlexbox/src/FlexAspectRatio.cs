@@ -33,6 +33,15 @@ public partial class FlexAspectRatio : MonoBehaviour, IFlexNode
 
 	public float _preferredHeight = -1;
 
+	public FlexAspectRatio(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public FlexAspectRatio()
+	{
+	}
+
 	protected void OnEnable()
 	{
 		this.SetLayoutDirty();
@@ -86,6 +95,11 @@ public partial class FlexAspectRatio : MonoBehaviour, IFlexNode
 	FlexAlignSelf IFlexNode.AlignSelf => AlignSelf;
 
 	void IFlexNode.SetupTransform() { }
+
+	/// <summary>
+	/// The node keeps no dirty state of its own: IsDirty follows from its anchors.
+	/// </summary>
+	void IFlexNode.SetLayoutDirty(bool force) { }
 
 	void IFlexNode.MeasureHorizontal() { }
 

@@ -171,6 +171,20 @@ public unsafe sealed class FlexChildEnumerator : Il2CppSystem.ValueType
     {
     }
 
+    /// <summary>
+    /// A new box on which the native constructor runs with the parent element and direction.
+    /// </summary>
+    public FlexChildEnumerator(FlexElementBase parent, bool reversed)
+        : this()
+    {
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(parent);
+        ptr[1] = (IntPtr)(&reversed);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FlexElementBase_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe UnityEngine.Transform _parent
     {
         get {

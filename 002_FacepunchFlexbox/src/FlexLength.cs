@@ -30,6 +30,11 @@ namespace Facepunch.Flexbox
 		[FieldOffset(8)]
 		public FlexUnit Unit;
 
+		/// <summary>
+		/// No length given (HasValue false): the layout sizes the node itself.
+		/// </summary>
+		public static FlexLength Auto => default;
+
 		static FlexLength()
 		{
 			Il2CppClassPointerStore<FlexLength>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Flexbox.dll", "Facepunch.Flexbox", "FlexLength");

@@ -17,7 +17,7 @@ namespace Facepunch.Flexbox
     /// writes the native object's memory or calls one of its native methods, so this instance keeps
     /// no layout state of its own.
     /// </summary>
-    public class FlexText : TextMeshProUGUI
+    public class FlexText : TextMeshProUGUI, IFlexNode
     {
         /// <summary>
         /// Field handles are looked up once in the static constructor and stay fixed after that.
@@ -567,6 +567,35 @@ namespace Facepunch.Flexbox
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Facepunch_Flexbox_IFlexNode_MeasureVertical_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
+
+        [CallerCount(0)]
+        public virtual unsafe void Facepunch_Flexbox_IFlexNode_SetLayoutDirty(bool force)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&force);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Facepunch_Flexbox_IFlexNode_SetLayoutDirty_Private_Virtual_Final_New_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        // The native class implements IFlexNode through the forwards above.
+        RectTransform IFlexNode.Transform => Facepunch_Flexbox_IFlexNode_Transform;
+        bool IFlexNode.IsActive => Facepunch_Flexbox_IFlexNode_IsActive;
+        bool IFlexNode.IsAbsolute => Facepunch_Flexbox_IFlexNode_IsAbsolute;
+        bool IFlexNode.IsDirty => Facepunch_Flexbox_IFlexNode_IsDirty;
+        FlexLength IFlexNode.MinWidth => Facepunch_Flexbox_IFlexNode_MinWidth;
+        FlexLength IFlexNode.MaxWidth => Facepunch_Flexbox_IFlexNode_MaxWidth;
+        FlexLength IFlexNode.MinHeight => Facepunch_Flexbox_IFlexNode_MinHeight;
+        FlexLength IFlexNode.MaxHeight => Facepunch_Flexbox_IFlexNode_MaxHeight;
+        FlexLength IFlexNode.Basis => Facepunch_Flexbox_IFlexNode_Basis;
+        int IFlexNode.Grow => Facepunch_Flexbox_IFlexNode_Grow;
+        int IFlexNode.Shrink => Facepunch_Flexbox_IFlexNode_Shrink;
+        FlexAlignSelf IFlexNode.AlignSelf => Facepunch_Flexbox_IFlexNode_AlignSelf;
+        void IFlexNode.SetupTransform() => Facepunch_Flexbox_IFlexNode_SetupTransform();
+        void IFlexNode.SetLayoutDirty(bool force) => Facepunch_Flexbox_IFlexNode_SetLayoutDirty(force);
+        void IFlexNode.MeasureHorizontal() => Facepunch_Flexbox_IFlexNode_MeasureHorizontal();
+        void IFlexNode.MeasureVertical() => Facepunch_Flexbox_IFlexNode_MeasureVertical();
 
         /// <summary>
         /// The chained constructor allocates the native object before this body runs. The native

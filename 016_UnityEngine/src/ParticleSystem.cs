@@ -9,6 +9,65 @@ namespace UnityEngine
     {
         public sealed partial class MainModule : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeMethodInfoPtr_get_duration_Injected_Private_Static_Single_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_gravityModifierMultiplier_Injected_Private_Static_Single_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_gravityModifierMultiplier_Public_get_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_loop_Injected_Private_Static_Boolean_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_maxParticles_Injected_Private_Static_Int32_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_maxParticles_Public_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_playOnAwake_Injected_Private_Static_Boolean_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_playOnAwake_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_startLifetimeMultiplier_Injected_Private_Static_Single_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_startSizeMultiplier_Injected_Private_Static_Single_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_startSpeedMultiplier_Injected_Private_Static_Single_byref_MainModule_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_startColor_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxGradient_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_startLifetime_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_startSize_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_startSpeed_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0;
+
+            /// <summary>
+            /// The methods are found by name, with their return and parameter types.
+            /// </summary>
+            static MainModule()
+            {
+                Il2CppClassPointerStore<MainModule>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, "MainModule");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MainModule>.NativeClassPtr);
+                NativeMethodInfoPtr_get_duration_Injected_Private_Static_Single_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_duration_Injected", "System.Single", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_get_gravityModifierMultiplier_Injected_Private_Static_Single_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_gravityModifierMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_get_gravityModifierMultiplier_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_gravityModifierMultiplier", "System.Single");
+                NativeMethodInfoPtr_get_loop_Injected_Private_Static_Boolean_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_loop_Injected", "System.Boolean", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_get_maxParticles_Injected_Private_Static_Int32_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_maxParticles_Injected", "System.Int32", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_get_maxParticles_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_maxParticles", "System.Int32");
+                NativeMethodInfoPtr_get_playOnAwake_Injected_Private_Static_Boolean_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_playOnAwake_Injected", "System.Boolean", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_get_playOnAwake_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_playOnAwake", "System.Boolean");
+                NativeMethodInfoPtr_get_startLifetimeMultiplier_Injected_Private_Static_Single_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_startLifetimeMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_get_startSizeMultiplier_Injected_Private_Static_Single_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_startSizeMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_get_startSpeedMultiplier_Injected_Private_Static_Single_byref_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "get_startSpeedMultiplier_Injected", "System.Single", "UnityEngine.ParticleSystem/MainModule&");
+                NativeMethodInfoPtr_set_startColor_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxGradient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "set_startColor_Injected", "System.Void", "UnityEngine.ParticleSystem/MainModule&", "UnityEngine.ParticleSystem/MinMaxGradient&");
+                NativeMethodInfoPtr_set_startLifetime_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "set_startLifetime_Injected", "System.Void", "UnityEngine.ParticleSystem/MainModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+                NativeMethodInfoPtr_set_startSize_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "set_startSize_Injected", "System.Void", "UnityEngine.ParticleSystem/MainModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+                NativeMethodInfoPtr_set_startSpeed_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainModule>.NativeClassPtr, false, "set_startSpeed_Injected", "System.Void", "UnityEngine.ParticleSystem/MainModule&", "UnityEngine.ParticleSystem/MinMaxCurve&");
+            }
+
+            public MainModule(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Instance wrappers box this value-type wrapper into a managed object, so the native
             /// getter is called on the unboxed pointer rather than the boxed object itself.
@@ -74,8 +133,8 @@ namespace UnityEngine
             }
  
             /// <summary>
-            /// The Injected statics take the module by ref and pass the native pointer as their
-            /// single argument, with IntPtr.Zero as the instance because the native method is
+            /// The Injected statics take the module by ref and pass its unboxed value's address as
+            /// their first argument, with IntPtr.Zero as the instance because the native method is
             /// static.
             /// </summary>
             [SpecialName]
@@ -87,9 +146,9 @@ namespace UnityEngine
                 // One slot per native argument; the slot count must match the native signature or
                 // the runtime reads past the buffer.
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-                // Passes the module's native object pointer in place of a by-ref struct; the
-                // native side reads the module's state through that pointer.
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
+                // A by-ref struct is passed as the address of the module's value inside its box,
+                // as for the instance getters; the native side reads the module's state there.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_duration_Injected_Private_Static_Single_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 // Raised before unboxing for the same reason as the instance getters: on failure
                 // there is no valid result box.
@@ -104,7 +163,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_loop_Injected_Private_Static_Boolean_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -123,10 +182,10 @@ namespace UnityEngine
                 // Two slots: the module first, then the curve, in the order of the native
                 // parameters.
                 IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 // Throws before the call if the curve wrapper has no native object, so the native
                 // setter never receives a null curve.
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
+                ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 // Any exception the native setter raises is surfaced by the check below; any
                 // change it made to the module before failing is not rolled back here.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startLifetime_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
@@ -140,7 +199,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startLifetimeMultiplier_Injected_Private_Static_Single_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -153,8 +212,8 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
+                ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSpeed_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -166,7 +225,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSpeedMultiplier_Injected_Private_Static_Single_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -179,8 +238,8 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
+                ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startSize_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxCurve_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -192,7 +251,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSizeMultiplier_Injected_Private_Static_Single_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -209,10 +268,10 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[2];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 // The module pointer must stay in slot zero and the gradient in slot one; swapping
                 // them passes mismatched objects to the native method.
-                ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
+                ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_startColor_Injected_Private_Static_Void_byref_MainModule_byref_MinMaxGradient_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -224,7 +283,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gravityModifierMultiplier_Injected_Private_Static_Single_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -237,7 +296,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_playOnAwake_Injected_Private_Static_Boolean_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -254,7 +313,7 @@ namespace UnityEngine
             {
                 IntPtr exc = default;
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self);
+                *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(_unity_self));
                 // The result pointer is a boxed Int32; unboxing then reading as int copies the
                 // native value out.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maxParticles_Injected_Private_Static_Int32_byref_MainModule_0, IntPtr.Zero, (void**)ptr, ref exc);

@@ -13,6 +13,41 @@ namespace UnityEngine
 {
     public sealed partial class ParticleSystem : Component
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_main_Public_get_MainModule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        /// <summary>
+        /// The methods are found by name, with their return and parameter types.
+        /// </summary>
+        static ParticleSystem()
+        {
+            Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "UnityEngine", "ParticleSystem");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr);
+            NativeMethodInfoPtr_get_main_Public_get_MainModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_main", "UnityEngine.ParticleSystem/MainModule");
+            NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_emission", "UnityEngine.ParticleSystem/EmissionModule");
+            NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_shape", "UnityEngine.ParticleSystem/ShapeModule");
+            NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_colorOverLifetime", "UnityEngine.ParticleSystem/ColorOverLifetimeModule");
+            NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_collision", "UnityEngine.ParticleSystem/CollisionModule");
+            NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, "get_subEmitters", "UnityEngine.ParticleSystem/SubEmittersModule");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleSystem>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        public ParticleSystem(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Each module getter makes a fresh native call and returns a new wrapper every time, so
         /// caching the result saves a round trip.

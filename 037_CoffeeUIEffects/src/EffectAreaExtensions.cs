@@ -18,6 +18,17 @@ namespace Coffee.UIEffects
         private static readonly IntPtr NativeMethodInfoPtr_GetPositionFactor_Public_Static_Void_EffectArea_Int32_Rect_Vector2_Boolean_Boolean_byref_Single_byref_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetNormalizedFactor_Public_Static_Void_EffectArea_Int32_Matrix2x3_Vector2_Boolean_byref_Vector2_0;
 
+        /// <summary>
+        /// A static class can't key the class pointer store, so the class is held in a local.
+        /// </summary>
+        static EffectAreaExtensions()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Coffee.UIEffects.dll", "Coffee.UIEffects", "EffectAreaExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeFieldInfoPtr_rectForCharacter = IL2CPP.GetIl2CppField(nativeClassPtr, "rectForCharacter");
+            NativeFieldInfoPtr_splitedCharacterPosition = IL2CPP.GetIl2CppField(nativeClassPtr, "splitedCharacterPosition");
+        }
+
         public static unsafe Rect rectForCharacter
         {
             get

@@ -59,6 +59,8 @@ namespace Il2CppInterop.Runtime
             public int Offset = -1;
             public IntPtr StaticData;
             public int Size;
+            /// <summary>A static reference field: its setter passes the object itself, not a pointer to it.</summary>
+            public bool Reference;
         }
 
         internal sealed class MethodInfo
@@ -84,6 +86,7 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, MethodInfo> MethodObjects = new();
         private static readonly Dictionary<IntPtr, string> ExceptionMessages = new();
         private static readonly List<NativeCall> CallList = new();
+        private static readonly Dictionary<(IntPtr, string), IntPtr> Answers = new();
         private static readonly IntPtr ZeroValue = Alloc(4096);
 
         /// <summary>Every call that reached the runtime, oldest first.</summary>
@@ -301,6 +304,7 @@ namespace Il2CppInterop.Runtime
                 Type t = m.Name.StartsWith("get_", StringComparison.Ordinal) ? m.ReturnType
                     : m.Name.StartsWith("set_", StringComparison.Ordinal) ? m.GetParameters()[^1].ParameterType : null;
                 if (t != null && !t.ContainsGenericParameters) size = t.IsValueType ? ManagedSize(t) : IntPtr.Size;
+                f.Reference = t != null && !t.IsGenericParameter && !t.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(t);
             }
             if (size == 0)
             {
@@ -326,7 +330,8 @@ namespace Il2CppInterop.Runtime
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
             lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
-            Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
+            if (f.Reference) *(IntPtr*)f.StaticData = (IntPtr)value;
+            else Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -510,6 +515,15 @@ namespace Il2CppInterop.Runtime
 
         // ---- calls ----
 
+        /// <summary>
+        /// The host's answer to a method called by name on an object (the engine's get_transform, say):
+        /// such a call returns this result (an object, or a boxed value) instead of null.
+        /// </summary>
+        public static void Answer(IntPtr obj, string method, IntPtr result)
+        {
+            lock (Lock) Answers[(obj, method)] = result;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)
         {
@@ -546,6 +560,7 @@ namespace Il2CppInterop.Runtime
                 CallList.Add(call);
                 if (obj != IntPtr.Zero) m.Instance = true;
                 else if (m.Instance) exc = NewException("instance method called on a null object");
+                if (m.Name != null && Answers.TryGetValue((obj, m.Name.Split('/')[0]), out IntPtr answer)) return answer;
             }
             return IntPtr.Zero;
         }

@@ -13,5 +13,9 @@ namespace UnityEngine
         }
 
         public Behaviour(IntPtr pointer) : base(pointer) { }
+
+        public Behaviour() { }
+
+        public bool enabled => NativeCalls.Call<bool>(this, "get_enabled");
     }
 }

@@ -13,5 +13,11 @@ namespace UnityEngine
         }
 
         public Component(IntPtr pointer) : base(pointer) { }
+
+        public Component() { }
+
+        public Transform transform => NativeCalls.Call<Transform>(this, "get_transform");
+
+        public GameObject gameObject => NativeCalls.Call<GameObject>(this, "get_gameObject");
     }
 }

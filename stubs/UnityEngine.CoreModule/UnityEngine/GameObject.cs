@@ -13,5 +13,7 @@ namespace UnityEngine
         }
 
         public GameObject(IntPtr pointer) : base(pointer) { }
+
+        public bool activeInHierarchy => NativeCalls.Call<bool>(this, "get_activeInHierarchy");
     }
 }

@@ -13,5 +13,8 @@ namespace UnityEngine
         }
 
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>A managed subclass made with no pointer gets a native object of its own class.</summary>
+        public MonoBehaviour() { }
     }
 }

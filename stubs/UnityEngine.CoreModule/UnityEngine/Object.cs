@@ -13,5 +13,7 @@ namespace UnityEngine
         }
 
         public Object(IntPtr pointer) : base(pointer) { }
+
+        public Object() { }
     }
 }
