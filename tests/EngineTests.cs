@@ -128,6 +128,11 @@ public class EngineTests
         NativeCall call = LastCallOn(IntPtr.Zero, "UnityEngine.ParticleSystem+MainModule");
         Assert.Equal(IL2CPP.il2cpp_object_unbox(main.Pointer), call.Pointers[0]);
         Assert.Equal(IL2CPP.il2cpp_object_unbox(curve.Pointer), call.Pointers[1]);
+
+        var job = New<UnityEngine.ParticleSystemJobs.IJobParticleSystem>();
+        var data = New<UnityEngine.ParticleSystemJobs.ParticleSystemJobData>();
+        job.Execute(data);
+        Assert.Equal(IL2CPP.il2cpp_object_unbox(data.Pointer), LastCallOn(job.Pointer).Pointers[0]);
     }
 
     [Fact]

@@ -27,7 +27,7 @@ using Il2CppWindows;
 using Il2CppFacepunch.Clans;
 using Il2CppFacepunch.Clans.PictureGen;
 using Il2CppEasyRoads3Dv3;
-using Il2CppFacepunch.BurstCloth;
+using Facepunch.BurstCloth;
 using Il2CppFacepunch.ConVar;
 using Il2CppFacepunch.Rcon;
 using Il2CppRust.Ai;
