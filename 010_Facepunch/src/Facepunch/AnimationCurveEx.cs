@@ -41,5 +41,17 @@ namespace Facepunch
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Keyframe*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
+
+        /// <summary>
+        /// A static class can't be a type argument in C#, so the class pointer stays local; the
+        /// methods are found by name.
+        /// </summary>
+        static AnimationCurveEx()
+        {
+            IntPtr classPointer = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Facepunch", "AnimationCurveEx");
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_First_Public_Static_Keyframe_AnimationCurve_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "First", "UnityEngine.Keyframe", "UnityEngine.AnimationCurve");
+            NativeMethodInfoPtr_Last_Public_Static_Keyframe_AnimationCurve_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "Last", "UnityEngine.Keyframe", "UnityEngine.AnimationCurve");
+        }
     }
 }

@@ -27,5 +27,16 @@ namespace Facepunch
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
+
+        /// <summary>
+        /// A static class can't be a type argument in C#, so the class pointer stays local; the
+        /// methods are found by name.
+        /// </summary>
+        static BinaryReaderExtensions()
+        {
+            IntPtr classPointer = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Facepunch", "BinaryReaderExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_ReadVector3_Public_Static_Vector3_BinaryReader_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "ReadVector3", "UnityEngine.Vector3", "System.IO.BinaryReader");
+        }
     }
 }

@@ -15,5 +15,16 @@ namespace Facepunch
     public static class BinaryWriterExtensions
     {
         private static readonly nint NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_Vector3_0;
+
+        /// <summary>
+        /// A static class can't be a type argument in C#, so the class pointer stays local; the
+        /// methods are found by name.
+        /// </summary>
+        static BinaryWriterExtensions()
+        {
+            IntPtr classPointer = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Facepunch", "BinaryWriterExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_Write_Public_Static_Void_BinaryWriter_Vector3_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "Write", "System.Void", "System.IO.BinaryWriter", "UnityEngine.Vector3");
+        }
     }
 }

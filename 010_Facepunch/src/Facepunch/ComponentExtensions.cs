@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
-using UnityEngine.Bindings;
 
 #if NET6_0_OR_GREATER
 using System.Runtime.CompilerServices;
@@ -95,5 +94,22 @@ namespace Facepunch
         }
         #endregion
 
+        /// <summary>
+        /// A static class can't be a type argument in C#, so the class pointer stays local; the
+        /// methods are found by name.
+        /// </summary>
+        static ComponentExtensions()
+        {
+            IntPtr classPointer = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Facepunch", "ComponentExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_Duplicate_Public_Static_T_T_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "Duplicate", "T", "T");
+            NativeMethodInfoPtr_Duplicate_Public_Static_Il2CppArrayBase_1_T_T_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "Duplicate", "T[]", "T", "System.Int32", "System.Boolean");
+            NativeMethodInfoPtr_SetActive_Public_Static_Void_T_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "SetActive", "System.Void", "T", "System.Boolean");
+            NativeMethodInfoPtr_WorldToRectTransform_Public_Static_Vector2_T_Vector2_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "WorldToRectTransform", "UnityEngine.Vector2", "T", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_GetWorldRect_Public_Static_Rect_T_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "GetWorldRect", "UnityEngine.Rect", "T");
+            NativeMethodInfoPtr_GetComponent_Public_Static_Boolean_T_byref_U_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "GetComponent", "System.Boolean", "T", "U&");
+            NativeMethodInfoPtr_GetComponentInParent_Public_Static_Boolean_T_byref_U_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "GetComponentInParent", "System.Boolean", "T", "U&");
+            NativeMethodInfoPtr_GetComponentInChildren_Public_Static_Boolean_T_byref_U_0 = IL2CPP.GetIl2CppMethod(classPointer, true, "GetComponentInChildren", "System.Boolean", "T", "U&");
+        }
     }
 }

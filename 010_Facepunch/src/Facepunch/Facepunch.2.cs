@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Net.Security;
-using UnityEngine.Events;
 
 namespace Facepunch
 {

@@ -16,5 +16,17 @@ namespace Facepunch
         private static readonly nint NativeMethodInfoPtr_XZ_Public_Static_Vector3_Vector3_Single_0;
 
         private static readonly nint NativeMethodInfoPtr_RemoveAxis_Public_Static_Vector3_Vector3_Vector3_0;
+
+        /// <summary>
+        /// A static class can't be a type argument in C#, so the class pointer stays local; the
+        /// methods are found by name.
+        /// </summary>
+        static Vector3Extensions()
+        {
+            IntPtr classPointer = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Facepunch", "Vector3Extensions");
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeMethodInfoPtr_XZ_Public_Static_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "XZ", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+            NativeMethodInfoPtr_RemoveAxis_Public_Static_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "RemoveAxis", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+        }
     }
 }
