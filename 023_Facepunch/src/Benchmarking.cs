@@ -14,7 +14,7 @@ public class Benchmarking : Il2CppSystem.Object
     static Benchmarking()
     {
         // An empty namespace means the native class sits at the top level of the assembly.
-        Il2CppClassPointerStore<Benchmarking>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "Benchmarking");
+        Il2CppClassPointerStore<Benchmarking>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Benchmarking");
     }
 
     /// <summary>

@@ -16,7 +16,7 @@ public unsafe class CompanionSubscription : Il2CppSystem.Object
 {
     static CompanionSubscription()
     {
-        Il2CppClassPointerStore<CompanionSubscription>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "CompanionSubscription");
+        Il2CppClassPointerStore<CompanionSubscription>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CompanionSubscription");
     }
     public CompanionSubscription(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("CompanionSubscription/<CheckStatus>d__5")]

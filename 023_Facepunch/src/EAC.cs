@@ -14,7 +14,7 @@ public class EAC : Il2CppSystem.Object
     {
         // The class name, the assembly and the empty namespace must match the native class
         // exactly.
-        Il2CppClassPointerStore<EAC>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "EAC");
+        Il2CppClassPointerStore<EAC>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EAC");
     }
 
     public EAC(IntPtr pointer) : base(pointer)

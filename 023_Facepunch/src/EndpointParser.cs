@@ -12,7 +12,7 @@ public class EndpointParser : Il2CppSystem.Object
 {
     static EndpointParser()
     {
-        Il2CppClassPointerStore<EndpointParser>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "EndpointParser");
+        Il2CppClassPointerStore<EndpointParser>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EndpointParser");
     }
 
     /// <summary>

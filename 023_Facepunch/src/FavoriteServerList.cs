@@ -12,7 +12,7 @@ public class FavoriteServerList : Il2CppSystem.Object
 {
     static FavoriteServerList()
     {
-        Il2CppClassPointerStore<FavoriteServerList>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "FavoriteServerList");
+        Il2CppClassPointerStore<FavoriteServerList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FavoriteServerList");
     }
 
     public FavoriteServerList(IntPtr pointer) : base(pointer)

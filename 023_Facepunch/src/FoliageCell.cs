@@ -13,7 +13,7 @@ public class FoliageCell : Il2CppSystem.Object
     static FoliageCell()
     {
         // The class name must match the native class exactly; the namespace is empty.
-        Il2CppClassPointerStore<FoliageCell>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "FoliageCell");
+        Il2CppClassPointerStore<FoliageCell>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FoliageCell");
     }
 
     public FoliageCell(IntPtr pointer) : base(pointer)

@@ -14,7 +14,7 @@ public class FoliageGroup : Il2CppSystem.Object
     {
         // The assembly, the empty namespace and the class name must match the native class
         // exactly.
-        Il2CppClassPointerStore<FoliageGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "FoliageGroup");
+        Il2CppClassPointerStore<FoliageGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FoliageGroup");
     }
 
     public FoliageGroup(IntPtr pointer) : base(pointer)

@@ -11,7 +11,7 @@ public class GrowableGenetics : Il2CppSystem.Object
     {
         // Assembly, empty namespace and class name must all match the native class exactly,
         // because every nested lookup below starts from this pointer.
-        Il2CppClassPointerStore<GrowableGenetics>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "GrowableGenetics");
+        Il2CppClassPointerStore<GrowableGenetics>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GrowableGenetics");
     }
 
     /// <summary>

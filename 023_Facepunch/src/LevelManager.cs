@@ -13,7 +13,7 @@ public class LevelManager : Il2CppSystem.Object
     static LevelManager()
     {
         // The name and the empty namespace must match the native class exactly.
-        Il2CppClassPointerStore<LevelManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "LevelManager");
+        Il2CppClassPointerStore<LevelManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LevelManager");
     }
 
     public LevelManager(IntPtr pointer) : base(pointer)

@@ -13,7 +13,7 @@ public class NexusClientUtil : Il2CppSystem.Object
     static NexusClientUtil()
     {
         // The names must match the native class exactly, with an empty namespace.
-        Il2CppClassPointerStore<NexusClientUtil>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "NexusClientUtil");
+        Il2CppClassPointerStore<NexusClientUtil>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NexusClientUtil");
     }
 
     public NexusClientUtil(IntPtr pointer) : base(pointer)

@@ -15,7 +15,7 @@ public unsafe class PrefabPoolWarmup : Il2CppSystem.Object
 {
     static PrefabPoolWarmup()
     {
-        Il2CppClassPointerStore<PrefabPoolWarmup>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "PrefabPoolWarmup");
+        Il2CppClassPointerStore<PrefabPoolWarmup>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PrefabPoolWarmup");
     }
     public PrefabPoolWarmup(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("PrefabPoolWarmup/<Run>d__1")]

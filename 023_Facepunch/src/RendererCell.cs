@@ -12,7 +12,7 @@ public class RendererCell : Il2CppSystem.Object
 {
     static RendererCell()
     {
-        Il2CppClassPointerStore<RendererCell>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "RendererCell");
+        Il2CppClassPointerStore<RendererCell>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RendererCell");
     }
 
     public RendererCell(IntPtr pointer) : base(pointer)

@@ -13,7 +13,7 @@ public class ServerCacheQuery : Il2CppSystem.Object
     static ServerCacheQuery()
     {
         // The class name must match the native class exactly, with an empty namespace.
-        Il2CppClassPointerStore<ServerCacheQuery>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "ServerCacheQuery");
+        Il2CppClassPointerStore<ServerCacheQuery>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ServerCacheQuery");
     }
 
     public ServerCacheQuery(IntPtr pointer) : base(pointer)

@@ -16,7 +16,7 @@ public unsafe class ServerInfoHelpers : Il2CppSystem.Object
 {
     static ServerInfoHelpers()
     {
-        Il2CppClassPointerStore<ServerInfoHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "ServerInfoHelpers");
+        Il2CppClassPointerStore<ServerInfoHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ServerInfoHelpers");
     }
     public ServerInfoHelpers(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("ServerInfoHelpers/<LoadRules>d__1")]

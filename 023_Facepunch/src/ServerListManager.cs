@@ -15,7 +15,7 @@ public class ServerListManager : Il2CppSystem.Object
     {
         // The assembly, the empty namespace and the class name must match the native class
         // exactly.
-        Il2CppClassPointerStore<ServerListManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "ServerListManager");
+        Il2CppClassPointerStore<ServerListManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ServerListManager");
     }
 
     public ServerListManager(IntPtr pointer) : base(pointer)

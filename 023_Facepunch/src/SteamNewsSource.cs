@@ -15,7 +15,7 @@ public unsafe class SteamNewsSource : Il2CppSystem.Object
 {
     static SteamNewsSource()
     {
-        Il2CppClassPointerStore<SteamNewsSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "SteamNewsSource");
+        Il2CppClassPointerStore<SteamNewsSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SteamNewsSource");
     }
     public SteamNewsSource(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("SteamNewsSource/<GetStories>d__2")]

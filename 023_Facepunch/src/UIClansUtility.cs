@@ -15,7 +15,7 @@ public unsafe class UIClansUtility : Il2CppSystem.Object
 {
     static UIClansUtility()
     {
-        Il2CppClassPointerStore<UIClansUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "UIClansUtility");
+        Il2CppClassPointerStore<UIClansUtility>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIClansUtility");
     }
     public UIClansUtility(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("UIClansUtility/<>c__DisplayClass9_0")]

@@ -14,7 +14,7 @@ public class VirtualEntityScheduler : Il2CppSystem.Object
     {
         // The assembly, the empty namespace and the class name must match the native class
         // exactly.
-        Il2CppClassPointerStore<VirtualEntityScheduler>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "VirtualEntityScheduler");
+        Il2CppClassPointerStore<VirtualEntityScheduler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VirtualEntityScheduler");
     }
 
     public VirtualEntityScheduler(IntPtr pointer) : base(pointer)

@@ -12,7 +12,7 @@ public class World : Il2CppSystem.Object
 {
     static World()
     {
-        Il2CppClassPointerStore<World>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "", "World");
+        Il2CppClassPointerStore<World>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "World");
     }
 
     public World(IntPtr pointer) : base(pointer)

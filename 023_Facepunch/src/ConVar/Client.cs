@@ -17,7 +17,7 @@ public unsafe class Client : Il2CppSystem.Object
 {
     static Client()
     {
-        Il2CppClassPointerStore<Client>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "ConVar", "Client");
+        Il2CppClassPointerStore<Client>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ConVar", "Client");
     }
     public Client(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("ConVar.Client/<<PlayVideo>g__PlayImpl|140_0>d")]

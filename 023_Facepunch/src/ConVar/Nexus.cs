@@ -17,7 +17,7 @@ public unsafe class Nexus : Il2CppSystem.Object
 {
     static Nexus()
     {
-        Il2CppClassPointerStore<Nexus>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "ConVar", "Nexus");
+        Il2CppClassPointerStore<Nexus>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ConVar", "Nexus");
     }
     public Nexus(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("ConVar.Nexus/<RedirectImpl>d__8")]

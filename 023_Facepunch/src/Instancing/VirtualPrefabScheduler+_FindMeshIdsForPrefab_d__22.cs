@@ -17,7 +17,7 @@ public unsafe class VirtualPrefabScheduler : Il2CppSystem.Object
 {
     static VirtualPrefabScheduler()
     {
-        Il2CppClassPointerStore<VirtualPrefabScheduler>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "Instancing", "VirtualPrefabScheduler");
+        Il2CppClassPointerStore<VirtualPrefabScheduler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Instancing", "VirtualPrefabScheduler");
     }
     public VirtualPrefabScheduler(IntPtr pointer) : base(pointer) {}
     /// <summary>

@@ -18,7 +18,7 @@ public unsafe class ShoutcastStream : Il2CppSystem.Object
 {
     static ShoutcastStream()
     {
-        Il2CppClassPointerStore<ShoutcastStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "Shoutcast", "ShoutcastStream");
+        Il2CppClassPointerStore<ShoutcastStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Shoutcast", "ShoutcastStream");
     }
     public ShoutcastStream(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("Shoutcast.ShoutcastStream/<ReadDataAsync>d__43")]

@@ -14,8 +14,8 @@ public unsafe class CoroutineEx : Il2CppSystem.Object
 {
     static CoroutineEx()
     {
-        // Found under the UnityEngine namespace in mscorlib.dll, exactly as passed here.
-        Il2CppClassPointerStore<CoroutineEx>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "UnityEngine", "CoroutineEx");
+        // Found under the UnityEngine namespace in Assembly-CSharp.dll, exactly as passed here.
+        Il2CppClassPointerStore<CoroutineEx>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityEngine", "CoroutineEx");
     }
     public CoroutineEx(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("UnityEngine.CoroutineEx/<Combine>d__5")]

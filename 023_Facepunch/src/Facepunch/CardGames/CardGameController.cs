@@ -17,7 +17,7 @@ public unsafe class CardGameController : Il2CppSystem.Object
 {
     static CardGameController()
     {
-        Il2CppClassPointerStore<CardGameController>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "Facepunch.CardGames", "CardGameController");
+        Il2CppClassPointerStore<CardGameController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Facepunch.CardGames", "CardGameController");
     }
     public CardGameController(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("Facepunch.CardGames.CardGameController/<PlayersInRound>d__51")]

@@ -17,7 +17,7 @@ public unsafe class Analytics : Il2CppSystem.Object
 {
     static Analytics()
     {
-        Il2CppClassPointerStore<Analytics>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "Facepunch.Rust", "Analytics");
+        Il2CppClassPointerStore<Analytics>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Facepunch.Rust", "Analytics");
     }
     public Analytics(IntPtr pointer) : base(pointer) {}
     /// <summary>

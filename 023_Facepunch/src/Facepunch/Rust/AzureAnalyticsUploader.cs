@@ -17,7 +17,7 @@ public unsafe class AzureAnalyticsUploader : Il2CppSystem.Object
 {
     static AzureAnalyticsUploader()
     {
-        Il2CppClassPointerStore<AzureAnalyticsUploader>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "Facepunch.Rust", "AzureAnalyticsUploader");
+        Il2CppClassPointerStore<AzureAnalyticsUploader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Facepunch.Rust", "AzureAnalyticsUploader");
     }
     public AzureAnalyticsUploader(IntPtr pointer) : base(pointer) {}
     /// <summary>

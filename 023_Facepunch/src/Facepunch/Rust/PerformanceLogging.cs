@@ -17,7 +17,7 @@ public unsafe class PerformanceLogging : Il2CppSystem.Object
 {
     static PerformanceLogging()
     {
-        Il2CppClassPointerStore<PerformanceLogging>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "Facepunch.Rust", "PerformanceLogging");
+        Il2CppClassPointerStore<PerformanceLogging>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Facepunch.Rust", "PerformanceLogging");
     }
     public PerformanceLogging(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("Facepunch.Rust.PerformanceLogging/<>c__DisplayClass34_0")]

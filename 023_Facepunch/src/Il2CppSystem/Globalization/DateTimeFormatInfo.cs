@@ -9,6 +9,19 @@ namespace Il2CppSystem.Globalization
 {
     public sealed partial class DateTimeFormatInfo : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_AddMonthNames_Private_Void_Il2CppReferenceArray_1_TokenHashValue_String_0;
+
+        static DateTimeFormatInfo()
+        {
+            Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Globalization", "DateTimeFormatInfo");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr);
+            NativeMethodInfoPtr_AddMonthNames_Private_Void_Il2CppReferenceArray_1_TokenHashValue_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DateTimeFormatInfo>.NativeClassPtr, false, "AddMonthNames", "System.Void", "System.Globalization.TokenHashValue[]", "System.String");
+        }
+
+        public DateTimeFormatInfo(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Forwards to the native AddMonthNames and returns nothing; the native runtime updates its
         /// own token table, so any effect is visible only on the native side.

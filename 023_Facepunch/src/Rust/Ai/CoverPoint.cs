@@ -17,7 +17,7 @@ public unsafe class CoverPoint : Il2CppSystem.Object
 {
     static CoverPoint()
     {
-        Il2CppClassPointerStore<CoverPoint>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "Rust.Ai", "CoverPoint");
+        Il2CppClassPointerStore<CoverPoint>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Rust.Ai", "CoverPoint");
     }
     public CoverPoint(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("Rust.Ai.CoverPoint/<StartCooldown>d__33")]

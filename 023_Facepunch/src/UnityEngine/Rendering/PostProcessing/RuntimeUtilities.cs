@@ -14,7 +14,7 @@ public unsafe class RuntimeUtilities : Il2CppSystem.Object
 {
     static RuntimeUtilities()
     {
-        Il2CppClassPointerStore<RuntimeUtilities>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "UnityEngine.Rendering.PostProcessing", "RuntimeUtilities");
+        Il2CppClassPointerStore<RuntimeUtilities>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityEngine.Rendering.PostProcessing", "RuntimeUtilities");
     }
     public RuntimeUtilities(IntPtr pointer) : base(pointer) {}
     [ObfuscatedName("UnityEngine.Rendering.PostProcessing.RuntimeUtilities/<GetAllSceneObjects>d__79`1")]
