@@ -7,7 +7,7 @@ namespace Facepunch
     /// The host integration that Application.Initialize is given; only the type is used here, every
     /// instance comes from native code.
     /// </summary>
-    public abstract class BaseIntegration : Il2CppSystem.Object
+    public class BaseIntegration : Il2CppSystem.Object
     {
         static BaseIntegration()
         {
