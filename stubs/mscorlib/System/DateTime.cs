@@ -1,14 +1,13 @@
-// Stand-in for System.DateTime of mscorlib.dll: a blittable value type with its real field, as the proxies read it from native memory.
+// Stand-in for System.DateTime of mscorlib.dll: a blittable value type with its real field, so that a proxy
+// reading one from native memory at a field's offset gets the right value.
 using System;
 using System.Runtime.InteropServices;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
     [StructLayout(LayoutKind.Sequential)]
     public struct DateTime
     {
-        private ulong _dateData;
+        public ulong dateData;
     }
 }
