@@ -107,7 +107,7 @@ public class NetworkTests
         Assert.NotNull(demos.upload);
         NativeCall call = NativeRuntime.Calls.Last(c => c.Object == demos.Pointer);
         Assert.Equal(100663333, call.Token);
-        Assert.Equal("Network.DemoChunkHeader", NativeRuntime.ClassName(call.Arg<IntPtr>(0)));
+        Assert.Equal(header.Pointer, call.Pointers[0]);
     }
 
     [Fact]
@@ -127,7 +127,7 @@ public class NetworkTests
         Assert.Contains(NativeRuntime.Calls, c => c.Object == client.Pointer && c.Token == 100663329);
         NativeCall stop = NativeRuntime.Calls.Last(c => c.Object == server.Pointer);
         Assert.Equal(100663386, stop.Token);
-        Assert.Equal("System.String", NativeRuntime.ClassName(stop.Arg<IntPtr>(0)));
+        Assert.Equal("bye", IL2CPP.Il2CppStringToManaged(stop.Pointers[0]));
     }
 
     [Fact]
@@ -140,7 +140,7 @@ public class NetworkTests
 
         Assert.Equal(42, sample._Value_k__BackingField);
         NativeCall ctor = NativeRuntime.Calls.Last(c => c.Object == sample.Pointer);
-        Assert.Equal("Facepunch.Ping.PingAddress", NativeRuntime.ClassName(ctor.Arg<IntPtr>(0)));
+        Assert.Equal(region.Pointer, ctor.Pointers[0]);
     }
 
     [Fact]
@@ -154,7 +154,7 @@ public class NetworkTests
         asStream.Flush();
 
         Assert.Equal(inner.Pointer, stream._stream.Pointer);
-        Assert.Equal("System.IO.Stream", NativeRuntime.ClassName(NativeRuntime.Calls.First(c => c.Object == stream.Pointer).Arg<IntPtr>(0)));
+        Assert.Equal(inner.Pointer, NativeRuntime.Calls.First(c => c.Object == stream.Pointer).Pointers[0]);
         Assert.Contains(NativeRuntime.Calls, c => c.Object == stream.Pointer && c.ClassName == "Fleck.QueuedStream" && c.Token != 0);
     }
 }
