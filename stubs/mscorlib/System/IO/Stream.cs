@@ -35,6 +35,10 @@ namespace Il2CppSystem.IO
         public virtual Il2CppSystem.Threading.Tasks.Task FlushAsync(Il2CppSystem.Threading.CancellationToken cancellationToken) =>
             NativeCalls.Call<Il2CppSystem.Threading.Tasks.Task>(this, "FlushAsync", cancellationToken);
 
+        public virtual int EndRead(IAsyncResult asyncResult) => NativeCalls.Call<int>(this, "EndRead", asyncResult);
+
+        public virtual void EndWrite(IAsyncResult asyncResult) => NativeCalls.Call(this, "EndWrite", asyncResult);
+
         public virtual void Close() => NativeCalls.Call(this, "Close");
     }
 }
