@@ -10,7 +10,7 @@ namespace Facepunch.Sqlite;
 /// a native method through its resolved method pointer or reads and writes a native field at its
 /// runtime offset. No database state is held on the managed side.
 /// </summary>
-public class Database : Il2CppSystem.Object
+public partial class Database : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Native field and method pointers, set once in the static constructor. Their names list
@@ -233,6 +233,8 @@ public class Database : Il2CppSystem.Object
 	[CachedScanResults( RefRangeStart = 1298649, RefRangeEnd = 1298675, XrefRangeStart = 1298647, XrefRangeEnd = 1298649, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0 )]
 	public unsafe void Execute( string query )
 	{
+		// A database opened by the managed layer (Database.2.cs) runs the statement on its own file.
+		if ( _sqlite != null ) { Execute( new SqliteCommand( query ) ); return; }
 		IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
 		nint exception;
 		nint* args = stackalloc nint[1];

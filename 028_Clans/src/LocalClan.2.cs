@@ -6,8 +6,29 @@ using Il2CppSystem.Runtime.CompilerServices;
 
 public partial class LocalClan : Il2CppSystem.Object
 {
+	[ObfuscatedName("LocalClan/<DeleteRole>d__71")]
 	public sealed partial class _DeleteRole_d__71 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_bySteamId;
+		private static readonly IntPtr NativeFieldInfoPtr_roleId;
+
+		static _DeleteRole_d__71()
+		{
+			Il2CppClassPointerStore<LocalClan._DeleteRole_d__71>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, "<DeleteRole>d__71");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalClan._DeleteRole_d__71>.NativeClassPtr);
+			LocalClan._DeleteRole_d__71.NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalClan._DeleteRole_d__71>.NativeClassPtr, "<>t__builder");
+			LocalClan._DeleteRole_d__71.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalClan._DeleteRole_d__71>.NativeClassPtr, "<>4__this");
+			LocalClan._DeleteRole_d__71.NativeFieldInfoPtr_bySteamId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalClan._DeleteRole_d__71>.NativeClassPtr, "bySteamId");
+			LocalClan._DeleteRole_d__71.NativeFieldInfoPtr_roleId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalClan._DeleteRole_d__71>.NativeClassPtr, "roleId");
+		}
+
+		public _DeleteRole_d__71(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Reference-typed fields are read as a raw pointer; a null native slot returns null rather
 		/// than a wrapper, and a non-null one is wrapped through the object pool.
@@ -359,6 +380,23 @@ public partial class LocalClan : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_limit;
 		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		/// <summary>
+		/// No method token is known for this state machine, so its two methods are looked up by
+		/// name.
+		/// </summary>
+		static _GetLogs_d__57()
+		{
+			Il2CppClassPointerStore<LocalClan._GetLogs_d__57>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, "<GetLogs>d__57");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalClan._GetLogs_d__57>.NativeClassPtr);
+			LocalClan._GetLogs_d__57.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan._GetLogs_d__57>.NativeClassPtr, false, "MoveNext", "System.Void");
+			LocalClan._GetLogs_d__57.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan._GetLogs_d__57>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+		}
+
+		public _GetLogs_d__57(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1254634, XrefRangeEnd = 1254695, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

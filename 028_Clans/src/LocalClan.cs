@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
 using UnityEngine;
 
-public partial class LocalClan : Il2CppSystem.Object
+public partial class LocalClan : Il2CppSystem.Object, IClan
 {
     private static readonly IntPtr NativeFieldInfoPtr_MaxChatScrollback;
     private static readonly IntPtr NativeFieldInfoPtr__ClanId_k__BackingField;
@@ -78,6 +78,55 @@ public partial class LocalClan : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_CheckRole_Private_Boolean_UInt64_Func_2_ClanRole_Boolean_0;
     private static readonly IntPtr NativeMethodInfoPtr_TryGetRank_Private_Boolean_UInt64_byref_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_Changed_Private_Void_ClanDataSource_0;
+
+    /// <summary>
+    /// No method token of the outer class is known, so its methods are looked up by name and
+    /// signature; only the handles that the members below use are resolved.
+    /// </summary>
+    static LocalClan()
+    {
+        Il2CppClassPointerStore<LocalClan>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Clans.Local.dll", "", "LocalClan");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalClan>.NativeClassPtr);
+        NativeMethodInfoPtr_get_ClanId_Public_Virtual_Final_New_get_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_ClanId", "System.Int64");
+        NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Name", "System.String");
+        NativeMethodInfoPtr_set_Name_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "set_Name", "System.Void", "System.String");
+        NativeMethodInfoPtr_get_Created_Public_Virtual_Final_New_get_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Created", "System.Int64");
+        NativeMethodInfoPtr_get_Creator_Public_Virtual_Final_New_get_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Creator", "System.UInt64");
+        NativeMethodInfoPtr_get_Motd_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Motd", "System.String");
+        NativeMethodInfoPtr_set_Motd_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "set_Motd", "System.Void", "System.String");
+        NativeMethodInfoPtr_get_MotdTimestamp_Public_Virtual_Final_New_get_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_MotdTimestamp", "System.Int64");
+        NativeMethodInfoPtr_get_MotdAuthor_Public_Virtual_Final_New_get_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_MotdAuthor", "System.UInt64");
+        NativeMethodInfoPtr_get_Logo_Public_Virtual_Final_New_get_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Logo", "System.Byte[]");
+        NativeMethodInfoPtr_set_Logo_Private_set_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "set_Logo", "System.Void", "System.Byte[]");
+        NativeMethodInfoPtr_get_Color_Public_Virtual_Final_New_get_Color32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Color", "UnityEngine.Color32");
+        NativeMethodInfoPtr_get_Score_Public_Virtual_Final_New_get_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Score", "System.Int64");
+        NativeMethodInfoPtr_get_Roles_Public_Virtual_Final_New_get_IReadOnlyList_1_ClanRole_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Roles", "System.Collections.Generic.IReadOnlyList<ClanRole>");
+        NativeMethodInfoPtr_get_Members_Public_Virtual_Final_New_get_IReadOnlyList_1_ClanMember_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Members", "System.Collections.Generic.IReadOnlyList<ClanMember>");
+        NativeMethodInfoPtr_get_MaxMemberCount_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_MaxMemberCount", "System.Int32");
+        NativeMethodInfoPtr_get_Invites_Public_Virtual_Final_New_get_IReadOnlyList_1_ClanInvite_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "get_Invites", "System.Collections.Generic.IReadOnlyList<ClanInvite>");
+        NativeMethodInfoPtr__ctor_Public_Void_LocalClanBackend_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, ".ctor", "System.Void", "LocalClanBackend", "System.Int64");
+        NativeMethodInfoPtr_RefreshIfStale_Public_Virtual_Final_New_ValueTask_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, false, "RefreshIfStale", "System.Threading.Tasks.ValueTask");
+    }
+
+    public LocalClan(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// The clan with this id, kept by the backend. The backend is managed here, so it stays in the
+    /// managed field; the native constructor gets the clan id.
+    /// </summary>
+    public unsafe LocalClan(LocalClanBackend backend, long clanId) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalClan>.NativeClassPtr))
+    {
+        _backend = backend;
+        IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IntPtr.Zero;
+        args[1] = (IntPtr)(&clanId);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LocalClanBackend_Int64_0, thisPtr, (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 
     /// <summary>
     /// CallerCount: 11<br/>

@@ -22,16 +22,16 @@ public class LocalClanBackend : IClanBackend, IClanChangeSink
     public async ValueTask Initialize(IClanChangeSink changeSink)
     {
         this._changeSink = changeSink;
-        this.Database = await LocalClanDatabase.Create(this._rootFolder);
+        this.Database = LocalClanDatabase.Create(this._rootFolder);
 
-        foreach (var clan in await this.Database.GetAllClans())
-            this._clans[clan.Id] = clan;
+        foreach (var entry in this.Database.ListTopClans(-1))
+            this._clans[entry.ClanId] = new LocalClan(this, entry.ClanId);
 
         // Listeners hear about loaded clans only after every clan is cached, so a listener that
         // looks up any clan during the callback finds it. These are reported as Backend, while
         // clans made by Create are reported as Local.
-        foreach (var clan in this._clans.Values)
-            this._changeSink?.ClanChanged(clan.Id, ClanDataSource.Backend);
+        foreach (var clanId in this._clans.Keys)
+            this._changeSink?.ClanChanged(clanId, ClanDataSource.Backend);
     }
 
     public void Dispose()
@@ -62,7 +62,7 @@ public class LocalClanBackend : IClanBackend, IClanChangeSink
     {
         // Membership is read from the database, but the clan itself comes from the cache filled in
         // Initialize and Create.
-        var clanId = await this.Database.GetClanIdByMember(steamId);
+        var clanId = this.Database.FindClanByMember(steamId);
         if (!clanId.HasValue)
             return new ClanValueResult<IClan>();
         return await this.Get(clanId.Value);
@@ -74,18 +74,20 @@ public class LocalClanBackend : IClanBackend, IClanChangeSink
         if (existing.Success && existing.Value != null)
             return new ClanValueResult<IClan>(BackendError.AlreadyInClan);
 
-        var clan = await this.Database.CreateClan(name, leaderSteamId);
+        var clanId = this.Database.CreateClan(name, leaderSteamId).Value;
+        this.Database.CreateMember(clanId, leaderSteamId);
+        var clan = new LocalClan(this, clanId);
         // The clan is cached before listeners are told, and ClanChanged comes before
         // MembershipChanged so the clan can be looked up when the leader's membership arrives.
-        this._clans[clan.Id] = clan;
-        this._changeSink?.ClanChanged(clan.Id, ClanDataSource.Local);
-        this._changeSink?.MembershipChanged(leaderSteamId, clan.Id);
+        this._clans[clanId] = clan;
+        this._changeSink?.ClanChanged(clanId, ClanDataSource.Local);
+        this._changeSink?.MembershipChanged(leaderSteamId, clanId);
         return new ClanValueResult<IClan>(clan);
     }
 
     public async ValueTask<ClanValueResult<List<ClanInvitation>>> ListInvitations(ulong steamId)
     {
-        var all = await this.Database.GetAllInvitationsForPlayer(steamId);
+        var all = this.Database.ListInvitationsForPlayer(steamId);
         var list = new List<ClanInvitation>();
         foreach (var inv in all)
             list.Add(inv);
@@ -94,13 +96,13 @@ public class LocalClanBackend : IClanBackend, IClanChangeSink
 
     public async ValueTask<ClanValueResult<List<ClanLeaderboardEntry>>> GetLeaderboard(int limit)
     {
-        var clans = await this.Database.GetAllClans();
+        var clans = this.Database.ListTopClans(-1);
         var list = new List<ClanLeaderboardEntry>();
         foreach (var entry in clans)
         {
-            list.Add(new ClanLeaderboardEntry(entry.Id, entry.Name));
+            list.Add(entry);
             // A limit of zero or less means no cap; with a limit of 3, the loop stops after the
-            // third clan. Entries keep the order GetAllClans returns.
+            // third clan. Entries keep the order ListTopClans returns, highest rating first.
             if (limit > 0 && list.Count >= limit)
                 break;
         }

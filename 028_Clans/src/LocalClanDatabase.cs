@@ -1,11 +1,29 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Facepunch.Sqlite;
+using Rust.Clans.Local;
 using UnityEngine;
 
 public class LocalClanDatabase : Database
 {
 	public static readonly int Version;
+
+	/// <summary>
+	/// Opens the clan database in the folder, creating the file and its tables when missing.
+	/// </summary>
+	public static LocalClanDatabase Create(string folder)
+	{
+		LocalClanDatabase database = new LocalClanDatabase();
+		database.Open(Path.Combine(folder, "clans.db"));
+		database.CreateClansTable();
+		database.CreateInvitesTable();
+		database.CreateLogsTable();
+		database.CreateMembersTable();
+		database.CreateRolesTable();
+		database.CreateScoreEventsTable();
+		return database;
+	}
 
 	public void CreateClansTable()
 	{
@@ -48,7 +66,7 @@ public class LocalClanDatabase : Database
 		{
 			return null;
 		}
-		return val.Convert<ClanData>((DataRow row) => new ClanData(LegacyParse<long>("clanId", row, 0L).GetValueOrDefault(), row.Get<int>("overgrowthScore"), row.Get<int>("pvpScore"), row.Get<int>("pveScore"), row.Get<int>("rating"), row.Get<string>("name"), row.Get<ulong>("initiator"), (int)row.Get<uint>("color"), row.Get<long>("creationTime"), row.Get<long>("lastActivityTime"), row.Get<int>("ppDay"), row.Get<int>("ppWeek"), row.Get<int>("ppMonth"), row.Get<byte[]>("logo"), row.Get<string>("motd")))[0];
+		return val.Convert<ClanData>((DataRow row) => new ClanData(LegacyParse<long>("clanId", row, 0L), row.Get<int>("overgrowthScore"), row.Get<int>("pvpScore"), row.Get<int>("pveScore"), row.Get<int>("rating"), row.Get<string>("name"), row.Get<ulong>("initiator"), (int)row.Get<uint>("color"), row.Get<long>("creationTime"), row.Get<long>("lastActivityTime"), row.Get<int>("ppDay"), row.Get<int>("ppWeek"), row.Get<int>("ppMonth"), row.Get<byte[]>("logo"), row.Get<string>("motd")))[0];
 	}
 
 	/// <summary>
@@ -119,7 +137,7 @@ public class LocalClanDatabase : Database
 		{
 			return new List<ClanLeaderboardEntry>();
 		}
-		return val.Convert<ClanLeaderboardEntry>((DataRow row) => new ClanLeaderboardEntry(LegacyParse<long>("clanId", row, 0L).GetValueOrDefault(), row.Get<string>("name"), row.Get<int>("value")));
+		return val.Convert<ClanLeaderboardEntry>((DataRow row) => new ClanLeaderboardEntry(LegacyParse<long>("clanId", row, 0L), row.Get<string>("name"), row.Get<int>("value")));
 	}
 
 	public void CreateInvitesTable()
@@ -165,7 +183,7 @@ public class LocalClanDatabase : Database
 		{
 			return new List<ClanInvite>();
 		}
-		return val.Convert<ClanInvite>((DataRow row) => new ClanInvite(LegacyParse<long>("clanId", row, 0L).GetValueOrDefault(), row.Get<ulong>("inviter"), row.Get<ulong>("invitee"), row.Get<long>("creationTime")));
+		return val.Convert<ClanInvite>((DataRow row) => new ClanInvite(LegacyParse<long>("clanId", row, 0L), row.Get<ulong>("inviter"), row.Get<ulong>("invitee"), row.Get<long>("creationTime")));
 	}
 
 	public List<ClanInvitation> ListInvitationsForPlayer(ulong target)
@@ -177,7 +195,7 @@ public class LocalClanDatabase : Database
 		{
 			return new List<ClanInvitation>();
 		}
-		return val.Convert<ClanInvitation>((DataRow row) => new ClanInvitation(LegacyParse<long>("clanId", row, 0L).GetValueOrDefault(), row.Get<ulong>("inviter"), row.Get<ulong>("invitee"), row.Get<long>("creationTime"), row.Get<string>("name"), row.Get<int>("overgrowthScore"), row.Get<int>("pvpScore"), row.Get<int>("pveScore"), row.Get<int>("rating"), row.Get<ulong>("initiator"), row.Get<double>("creationTime"), row.Get<double>("lastActivityTime"), (int)row.Get<uint>("color")));
+		return val.Convert<ClanInvitation>((DataRow row) => new ClanInvitation(LegacyParse<long>("clanId", row, 0L), row.Get<ulong>("inviter"), row.Get<ulong>("invitee"), row.Get<long>("creationTime"), row.Get<string>("name"), row.Get<int>("overgrowthScore"), row.Get<int>("pvpScore"), row.Get<int>("pveScore"), row.Get<int>("rating"), row.Get<ulong>("initiator"), row.Get<double>("creationTime"), row.Get<double>("lastActivityTime"), (int)row.Get<uint>("color")));
 	}
 
 	public bool DeleteInvite(long clanId, ulong target)
@@ -336,7 +354,7 @@ public class LocalClanDatabase : Database
 		{
 			return new List<ClanMember>();
 		}
-		return val.Convert<ClanMember>((DataRow row) => new ClanMember(LegacyParse<long>("clanId", row, 0L).GetValueOrDefault(), row.Get<ulong>("userId"), row.Get<int>("roleId"), row.Get<long>("lastSeenTime"), row.Get<string>("notes")));
+		return val.Convert<ClanMember>((DataRow row) => new ClanMember(LegacyParse<long>("clanId", row, 0L), row.Get<ulong>("userId"), row.Get<int>("roleId"), row.Get<long>("lastSeenTime"), row.Get<string>("notes")));
 	}
 
 	public bool UpdateMemberLastSeen(long clanId, ulong userId)
@@ -374,18 +392,18 @@ public class LocalClanDatabase : Database
 
 	/// <summary>
 	/// The new roleId is one above the highest roleId already in this clan, or 1 when the clan has
-	/// no roles. Ids are counted per clan and are not global. The value returned is whatever
-	/// ParseInt makes of the Execute result.
+	/// no roles. Ids are counted per clan and are not global. The value returned is the roleId
+	/// that the insert returns, or null when it failed.
 	/// </summary>
 	public int? CreateRole(long clanId, ClanRole role)
 	{
-		return ParseInt(Execute(new SqliteCommand("INSERT INTO roles (clanId, roleId, rank, permissions, name)\r\nVALUES (@0, (SELECT IFNULL(MAX(roleId), 0) + 1 FROM roles WHERE clanId = @0), @1, @2, @3)\r\nRETURNING roleId", new object[4]
+		return ParseInt(Query(new SqliteCommand("INSERT INTO roles (clanId, roleId, rank, permissions, name)\r\nVALUES (@0, (SELECT IFNULL(MAX(roleId), 0) + 1 FROM roles WHERE clanId = @0), @1, @2, @3)\r\nRETURNING roleId", new object[4]
 		{
 			clanId,
 			role.Rank,
 			role.Permissions,
 			role.Name
-		})));
+		}))?.Rows[0].Get<object>("roleId"));
 	}
 
 	public List<ClanRole> ListRoles(long clanId)

@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Rust;
 
-namespace Rust.Clans;
+
 
 public partial class LocalClan : Il2CppSystem.Object
 {
@@ -144,8 +144,29 @@ public partial class LocalClan : Il2CppSystem.Object
 		}
 	}
 
+	[ObfuscatedName("LocalClan/<Invite>d__62")]
 	public sealed partial class _Invite_d__62 : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_bySteamId;
+
+		private static readonly IntPtr NativeFieldInfoPtr_steamId;
+
+		static _Invite_d__62()
+		{
+			Il2CppClassPointerStore<_Invite_d__62>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LocalClan>.NativeClassPtr, "<Invite>d__62");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Invite_d__62>.NativeClassPtr);
+			_Invite_d__62.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Invite_d__62>.NativeClassPtr, "<>4__this");
+			_Invite_d__62.NativeFieldInfoPtr_bySteamId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Invite_d__62>.NativeClassPtr, "bySteamId");
+			_Invite_d__62.NativeFieldInfoPtr_steamId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Invite_d__62>.NativeClassPtr, "steamId");
+		}
+
+		public _Invite_d__62(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Unlike the other reference fields, this relies on a field pointer declared outside this
 		/// part of the partial class.

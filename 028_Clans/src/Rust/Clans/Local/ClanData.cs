@@ -40,7 +40,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
 			// A null native string pointer comes back as a null managed string rather than
 			// throwing.
 			return IL2CPP.Il2CppStringToManaged(Marshal.ReadIntPtr(val + (int)val2));
@@ -60,7 +60,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Created);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Created);
 			// Plain 64-bit values need no write barrier because the collector does not trace them.
 			return Marshal.ReadInt64(val + (int)val2);
 		}
@@ -77,7 +77,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Creator);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Creator);
 			return *(ulong*)(val + (int)val2);
 		}
 		set
@@ -93,7 +93,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Motd);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Motd);
 			return IL2CPP.Il2CppStringToManaged(Marshal.ReadIntPtr(val + (int)val2));
 		}
 		set
@@ -108,7 +108,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotdTimestamp);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotdTimestamp);
 			return Marshal.ReadInt64(val + (int)val2);
 		}
 		set
@@ -124,7 +124,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotdAuthor);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotdAuthor);
 			return *(ulong*)(val + (int)val2);
 		}
 		set
@@ -163,7 +163,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LogoTimestamp);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LogoTimestamp);
 			return Marshal.ReadInt64(val + (int)val2);
 		}
 		set
@@ -179,7 +179,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color);
 			// Color32 is copied by value out of native memory, so changing the returned struct
 			// does not touch the clan until it is assigned back.
 			return *(Color32*)(val + (int)val2);
@@ -197,7 +197,7 @@ public sealed class ClanData : Il2CppSystem.ValueType
 		get
 		{
 			nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score);
+			nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score);
 			return Marshal.ReadInt64(val + (int)val2);
 		}
 		set
@@ -241,5 +241,22 @@ public sealed class ClanData : Il2CppSystem.ValueType
 	public ClanData()
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClanData>.NativeClassPtr))
 	{
+	}
+
+	/// <summary>
+	/// A clan row of the clan database as a native value. The colour is packed alpha, red, green,
+	/// blue from the high byte down, as the database writes it; the rating is the clan's score.
+	/// The row's id, other scores, activity time and pp counters have no field here.
+	/// </summary>
+	public ClanData(long clanId, int overgrowthScore, int pvpScore, int pveScore, int rating, string name, ulong initiator, int color, long creationTime, long lastActivityTime, int ppDay, int ppWeek, int ppMonth, byte[] logo, string motd)
+		: this()
+	{
+		Name = name;
+		Creator = initiator;
+		Color = new Color32((byte)(color >> 16), (byte)(color >> 8), (byte)color, (byte)(color >> 24));
+		Created = creationTime;
+		Score = rating;
+		Logo = logo == null ? null : new Il2CppStructArray<byte>(logo);
+		Motd = motd;
 	}
 }

@@ -76,7 +76,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 			get
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalTypes);
+				nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalTypes);
 				return Marshal.ReadInt32(val + (int)val2);
 			}
 			set
@@ -92,7 +92,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 			get
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalFiles);
+				nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TotalFiles);
 				return Marshal.ReadInt32(val + (int)val2);
 			}
 			set
@@ -108,7 +108,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 			get
 			{
 				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				nint val2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEditorOnly);
+				nint val2 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEditorOnly);
 				// Reads one byte as a bool, matching the single-byte native field.
 				return *(bool*)(val + (int)val2);
 			}

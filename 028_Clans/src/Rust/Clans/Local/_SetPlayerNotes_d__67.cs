@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Runtime.CompilerServices;
 using Rust.Clans;
 
-namespace Rust.Clans.Local;
+
 
 public partial class LocalClan : Il2CppSystem.Object
 {
