@@ -31,5 +31,10 @@ namespace Il2CppSystem.IO
         public virtual int ReadByte() => NativeCalls.Call<int>(this, "ReadByte");
 
         public virtual void Flush() => NativeCalls.Call(this, "Flush");
+
+        public virtual Il2CppSystem.Threading.Tasks.Task FlushAsync(Il2CppSystem.Threading.CancellationToken cancellationToken) =>
+            NativeCalls.Call<Il2CppSystem.Threading.Tasks.Task>(this, "FlushAsync", cancellationToken);
+
+        public virtual void Close() => NativeCalls.Call(this, "Close");
     }
 }
