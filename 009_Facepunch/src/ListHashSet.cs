@@ -1,21 +1,21 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 /// <summary>
-/// Managed view of the native ListHashSet`1 closed over T, the set that visibility groups and
-/// list components hold their members in.
+/// The list-backed hash set that Facepunch.Network, Facepunch.Unity and the game hold their
+/// instance lists in. Only the type is used: every instance comes from native code.
 /// </summary>
 public class ListHashSet<T> : Il2CppSystem.Object
 {
-	public ListHashSet(nint pointer)
-		: base(pointer)
-	{
-	}
+    static ListHashSet()
+    {
+        Il2CppClassPointerStore<ListHashSet<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Facepunch.System.dll", "", "ListHashSet`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListHashSet<T>>.NativeClassPtr);
+    }
 
-	static ListHashSet()
-	{
-		Il2CppSystem.Type genericType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Facepunch.System.dll", "", "ListHashSet`1")));
-		Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
-		Il2CppClassPointerStore<ListHashSet<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(genericType.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType })).TypeHandle.value);
-	}
+    public ListHashSet(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

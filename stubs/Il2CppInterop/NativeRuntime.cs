@@ -87,6 +87,7 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, MethodInfo> MethodObjects = new();
         private static readonly Dictionary<IntPtr, string> ExceptionMessages = new();
         private static readonly List<NativeCall> CallList = new();
+        private static readonly Dictionary<(IntPtr, string), IntPtr> Answers = new();
         private static readonly IntPtr ZeroValue = Alloc(4096);
 
         /// <summary>Every call that reached the runtime, oldest first.</summary>
@@ -319,7 +320,7 @@ namespace Il2CppInterop.Runtime
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
             Buffer.MemoryCopy((void*)f.StaticData, value, size, size);
         }
 
@@ -332,11 +333,11 @@ namespace Il2CppInterop.Runtime
             bool reference;
             lock (Lock)
             {
-                if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(FieldSlot);
+                if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
                 reference = value == null || ObjectClasses.ContainsKey((IntPtr)value);
             }
             if (reference) *(IntPtr*)f.StaticData = (IntPtr)value;
-            else Buffer.MemoryCopy(value, (void*)f.StaticData, FieldSlot, size);
+            else Buffer.MemoryCopy(value, (void*)f.StaticData, Math.Max(FieldSlot, size), size);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -520,6 +521,15 @@ namespace Il2CppInterop.Runtime
 
         // ---- calls ----
 
+        /// <summary>
+        /// The host's answer to a method called by name on an object (the engine's get_transform, say):
+        /// such a call returns this result (an object, or a boxed value) instead of null.
+        /// </summary>
+        public static void Answer(IntPtr obj, string method, IntPtr result)
+        {
+            lock (Lock) Answers[(obj, method)] = result;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)
         {
@@ -532,6 +542,15 @@ namespace Il2CppInterop.Runtime
             }
             var caller = new StackFrame(2, false).GetMethod();
             return Record(method, obj, args, caller?.GetParameters().Length ?? 0, out exc);
+        }
+
+        /// <summary>An argument pointer that can be read: an object of this runtime, or a value on this thread's stack.</summary>
+        private static bool Readable(void* p)
+        {
+            byte here;
+            long distance = (long)p - (long)&here;
+            if (p != null && distance > 0 && distance < 1 << 20) return true;
+            lock (Lock) return p != null && ObjectClasses.ContainsKey((IntPtr)p);
         }
 
         /// <summary>Records a call whose argument count is known, and answers it.</summary>
@@ -550,13 +569,14 @@ namespace Il2CppInterop.Runtime
             {
                 call.Pointers[i] = (IntPtr)args[i];
                 call.Arguments[i] = new byte[16];
-                if (args[i] != null) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
+                if (Readable(args[i])) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
             }
             lock (Lock)
             {
                 CallList.Add(call);
                 if (obj != IntPtr.Zero) m.Instance = true;
                 else if (m.Instance) exc = NewException("instance method called on a null object");
+                if (m.Name != null && Answers.TryGetValue((obj, m.Name.Split('/')[0]), out IntPtr answer)) return answer;
             }
             return IntPtr.Zero;
         }

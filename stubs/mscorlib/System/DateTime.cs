@@ -1,11 +1,11 @@
-// Stand-in for System.DateTime of mscorlib.dll: a blittable value type with its real fields in their real order.
+// Stand-in for System.DateTime of mscorlib.dll: a blittable value type with its real field, so that a proxy
+// reading one from native memory at a field's offset gets the right value.
 using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.InteropServices;
 
 namespace Il2CppSystem
 {
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
+    [StructLayout(LayoutKind.Sequential)]
     public struct DateTime
     {
         public ulong dateData;

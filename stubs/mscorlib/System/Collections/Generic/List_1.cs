@@ -14,7 +14,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public List(IntPtr pointer) : base(pointer) { }
 
-        public sealed class Enumerator : Il2CppSystem.ValueType
+        public class Enumerator : Il2CppSystem.ValueType
         {
             static Enumerator()
             {
