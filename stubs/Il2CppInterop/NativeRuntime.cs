@@ -19,9 +19,12 @@ namespace Il2CppInterop.Runtime
         public IntPtr Object;
         public long Token;
         public string ClassName;
+        /// <summary>The argument array as passed: a reference-type argument is the object pointer itself.</summary>
+        public IntPtr[] Pointers;
+        /// <summary>The first bytes at each argument pointer, copied at the call: a value-type argument's value.</summary>
         public byte[][] Arguments;
 
-        /// <summary>Reads argument i as the value that the caller passed.</summary>
+        /// <summary>Reads argument i as the value-type value that the caller passed.</summary>
         public unsafe T Arg<T>(int i) where T : unmanaged
         {
             fixed (byte* p = Arguments[i]) return *(T*)p;
@@ -59,7 +62,6 @@ namespace Il2CppInterop.Runtime
             public int Offset = -1;
             public IntPtr StaticData;
             public int Size;
-            public bool Reference;
         }
 
         internal sealed class MethodInfo
@@ -85,6 +87,7 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, MethodInfo> MethodObjects = new();
         private static readonly Dictionary<IntPtr, string> ExceptionMessages = new();
         private static readonly List<NativeCall> CallList = new();
+        private static readonly Dictionary<(IntPtr, string), IntPtr> Answers = new();
         private static readonly IntPtr ZeroValue = Alloc(4096);
 
         /// <summary>Every call that reached the runtime, oldest first.</summary>
@@ -302,7 +305,6 @@ namespace Il2CppInterop.Runtime
                 Type t = m.Name.StartsWith("get_", StringComparison.Ordinal) ? m.ReturnType
                     : m.Name.StartsWith("set_", StringComparison.Ordinal) ? m.GetParameters()[^1].ParameterType : null;
                 if (t != null && !t.ContainsGenericParameters) size = t.IsValueType ? ManagedSize(t) : IntPtr.Size;
-                f.Reference = t != null && !t.IsValueType;
             }
             if (size == 0)
             {
@@ -322,14 +324,19 @@ namespace Il2CppInterop.Runtime
             Buffer.MemoryCopy((void*)f.StaticData, value, size, size);
         }
 
-        /// <summary>As in IL2CPP, a reference field is given the object pointer itself, a value field the value's address.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>As in IL2CPP, a reference-type field is set from the object pointer itself, a value type from a pointer to its data.</summary>
         internal static void StaticSet(IntPtr field, void* value)
         {
             FieldInfo f = FieldOf(field);
             int size = StaticSize(f, 3);
-            lock (Lock) if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
-            if (f.Reference) *(IntPtr*)f.StaticData = (IntPtr)value;
+            bool reference;
+            lock (Lock)
+            {
+                if (f.StaticData == IntPtr.Zero) f.StaticData = Alloc(Math.Max(FieldSlot, size));
+                reference = value == null || ObjectClasses.ContainsKey((IntPtr)value);
+            }
+            if (reference) *(IntPtr*)f.StaticData = (IntPtr)value;
             else Buffer.MemoryCopy(value, (void*)f.StaticData, Math.Max(FieldSlot, size), size);
         }
 
@@ -514,6 +521,15 @@ namespace Il2CppInterop.Runtime
 
         // ---- calls ----
 
+        /// <summary>
+        /// The host's answer to a method called by name on an object (the engine's get_transform, say):
+        /// such a call returns this result (an object, or a boxed value) instead of null.
+        /// </summary>
+        public static void Answer(IntPtr obj, string method, IntPtr result)
+        {
+            lock (Lock) Answers[(obj, method)] = result;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)
         {
@@ -528,6 +544,15 @@ namespace Il2CppInterop.Runtime
             return Record(method, obj, args, caller?.GetParameters().Length ?? 0, out exc);
         }
 
+        /// <summary>An argument pointer that can be read: an object of this runtime, or a value on this thread's stack.</summary>
+        private static bool Readable(void* p)
+        {
+            byte here;
+            long distance = (long)p - (long)&here;
+            if (p != null && distance > 0 && distance < 1 << 20) return true;
+            lock (Lock) return p != null && ObjectClasses.ContainsKey((IntPtr)p);
+        }
+
         /// <summary>Records a call whose argument count is known, and answers it.</summary>
         internal static IntPtr Record(IntPtr method, IntPtr obj, void** args, int count, out IntPtr exc)
         {
@@ -539,17 +564,19 @@ namespace Il2CppInterop.Runtime
                 return IntPtr.Zero;
             }
             if (args == null) count = 0;
-            var call = new NativeCall { Method = method, Object = obj, Token = m.Token, ClassName = m.Class.FullName, Arguments = new byte[count][] };
+            var call = new NativeCall { Method = method, Object = obj, Token = m.Token, ClassName = m.Class.FullName, Pointers = new IntPtr[count], Arguments = new byte[count][] };
             for (int i = 0; i < count; i++)
             {
+                call.Pointers[i] = (IntPtr)args[i];
                 call.Arguments[i] = new byte[16];
-                if (args[i] != null) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
+                if (Readable(args[i])) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
             }
             lock (Lock)
             {
                 CallList.Add(call);
                 if (obj != IntPtr.Zero) m.Instance = true;
                 else if (m.Instance) exc = NewException("instance method called on a null object");
+                if (m.Name != null && Answers.TryGetValue((obj, m.Name.Split('/')[0]), out IntPtr answer)) return answer;
             }
             return IntPtr.Zero;
         }
