@@ -1,0 +1,14 @@
+// Proxy for AnimatedBuildingBlock of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class AnimatedBuildingBlock : Il2CppSystem.Object
+{
+    static AnimatedBuildingBlock()
+    {
+        Il2CppClassPointerStore<AnimatedBuildingBlock>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AnimatedBuildingBlock");
+    }
+
+    public AnimatedBuildingBlock(IntPtr pointer) : base(pointer) { }
+}

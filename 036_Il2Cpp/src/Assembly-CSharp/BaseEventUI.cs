@@ -1,0 +1,14 @@
+// Proxy for BaseEventUI of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class BaseEventUI : Il2CppSystem.Object
+{
+    static BaseEventUI()
+    {
+        Il2CppClassPointerStore<BaseEventUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseEventUI");
+    }
+
+    public BaseEventUI(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,14 @@
+// Proxy for BaseNpc of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class BaseNpc : Il2CppSystem.Object
+{
+    static BaseNpc()
+    {
+        Il2CppClassPointerStore<BaseNpc>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseNpc");
+    }
+
+    public BaseNpc(IntPtr pointer) : base(pointer) { }
+}

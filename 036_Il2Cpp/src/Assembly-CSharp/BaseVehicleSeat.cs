@@ -1,0 +1,14 @@
+// Proxy for BaseVehicleSeat of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class BaseVehicleSeat : Il2CppSystem.Object
+{
+    static BaseVehicleSeat()
+    {
+        Il2CppClassPointerStore<BaseVehicleSeat>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseVehicleSeat");
+    }
+
+    public BaseVehicleSeat(IntPtr pointer) : base(pointer) { }
+}

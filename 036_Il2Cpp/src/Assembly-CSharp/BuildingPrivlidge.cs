@@ -1,0 +1,14 @@
+// Proxy for BuildingPrivlidge of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class BuildingPrivlidge : Il2CppSystem.Object
+{
+    static BuildingPrivlidge()
+    {
+        Il2CppClassPointerStore<BuildingPrivlidge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BuildingPrivlidge");
+    }
+
+    public BuildingPrivlidge(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,14 @@
+// Proxy for CH47Helicopter of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class CH47Helicopter : Il2CppSystem.Object
+{
+    static CH47Helicopter()
+    {
+        Il2CppClassPointerStore<CH47Helicopter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CH47Helicopter");
+    }
+
+    public CH47Helicopter(IntPtr pointer) : base(pointer) { }
+}

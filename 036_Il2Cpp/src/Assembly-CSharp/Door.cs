@@ -1,0 +1,14 @@
+// Proxy for Door of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class Door : Il2CppSystem.Object
+{
+    static Door()
+    {
+        Il2CppClassPointerStore<Door>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Door");
+    }
+
+    public Door(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,14 @@
+// Proxy for DoorManipulator of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class DoorManipulator : Il2CppSystem.Object
+{
+    static DoorManipulator()
+    {
+        Il2CppClassPointerStore<DoorManipulator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DoorManipulator");
+    }
+
+    public DoorManipulator(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,8 @@
+// Proxy for LODDistanceMode of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public enum LODDistanceMode
+{
+}

@@ -1,0 +1,14 @@
+// Proxy for LootPanel of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class LootPanel : Il2CppSystem.Object
+{
+    static LootPanel()
+    {
+        Il2CppClassPointerStore<LootPanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LootPanel");
+    }
+
+    public LootPanel(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,14 @@
+// Proxy for MissionObjective of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class MissionObjective : Il2CppSystem.Object
+{
+    static MissionObjective()
+    {
+        Il2CppClassPointerStore<MissionObjective>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MissionObjective");
+    }
+
+    public MissionObjective(IntPtr pointer) : base(pointer) { }
+}

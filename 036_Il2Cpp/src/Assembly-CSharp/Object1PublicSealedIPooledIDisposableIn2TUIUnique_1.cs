@@ -1,0 +1,14 @@
+// Proxy for Object1PublicSealedIPooledIDisposableIn2TUIUnique`1 of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class Object1PublicSealedIPooledIDisposableIn2TUIUnique<T> : Il2CppSystem.Object
+{
+    static Object1PublicSealedIPooledIDisposableIn2TUIUnique()
+    {
+        Il2CppClassPointerStore<Object1PublicSealedIPooledIDisposableIn2TUIUnique<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Object1PublicSealedIPooledIDisposableIn2TUIUnique`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+    }
+
+    public Object1PublicSealedIPooledIDisposableIn2TUIUnique(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,14 @@
+// Proxy for ObjectPublicAbstractStBoBoBoUnique of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class ObjectPublicAbstractStBoBoBoUnique : Il2CppSystem.Object
+{
+    static ObjectPublicAbstractStBoBoBoUnique()
+    {
+        Il2CppClassPointerStore<ObjectPublicAbstractStBoBoBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicAbstractStBoBoBoUnique");
+    }
+
+    public ObjectPublicAbstractStBoBoBoUnique(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,24 @@
+// Proxy for ObjectPublicTrObFlTOBoSiEnBoOb1Unique`1 of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class ObjectPublicTrObFlTOBoSiEnBoOb1Unique<T> : Il2CppSystem.Object
+{
+    static ObjectPublicTrObFlTOBoSiEnBoOb1Unique()
+    {
+        Il2CppClassPointerStore<ObjectPublicTrObFlTOBoSiEnBoOb1Unique<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicTrObFlTOBoSiEnBoOb1Unique`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+    }
+
+    public ObjectPublicTrObFlTOBoSiEnBoOb1Unique(IntPtr pointer) : base(pointer) { }
+
+    public class EngineState : Il2CppSystem.ValueType
+    {
+        static EngineState()
+        {
+            Il2CppClassPointerStore<EngineState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicTrObFlTOBoSiEnBoOb1Unique<T>>.NativeClassPtr, "EngineState");
+        }
+
+        public EngineState(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,14 @@
+// Proxy for ProceduralComponent of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class ProceduralComponent : Il2CppSystem.Object
+{
+    static ProceduralComponent()
+    {
+        Il2CppClassPointerStore<ProceduralComponent>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ProceduralComponent");
+    }
+
+    public ProceduralComponent(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,24 @@
+// Proxy for TerrainTopology of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class TerrainTopology : Il2CppSystem.Object
+{
+    static TerrainTopology()
+    {
+        Il2CppClassPointerStore<TerrainTopology>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TerrainTopology");
+    }
+
+    public TerrainTopology(IntPtr pointer) : base(pointer) { }
+
+    public class Enum : Il2CppSystem.ValueType
+    {
+        static Enum()
+        {
+            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TerrainTopology>.NativeClassPtr, "Enum");
+        }
+
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+}

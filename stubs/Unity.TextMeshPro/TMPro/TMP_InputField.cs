@@ -1,0 +1,17 @@
+// Stand-in for TMPro.TMP_InputField of Unity.TextMeshPro.dll: a proxy on the stand-in runtime with only the members that the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace TMPro
+{
+    public partial class TMP_InputField : Il2CppSystem.Object
+    {
+        static TMP_InputField()
+        {
+            Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputField");
+        }
+
+        public TMP_InputField(IntPtr pointer) : base(pointer) { }
+    }
+}

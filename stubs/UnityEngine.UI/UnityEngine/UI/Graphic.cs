@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.UI.Graphic of UnityEngine.UI.dll: a proxy on the stand-in runtime with only the members that the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace UnityEngine.UI
+{
+    public partial class Graphic : Il2CppSystem.Object
+    {
+        static Graphic()
+        {
+            Il2CppClassPointerStore<Graphic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Graphic");
+        }
+
+        public Graphic(IntPtr pointer) : base(pointer) { }
+    }
+}

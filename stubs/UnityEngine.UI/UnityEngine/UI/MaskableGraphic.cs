@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.UI.MaskableGraphic of UnityEngine.UI.dll: a proxy on the stand-in runtime with only the members that the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace UnityEngine.UI
+{
+    public partial class MaskableGraphic : Il2CppSystem.Object
+    {
+        static MaskableGraphic()
+        {
+            Il2CppClassPointerStore<MaskableGraphic>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "MaskableGraphic");
+        }
+
+        public MaskableGraphic(IntPtr pointer) : base(pointer) { }
+    }
+}

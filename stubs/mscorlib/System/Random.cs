@@ -1,0 +1,17 @@
+// Stand-in for System.Random of mscorlib.dll: a proxy on the stand-in runtime with only the members that the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem
+{
+    public partial class Random : Il2CppSystem.Object
+    {
+        static Random()
+        {
+            Il2CppClassPointerStore<Random>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Random");
+        }
+
+        public Random(IntPtr pointer) : base(pointer) { }
+    }
+}
