@@ -12,6 +12,11 @@ public partial class AlignedLineDrawer : Il2CppSystem.Object
 
     public AlignedLineDrawer(IntPtr pointer) : base(pointer) { }
 
+    public virtual void Method_Protected_Virtual_Void_0()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_0");
+    }
+
     public class LinePoint : Il2CppSystem.Object
     {
         static LinePoint()

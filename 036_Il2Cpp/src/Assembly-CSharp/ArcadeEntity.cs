@@ -11,4 +11,21 @@ public partial class ArcadeEntity : Il2CppSystem.Object
     }
 
     public ArcadeEntity(IntPtr pointer) : base(pointer) { }
+
+    public virtual void PostLoad()
+    {
+        NativeCalls.Call(this, "PostLoad");
+    }
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
+    public virtual void Initialize()
+    {
+        NativeCalls.Call(this, "Initialize");
+    }
+    public virtual void SetArcadeGameParent(BaseArcadeGame param_1)
+    {
+        NativeCalls.Call(this, "SetArcadeGameParent", param_1);
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class AttackEntity : Il2CppSystem.Object
+public partial class AttackEntity : BaseEntity
 {
     static AttackEntity()
     {
@@ -11,4 +11,25 @@ public partial class AttackEntity : Il2CppSystem.Object
     }
 
     public AttackEntity(IntPtr pointer) : base(pointer) { }
+
+    public virtual float Method_Public_Virtual_Single_0()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
+    }
+    public virtual void OnDeploy()
+    {
+        NativeCalls.Call(this, "OnDeploy");
+    }
+    public virtual void OnInput()
+    {
+        NativeCalls.Call(this, "OnInput");
+    }
+    public virtual void OnFrame()
+    {
+        NativeCalls.Call(this, "OnFrame");
+    }
+    public virtual void OnViewmodelEvent(string param_1)
+    {
+        NativeCalls.Call(this, "OnViewmodelEvent", param_1);
+    }
 }

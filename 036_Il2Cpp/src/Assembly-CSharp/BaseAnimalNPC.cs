@@ -11,4 +11,17 @@ public partial class BaseAnimalNPC : Il2CppSystem.Object
     }
 
     public BaseAnimalNPC(IntPtr pointer) : base(pointer) { }
+
+    public virtual float prop_Single_0
+    {
+        get => NativeCalls.Call<float>(this, "get_prop_Single_0");
+    }
+    public virtual BaseEntity.TraitFlag prop_TraitFlag_0
+    {
+        get => NativeCalls.Call<BaseEntity.TraitFlag>(this, "get_prop_TraitFlag_0");
+    }
+    public virtual string Method_Public_Virtual_String_0()
+    {
+        return NativeCalls.Call<string>(this, "Method_Public_Virtual_String_0");
+    }
 }

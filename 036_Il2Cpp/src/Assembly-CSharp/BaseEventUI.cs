@@ -11,4 +11,13 @@ public partial class BaseEventUI : Il2CppSystem.Object
     }
 
     public BaseEventUI(IntPtr pointer) : base(pointer) { }
+
+    public virtual AIEventData Method_Public_Virtual_AIEventData_0()
+    {
+        return NativeCalls.Call<AIEventData>(this, "Method_Public_Virtual_AIEventData_0");
+    }
+    public virtual void Method_Public_Virtual_Void_AIEventData_0(AIEventData param_1)
+    {
+        NativeCalls.Call(this, "Method_Public_Virtual_Void_AIEventData_0", param_1);
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class BaseHelicopter : Il2CppSystem.Object
+public partial class BaseHelicopter : BaseCombatEntity
 {
     static BaseHelicopter()
     {
@@ -11,4 +11,33 @@ public partial class BaseHelicopter : Il2CppSystem.Object
     }
 
     public BaseHelicopter(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Method_Protected_Virtual_Void_BasePlayer_0(BasePlayer param_1)
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_BasePlayer_0", param_1);
+    }
+    public virtual bool prop_Boolean_4
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_4");
+    }
+    public virtual void Method_Protected_Virtual_Void_BasePlayer_1(BasePlayer param_1)
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_BasePlayer_1", param_1);
+    }
+    public virtual bool Method_Protected_Virtual_Boolean_BasePlayer_0(BasePlayer param_1)
+    {
+        return NativeCalls.Call<bool>(this, "Method_Protected_Virtual_Boolean_BasePlayer_0", param_1);
+    }
+    public virtual void UpdatePlayerModel(BasePlayer param_1)
+    {
+        NativeCalls.Call(this, "UpdatePlayerModel", param_1);
+    }
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
+    public virtual float Method_Public_Virtual_Single_0()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
+    }
 }

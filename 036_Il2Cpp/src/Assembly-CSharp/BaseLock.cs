@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class BaseLock : Il2CppSystem.Object
+public partial class BaseLock : BaseCombatEntity
 {
     static BaseLock()
     {
@@ -11,4 +11,9 @@ public partial class BaseLock : Il2CppSystem.Object
     }
 
     public BaseLock(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_0
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");
+    }
 }

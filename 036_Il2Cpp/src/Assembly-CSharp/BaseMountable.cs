@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class BaseMountable : Il2CppSystem.Object
+public partial class BaseMountable : BaseCombatEntity
 {
     static BaseMountable()
     {
@@ -11,4 +11,21 @@ public partial class BaseMountable : Il2CppSystem.Object
     }
 
     public BaseMountable(IntPtr pointer) : base(pointer) { }
+
+    public virtual float Method_Public_Virtual_Single_BasePlayer_0(BasePlayer param_1)
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_BasePlayer_0", param_1);
+    }
+    public virtual float Method_Public_Virtual_Single_0()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
+    }
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
+    public virtual BaseVehicle Method_Public_Virtual_BaseVehicle_0()
+    {
+        return NativeCalls.Call<BaseVehicle>(this, "Method_Public_Virtual_BaseVehicle_0");
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class BaseNpc : Il2CppSystem.Object
+public partial class BaseNpc : BaseCombatEntity
 {
     static BaseNpc()
     {
@@ -11,4 +11,9 @@ public partial class BaseNpc : Il2CppSystem.Object
     }
 
     public BaseNpc(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_2
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_2");
+    }
 }

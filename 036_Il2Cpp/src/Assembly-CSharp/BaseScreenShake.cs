@@ -11,4 +11,9 @@ public partial class BaseScreenShake : Il2CppSystem.Object
     }
 
     public BaseScreenShake(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Setup()
+    {
+        NativeCalls.Call(this, "Setup");
+    }
 }

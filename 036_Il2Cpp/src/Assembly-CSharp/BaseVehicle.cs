@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class BaseVehicle : Il2CppSystem.Object
+public partial class BaseVehicle : BaseCombatEntity
 {
     static BaseVehicle()
     {
@@ -11,4 +11,17 @@ public partial class BaseVehicle : Il2CppSystem.Object
     }
 
     public BaseVehicle(IntPtr pointer) : base(pointer) { }
+
+    public virtual float Method_Public_Virtual_Single_0()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
+    }
+    public virtual float Method_Public_Virtual_Single_BasePlayer_0(BasePlayer param_1)
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_BasePlayer_0", param_1);
+    }
+    public virtual bool prop_Boolean_4
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_4");
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class BaseVehicleSeat : Il2CppSystem.Object
+public partial class BaseVehicleSeat : BaseCombatEntity
 {
     static BaseVehicleSeat()
     {
@@ -11,4 +11,9 @@ public partial class BaseVehicleSeat : Il2CppSystem.Object
     }
 
     public BaseVehicleSeat(IntPtr pointer) : base(pointer) { }
+
+    public virtual void UpdatePlayerModel(BasePlayer param_1)
+    {
+        NativeCalls.Call(this, "UpdatePlayerModel", param_1);
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class CH47Helicopter : Il2CppSystem.Object
+public partial class CH47Helicopter : BaseCombatEntity
 {
     static CH47Helicopter()
     {
@@ -11,4 +11,9 @@ public partial class CH47Helicopter : Il2CppSystem.Object
     }
 
     public CH47Helicopter(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Method_Protected_Virtual_Void_0()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_0");
+    }
 }

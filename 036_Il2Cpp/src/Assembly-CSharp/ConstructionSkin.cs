@@ -11,4 +11,9 @@ public partial class ConstructionSkin : Il2CppSystem.Object
     }
 
     public ConstructionSkin(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Refresh(BuildingBlock block)
+    {
+        NativeCalls.Call(this, "Refresh", block);
+    }
 }

@@ -11,4 +11,9 @@ public partial class ConstructionSocket : Il2CppSystem.Object
     }
 
     public ConstructionSocket(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool Method_Protected_Virtual_Boolean_ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique_0(Construction.ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique param_1)
+    {
+        return NativeCalls.Call<bool>(this, "Method_Protected_Virtual_Boolean_ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique_0", param_1);
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class ContainerIOEntity : Il2CppSystem.Object
+public partial class ContainerIOEntity : BaseCombatEntity
 {
     static ContainerIOEntity()
     {
@@ -11,4 +11,21 @@ public partial class ContainerIOEntity : Il2CppSystem.Object
     }
 
     public ContainerIOEntity(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_1
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_1");
+    }
+    public virtual bool prop_Boolean_0
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");
+    }
+    public virtual int Method_Public_Virtual_Int32_0()
+    {
+        return NativeCalls.Call<int>(this, "Method_Public_Virtual_Int32_0");
+    }
+    public virtual bool prop_Boolean_2
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_2");
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class CrossbowWeapon : Il2CppSystem.Object
+public partial class CrossbowWeapon : BaseEntity
 {
     static CrossbowWeapon()
     {
@@ -11,4 +11,13 @@ public partial class CrossbowWeapon : Il2CppSystem.Object
     }
 
     public CrossbowWeapon(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
+    public virtual bool Method_Public_Virtual_Boolean_1()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_1");
+    }
 }

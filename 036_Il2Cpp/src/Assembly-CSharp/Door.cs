@@ -11,4 +11,9 @@ public partial class Door : Il2CppSystem.Object
     }
 
     public Door(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_0
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");
+    }
 }

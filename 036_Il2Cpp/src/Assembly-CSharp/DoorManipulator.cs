@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class DoorManipulator : Il2CppSystem.Object
+public partial class DoorManipulator : BaseCombatEntity
 {
     static DoorManipulator()
     {
@@ -11,4 +11,13 @@ public partial class DoorManipulator : Il2CppSystem.Object
     }
 
     public DoorManipulator(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_0
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");
+    }
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
 }

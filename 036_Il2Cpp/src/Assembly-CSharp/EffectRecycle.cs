@@ -11,4 +11,9 @@ public partial class EffectRecycle : Il2CppSystem.Object
     }
 
     public EffectRecycle(IntPtr pointer) : base(pointer) { }
+
+    public virtual void OnEnable()
+    {
+        NativeCalls.Call(this, "OnEnable");
+    }
 }

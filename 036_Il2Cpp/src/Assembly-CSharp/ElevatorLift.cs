@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class ElevatorLift : Il2CppSystem.Object
+public partial class ElevatorLift : BaseCombatEntity
 {
     static ElevatorLift()
     {
@@ -11,4 +11,9 @@ public partial class ElevatorLift : Il2CppSystem.Object
     }
 
     public ElevatorLift(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_0
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");
+    }
 }

@@ -11,4 +11,9 @@ public partial class GameModeVanilla : Il2CppSystem.Object
     }
 
     public GameModeVanilla(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Method_Protected_Virtual_Void_0()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_0");
+    }
 }

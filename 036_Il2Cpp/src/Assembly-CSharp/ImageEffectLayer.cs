@@ -11,4 +11,9 @@ public partial class ImageEffectLayer : Il2CppSystem.Object
     }
 
     public ImageEffectLayer(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Start()
+    {
+        NativeCalls.Call(this, "Start");
+    }
 }

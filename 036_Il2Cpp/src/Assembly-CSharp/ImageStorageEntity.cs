@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class ImageStorageEntity : Il2CppSystem.Object
+public partial class ImageStorageEntity : BaseCombatEntity
 {
     static ImageStorageEntity()
     {
@@ -11,4 +11,17 @@ public partial class ImageStorageEntity : Il2CppSystem.Object
     }
 
     public ImageStorageEntity(IntPtr pointer) : base(pointer) { }
+
+    public virtual uint prop_UInt32_1
+    {
+        get => NativeCalls.Call<uint>(this, "get_prop_UInt32_1");
+    }
+    public virtual ObjectPublicIDisposableCRMr2UIObObObUnique.Type prop_Type_0
+    {
+        get => NativeCalls.Call<ObjectPublicIDisposableCRMr2UIObObObUnique.Type>(this, "get_prop_Type_0");
+    }
+    public virtual uint prop_UInt32_0
+    {
+        get => NativeCalls.Call<uint>(this, "get_prop_UInt32_0");
+    }
 }

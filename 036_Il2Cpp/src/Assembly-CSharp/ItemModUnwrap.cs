@@ -11,4 +11,9 @@ public partial class ItemModUnwrap : Il2CppSystem.Object
     }
 
     public ItemModUnwrap(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Method_Public_Virtual_Void_ObjectPublicSiItBoNu1InObStNu1Unique_List_1_ValueTypePublicSealedIComparableIComparable1ObfPhStPhBoStInSiNuSi1Unique_BasePlayer_0(ObjectPublicSiItBoNu1InObStNu1Unique param_1, Il2CppSystem.Collections.Generic.List<ValueTypePublicSealedIComparableIComparable1ObfPhStPhBoStInSiNuSi1Unique> param_2, BasePlayer param_3)
+    {
+        NativeCalls.Call(this, "Method_Public_Virtual_Void_ObjectPublicSiItBoNu1InObStNu1Unique_List_1_ValueTypePublicSealedIComparableIComparable1ObfPhStPhBoStInSiNuSi1Unique_BasePlayer_0", param_1, param_2, param_3);
+    }
 }

@@ -11,4 +11,33 @@ public partial class LODComponent : Il2CppSystem.Object
     }
 
     public LODComponent(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Method_Protected_Virtual_Void_0()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_0");
+    }
+    public virtual void Method_Protected_Virtual_Void_1()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_1");
+    }
+    public virtual void Method_Protected_Virtual_Void_2()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_2");
+    }
+    public virtual void Method_Protected_Virtual_Void_3()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_3");
+    }
+    public virtual void Method_Protected_Virtual_Void_4()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_4");
+    }
+    public virtual bool Method_Protected_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Protected_Virtual_Boolean_0");
+    }
+    public virtual void Method_Protected_Virtual_Void_5()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_5");
+    }
 }

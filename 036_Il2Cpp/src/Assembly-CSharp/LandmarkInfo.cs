@@ -11,4 +11,13 @@ public partial class LandmarkInfo : Il2CppSystem.Object
     }
 
     public LandmarkInfo(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Awake()
+    {
+        NativeCalls.Call(this, "Awake");
+    }
+    public virtual MapLayer prop_MapLayer_0
+    {
+        get => NativeCalls.Call<MapLayer>(this, "get_prop_MapLayer_0");
+    }
 }

@@ -11,4 +11,21 @@ public partial class LootPanel : Il2CppSystem.Object
     }
 
     public LootPanel(IntPtr pointer) : base(pointer) { }
+
+    public virtual void OnClosed()
+    {
+        NativeCalls.Call(this, "OnClosed");
+    }
+    public virtual void Update()
+    {
+        NativeCalls.Call(this, "Update");
+    }
+    public virtual void OnOpened()
+    {
+        NativeCalls.Call(this, "OnOpened");
+    }
+    public virtual void OnDisable()
+    {
+        NativeCalls.Call(this, "OnDisable");
+    }
 }

@@ -11,4 +11,9 @@ public partial class MapMarker : Il2CppSystem.Object
     }
 
     public MapMarker(IntPtr pointer) : base(pointer) { }
+
+    public virtual void SetupUIMarker(GameObject param_1)
+    {
+        NativeCalls.Call(this, "SetupUIMarker", param_1);
+    }
 }

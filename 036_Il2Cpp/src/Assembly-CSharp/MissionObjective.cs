@@ -11,4 +11,9 @@ public partial class MissionObjective : Il2CppSystem.Object
     }
 
     public MissionObjective(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_BaseEntity_0", param_1);
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class NPCPlayer : Il2CppSystem.Object
+public partial class NPCPlayer : BaseCombatEntity
 {
     static NPCPlayer()
     {
@@ -11,4 +11,21 @@ public partial class NPCPlayer : Il2CppSystem.Object
     }
 
     public NPCPlayer(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_7
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_7");
+    }
+    public virtual float Method_Public_Virtual_Single_0()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
+    }
+    public virtual float Method_Public_Virtual_Single_1()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_1");
+    }
+    public virtual float Method_Public_Virtual_Single_2()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_2");
+    }
 }

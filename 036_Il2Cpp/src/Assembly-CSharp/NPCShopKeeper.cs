@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class NPCShopKeeper : Il2CppSystem.Object
+public partial class NPCShopKeeper : BaseCombatEntity
 {
     static NPCShopKeeper()
     {
@@ -11,4 +11,9 @@ public partial class NPCShopKeeper : Il2CppSystem.Object
     }
 
     public NPCShopKeeper(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_7
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_7");
+    }
 }

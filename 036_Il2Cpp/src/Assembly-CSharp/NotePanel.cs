@@ -11,4 +11,9 @@ public partial class NotePanel : Il2CppSystem.Object
     }
 
     public NotePanel(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Method_Public_Virtual_Void_ObjectPublicSiItBoNu1InObStNu1Unique_0(ObjectPublicSiItBoNu1InObStNu1Unique param_1)
+    {
+        NativeCalls.Call(this, "Method_Public_Virtual_Void_ObjectPublicSiItBoNu1InObStNu1Unique_0", param_1);
+    }
 }

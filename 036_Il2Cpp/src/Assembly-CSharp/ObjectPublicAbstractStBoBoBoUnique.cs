@@ -11,4 +11,21 @@ public partial class ObjectPublicAbstractStBoBoBoUnique : Il2CppSystem.Object
     }
 
     public ObjectPublicAbstractStBoBoBoUnique(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_0
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");
+    }
+    public virtual Translate.Phrase Method_Public_Virtual_Phrase_0()
+    {
+        return NativeCalls.Call<Translate.Phrase>(this, "Method_Public_Virtual_Phrase_0");
+    }
+    public virtual bool prop_Boolean_1
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_1");
+    }
+    public virtual bool prop_Boolean_2
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_2");
+    }
 }

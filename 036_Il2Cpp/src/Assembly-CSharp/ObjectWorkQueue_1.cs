@@ -11,4 +11,13 @@ public partial class ObjectWorkQueue<T> : Il2CppSystem.Object
     }
 
     public ObjectWorkQueue(IntPtr pointer) : base(pointer) { }
+
+    public virtual void RunJob(LODComponent param_1)
+    {
+        NativeCalls.Call(this, "RunJob", param_1);
+    }
+    public virtual bool ShouldAdd(LODComponent param_1)
+    {
+        return NativeCalls.Call<bool>(this, "ShouldAdd", param_1);
+    }
 }

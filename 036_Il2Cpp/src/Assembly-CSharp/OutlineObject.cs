@@ -11,4 +11,25 @@ public partial class OutlineObject : Il2CppSystem.Object
     }
 
     public OutlineObject(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
+    public virtual UnityEngine.Color Method_Public_Virtual_Color_0()
+    {
+        return NativeCalls.Call<UnityEngine.Color>(this, "Method_Public_Virtual_Color_0");
+    }
+    public virtual void BecomeInvisible()
+    {
+        NativeCalls.Call(this, "BecomeInvisible");
+    }
+    public virtual float Method_Public_Virtual_Single_0()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
+    }
+    public virtual void BecomeVisible()
+    {
+        NativeCalls.Call(this, "BecomeVisible");
+    }
 }

@@ -11,4 +11,9 @@ public partial class PersistentObjectWorkQueue<T> : Il2CppSystem.Object
     }
 
     public PersistentObjectWorkQueue(IntPtr pointer) : base(pointer) { }
+
+    public virtual void RunJob(LightGroupAtTime param_1)
+    {
+        NativeCalls.Call(this, "RunJob", param_1);
+    }
 }

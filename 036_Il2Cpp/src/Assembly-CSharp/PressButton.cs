@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class PressButton : Il2CppSystem.Object
+public partial class PressButton : BaseCombatEntity
 {
     static PressButton()
     {
@@ -11,4 +11,13 @@ public partial class PressButton : Il2CppSystem.Object
     }
 
     public PressButton(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_0
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");
+    }
+    public virtual bool prop_Boolean_1
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_1");
+    }
 }

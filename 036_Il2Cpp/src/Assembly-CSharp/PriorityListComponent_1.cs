@@ -11,4 +11,9 @@ public partial class PriorityListComponent<T> : Il2CppSystem.Object
     }
 
     public PriorityListComponent(IntPtr pointer) : base(pointer) { }
+
+    public virtual void OnEnable()
+    {
+        NativeCalls.Call(this, "OnEnable");
+    }
 }

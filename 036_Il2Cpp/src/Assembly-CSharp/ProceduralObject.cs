@@ -11,4 +11,9 @@ public partial class ProceduralObject : Il2CppSystem.Object
     }
 
     public ProceduralObject(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Process()
+    {
+        NativeCalls.Call(this, "Process");
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class RemoteControlEntity : Il2CppSystem.Object
+public partial class RemoteControlEntity : BaseCombatEntity
 {
     static RemoteControlEntity()
     {
@@ -11,4 +11,29 @@ public partial class RemoteControlEntity : Il2CppSystem.Object
     }
 
     public RemoteControlEntity(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool prop_Boolean_1
+    {
+        get => NativeCalls.Call<bool>(this, "get_prop_Boolean_1");
+    }
+    public virtual float prop_Single_0
+    {
+        get => NativeCalls.Call<float>(this, "get_prop_Single_0");
+    }
+    public virtual bool Method_Protected_Virtual_Boolean_BasePlayer_0(BasePlayer param_1)
+    {
+        return NativeCalls.Call<bool>(this, "Method_Protected_Virtual_Boolean_BasePlayer_0", param_1);
+    }
+    public virtual void Method_Protected_Virtual_Void_0()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_0");
+    }
+    public virtual float Method_Public_Virtual_Single_0()
+    {
+        return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
+    }
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
 }

@@ -11,4 +11,9 @@ public partial class RepeatingFirework : Il2CppSystem.Object
     }
 
     public RepeatingFirework(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Fire()
+    {
+        NativeCalls.Call(this, "Fire");
+    }
 }

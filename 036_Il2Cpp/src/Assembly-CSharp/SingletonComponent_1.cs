@@ -1,6 +1,8 @@
 // Proxy for SingletonComponent`1 of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppSystem;
+using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class SingletonComponent<T> : FacepunchBehaviour
@@ -11,4 +13,17 @@ public partial class SingletonComponent<T> : FacepunchBehaviour
     }
 
     public SingletonComponent(IntPtr pointer) : base(pointer) { }
+
+    public virtual void OnDestroy()
+    {
+        NativeCalls.Call(this, "OnDestroy");
+    }
+    public virtual void Awake()
+    {
+        NativeCalls.Call(this, "Awake");
+    }
+    public virtual void SingletonSetup()
+    {
+        NativeCalls.Call(this, "SingletonSetup");
+    }
 }

@@ -11,4 +11,9 @@ public partial class SledSeat : Il2CppSystem.Object
     }
 
     public SledSeat(IntPtr pointer) : base(pointer) { }
+
+    public virtual void UpdatePlayerModel(BasePlayer param_1)
+    {
+        NativeCalls.Call(this, "UpdatePlayerModel", param_1);
+    }
 }

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class SleepingBag : Il2CppSystem.Object
+public partial class SleepingBag : BaseCombatEntity
 {
     static SleepingBag()
     {
@@ -11,4 +11,9 @@ public partial class SleepingBag : Il2CppSystem.Object
     }
 
     public SleepingBag(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool Method_Public_Virtual_Boolean_BasePlayer_1(BasePlayer param_1)
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_BasePlayer_1", param_1);
+    }
 }

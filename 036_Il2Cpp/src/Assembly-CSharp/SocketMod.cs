@@ -11,4 +11,13 @@ public partial class SocketMod : Il2CppSystem.Object
     }
 
     public SocketMod(IntPtr pointer) : base(pointer) { }
+
+    public virtual Boolean Method_Public_Virtual_Boolean_ObjectNPublicQuBoVeUnique_0(Construction.ObjectNPublicQuBoVeUnique param_1)
+    {
+        return NativeCalls.Call<Boolean>(this, "Method_Public_Virtual_Boolean_ObjectNPublicQuBoVeUnique_0", param_1);
+    }
+    public virtual void Method_Public_Virtual_Void_ObjectNPublicQuBoVeUnique_0(Construction.ObjectNPublicQuBoVeUnique param_1)
+    {
+        NativeCalls.Call(this, "Method_Public_Virtual_Void_ObjectNPublicQuBoVeUnique_0", param_1);
+    }
 }

@@ -11,4 +11,13 @@ public partial class TerrainMap<T> : Il2CppSystem.Object
     }
 
     public TerrainMap(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Setup()
+    {
+        NativeCalls.Call(this, "Setup");
+    }
+    public virtual void PostSetup()
+    {
+        NativeCalls.Call(this, "PostSetup");
+    }
 }

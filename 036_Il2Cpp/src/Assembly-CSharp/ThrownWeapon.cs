@@ -11,4 +11,29 @@ public partial class ThrownWeapon : Il2CppSystem.Object
     }
 
     public ThrownWeapon(IntPtr pointer) : base(pointer) { }
+
+    public virtual void OnViewmodelEvent(string param_1)
+    {
+        NativeCalls.Call(this, "OnViewmodelEvent", param_1);
+    }
+    public virtual void OnInput()
+    {
+        NativeCalls.Call(this, "OnInput");
+    }
+    public virtual void OnDeployed()
+    {
+        NativeCalls.Call(this, "OnDeployed");
+    }
+    public virtual void Method_Internal_Virtual_Void_0()
+    {
+        NativeCalls.Call(this, "Method_Internal_Virtual_Void_0");
+    }
+    public virtual void OnDeploy()
+    {
+        NativeCalls.Call(this, "OnDeploy");
+    }
+    public virtual void ProcessSpectatorViewmodel(ViewModel param_1)
+    {
+        NativeCalls.Call(this, "ProcessSpectatorViewmodel", param_1);
+    }
 }

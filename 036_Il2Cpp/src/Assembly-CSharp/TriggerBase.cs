@@ -11,4 +11,29 @@ public partial class TriggerBase : Il2CppSystem.Object
     }
 
     public TriggerBase(IntPtr pointer) : base(pointer) { }
+
+    public virtual GameObject Method_Internal_Virtual_GameObject_GameObject_0(GameObject param_1)
+    {
+        return NativeCalls.Call<GameObject>(this, "Method_Internal_Virtual_GameObject_GameObject_0", param_1);
+    }
+    public virtual void Method_Internal_Virtual_Void_BaseEntity_0(BaseEntity param_1)
+    {
+        NativeCalls.Call(this, "Method_Internal_Virtual_Void_BaseEntity_0", param_1);
+    }
+    public virtual void Method_Internal_Virtual_Void_BaseEntity_1(BaseEntity param_1)
+    {
+        NativeCalls.Call(this, "Method_Internal_Virtual_Void_BaseEntity_1", param_1);
+    }
+    public virtual void OnDisable()
+    {
+        NativeCalls.Call(this, "OnDisable");
+    }
+    public virtual UnityEngine.GameObject Method_Internal_Virtual_GameObject_GameObject_0(UnityEngine.GameObject param_1)
+    {
+        return NativeCalls.Call<UnityEngine.GameObject>(this, "Method_Internal_Virtual_GameObject_GameObject_0", param_1);
+    }
+    public virtual void Method_Internal_Virtual_Void_GameObject_Collider_0(GameObject hitObject, Collider hitCollider)
+    {
+        NativeCalls.Call(this, "Method_Internal_Virtual_Void_GameObject_Collider_0", hitObject, hitCollider);
+    }
 }

@@ -11,4 +11,9 @@ public partial class UIBlackoutOverlay : Il2CppSystem.Object
     }
 
     public UIBlackoutOverlay(IntPtr pointer) : base(pointer) { }
+
+    public virtual bool Method_Public_Virtual_Boolean_0()
+    {
+        return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");
+    }
 }

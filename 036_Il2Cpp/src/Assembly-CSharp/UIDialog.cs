@@ -11,4 +11,13 @@ public partial class UIDialog : Il2CppSystem.Object
     }
 
     public UIDialog(IntPtr pointer) : base(pointer) { }
+
+    public virtual void OpenDialog()
+    {
+        NativeCalls.Call(this, "OpenDialog");
+    }
+    public virtual void CloseDialog()
+    {
+        NativeCalls.Call(this, "CloseDialog");
+    }
 }

@@ -11,4 +11,9 @@ public partial class UINexusMapBase : Il2CppSystem.Object
     }
 
     public UINexusMapBase(IntPtr pointer) : base(pointer) { }
+
+    public virtual NexusPlayerClient prop_NexusPlayerClient_0
+    {
+        get => NativeCalls.Call<NexusPlayerClient>(this, "get_prop_NexusPlayerClient_0");
+    }
 }

@@ -13,5 +13,10 @@ namespace Translate
         }
 
         public Phrase(IntPtr pointer) : base(pointer) { }
+
+        public virtual string translated
+        {
+            get => NativeCalls.Call<string>(this, "get_translated");
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for TMPro.TMP_InputField of Unity.TextMeshPro.dll: a proxy on the stand-in runtime with only the members that the parts call.
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine.EventSystems;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace TMPro
@@ -13,5 +14,22 @@ namespace TMPro
         }
 
         public TMP_InputField(IntPtr pointer) : base(pointer) { }
+
+        public virtual bool OverrideTextSet(string text)
+        {
+            return NativeCalls.Call<bool>(this, "OverrideTextSet", text);
+        }
+        public virtual bool ShouldAcceptReturn()
+        {
+            return NativeCalls.Call<bool>(this, "ShouldAcceptReturn");
+        }
+        public virtual void OnSelect(BaseEventData eventData)
+        {
+            NativeCalls.Call(this, "OnSelect", eventData);
+        }
+        public virtual void OnDeselect(BaseEventData eventData)
+        {
+            NativeCalls.Call(this, "OnDeselect", eventData);
+        }
     }
 }

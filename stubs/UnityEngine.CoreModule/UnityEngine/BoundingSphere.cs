@@ -1,17 +1,14 @@
-// Stand-in for UnityEngine.BoundingSphere of UnityEngine.CoreModule.dll: a proxy on the stand-in runtime with only the members that the parts call.
+// Stand-in for UnityEngine.BoundingSphere of UnityEngine.CoreModule.dll: a blittable value type with its real fields in their real order,
+// so that a proxy reading one from native memory at a field's offset gets the right values.
 using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
-    public partial class BoundingSphere : Il2CppSystem.ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public struct BoundingSphere
     {
-        static BoundingSphere()
-        {
-            Il2CppClassPointerStore<BoundingSphere>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "BoundingSphere");
-        }
-
-        public BoundingSphere(IntPtr pointer) : base(pointer) { }
+        public Vector3 position;
+        public float radius;
     }
 }

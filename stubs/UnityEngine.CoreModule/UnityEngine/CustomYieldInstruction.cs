@@ -13,5 +13,10 @@ namespace UnityEngine
         }
 
         public CustomYieldInstruction(IntPtr pointer) : base(pointer) { }
+
+        public virtual bool keepWaiting
+        {
+            get => NativeCalls.Call<bool>(this, "get_keepWaiting");
+        }
     }
 }

@@ -1,17 +1,17 @@
-// Stand-in for UnityEngine.RaycastHit of UnityEngine.PhysicsModule.dll: a proxy on the stand-in runtime with only the members that the parts call.
+// Stand-in for UnityEngine.RaycastHit of UnityEngine.PhysicsModule.dll: a blittable value type with its real fields in their real order,
+// so that a proxy reading one from native memory at a field's offset gets the right values.
 using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
-    public partial class RaycastHit : Il2CppSystem.ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public struct RaycastHit
     {
-        static RaycastHit()
-        {
-            Il2CppClassPointerStore<RaycastHit>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.PhysicsModule.dll", "UnityEngine", "RaycastHit");
-        }
-
-        public RaycastHit(IntPtr pointer) : base(pointer) { }
+        public Vector3 m_Point, m_Normal;
+        public uint m_FaceID;
+        public float m_Distance;
+        public Vector2 m_UV;
+        public int m_Collider;
     }
 }

@@ -1,17 +1,15 @@
-// Stand-in for System.Guid of mscorlib.dll: a proxy on the stand-in runtime with only the members that the parts call.
+// Stand-in for System.Guid of mscorlib.dll: a blittable value type with its real fields in their real order,
+// so that a proxy reading one from native memory at a field's offset gets the right values.
 using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.InteropServices;
 
 namespace Il2CppSystem
 {
-    public partial class Guid : Il2CppSystem.ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public struct Guid
     {
-        static Guid()
-        {
-            Il2CppClassPointerStore<Guid>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Guid");
-        }
-
-        public Guid(IntPtr pointer) : base(pointer) { }
+        public int _a;
+        public short _b, _c;
+        public byte _d, _e, _f, _g, _h, _i, _j, _k;
     }
 }

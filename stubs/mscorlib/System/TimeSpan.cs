@@ -1,17 +1,13 @@
-// Stand-in for System.TimeSpan of mscorlib.dll: a proxy on the stand-in runtime with only the members that the parts call.
+// Stand-in for System.TimeSpan of mscorlib.dll: a blittable value type with its real fields in their real order,
+// so that a proxy reading one from native memory at a field's offset gets the right values.
 using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.InteropServices;
 
 namespace Il2CppSystem
 {
-    public partial class TimeSpan : Il2CppSystem.ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public struct TimeSpan
     {
-        static TimeSpan()
-        {
-            Il2CppClassPointerStore<TimeSpan>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "TimeSpan");
-        }
-
-        public TimeSpan(IntPtr pointer) : base(pointer) { }
+        public long _ticks;
     }
 }

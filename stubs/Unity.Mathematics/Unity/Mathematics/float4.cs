@@ -1,17 +1,13 @@
-// Stand-in for Unity.Mathematics.float4 of Unity.Mathematics.dll: a proxy on the stand-in runtime with only the members that the parts call.
+// Stand-in for Unity.Mathematics.float4 of Unity.Mathematics.dll: a blittable value type with its real fields in their real order,
+// so that a proxy reading one from native memory at a field's offset gets the right values.
 using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.InteropServices;
 
 namespace Unity.Mathematics
 {
-    public partial class float4 : Il2CppSystem.ValueType
+    [StructLayout(LayoutKind.Sequential)]
+    public struct float4
     {
-        static float4()
-        {
-            Il2CppClassPointerStore<float4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Mathematics.dll", "Unity.Mathematics", "float4");
-        }
-
-        public float4(IntPtr pointer) : base(pointer) { }
+        public float x, y, z, w;
     }
 }

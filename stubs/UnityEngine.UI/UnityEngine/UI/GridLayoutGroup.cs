@@ -13,5 +13,14 @@ namespace UnityEngine.UI
         }
 
         public GridLayoutGroup(IntPtr pointer) : base(pointer) { }
+
+        public virtual void SetLayoutHorizontal()
+        {
+            NativeCalls.Call(this, "SetLayoutHorizontal");
+        }
+        public virtual void SetLayoutVertical()
+        {
+            NativeCalls.Call(this, "SetLayoutVertical");
+        }
     }
 }

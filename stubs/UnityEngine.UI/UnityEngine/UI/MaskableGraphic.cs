@@ -13,5 +13,19 @@ namespace UnityEngine.UI
         }
 
         public MaskableGraphic(IntPtr pointer) : base(pointer) { }
+
+        public virtual Material material
+        {
+            get => NativeCalls.Call<Material>(this, "get_material");
+            set => NativeCalls.Call(this, "set_material", value);
+        }
+        public virtual Texture mainTexture
+        {
+            get => NativeCalls.Call<Texture>(this, "get_mainTexture");
+        }
+        public virtual void OnEnable()
+        {
+            NativeCalls.Call(this, "OnEnable");
+        }
     }
 }

@@ -1,0 +1,23 @@
+// Proxy for GraveyardFence of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public partial class GraveyardFence : BaseCombatEntity
+{
+    static GraveyardFence()
+    {
+        Il2CppClassPointerStore<GraveyardFence>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GraveyardFence");
+    }
+
+    public GraveyardFence(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Method_Protected_Virtual_Void_0()
+    {
+        NativeCalls.Call(this, "Method_Protected_Virtual_Void_0");
+    }
+    public virtual void UpdatePillars()
+    {
+        NativeCalls.Call(this, "UpdatePillars");
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.EventSystems.UIBehaviour of UnityEngine.UI.dll: a proxy on the stand-in runtime with only the members that the parts call.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace UnityEngine.EventSystems
+{
+    public partial class UIBehaviour : Il2CppSystem.Object
+    {
+        static UIBehaviour()
+        {
+            Il2CppClassPointerStore<UIBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.EventSystems", "UIBehaviour");
+        }
+
+        public UIBehaviour(IntPtr pointer) : base(pointer) { }
+    }
+}
