@@ -150,3 +150,4 @@ namespace UnityEngine.SubsystemsImplementation { internal static class Namespace
 namespace UnityEngine.Timeline { internal static class NamespaceMarker { } }
 namespace UnityEngine.UIElements { internal static class NamespaceMarker { } }
 namespace UnityStandardAssets.ImageEffects { internal static class NamespaceMarker { } }
+namespace Newtonsoft.Json.Linq { internal static class NamespaceMarker { } }

@@ -7,7 +7,7 @@
  * adding a runtime-reported offset to the object's native address. Construction and
  * UpdateAppearance forward to native methods and rethrow any native exception as a managed one.
  */
-using AdvancedChristmasLights;
+using static AdvancedChristmasLights;
 using System;
 using UnityEngine;
 

@@ -21,7 +21,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json;
 using ProtoBuf;
-using ProtoBuf.ClanInvitations;
+using static ProtoBuf.ClanInvitations;
 using Rust.Platform;
 using Rust.UI;
 using UnityEngine;

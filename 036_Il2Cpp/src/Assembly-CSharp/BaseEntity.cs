@@ -1,6 +1,7 @@
 // Proxy for BaseEntity of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
 using System;
 using Il2CppInterop.Runtime;
+using ProtoBuf;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class BaseEntity : BaseNetworkable
@@ -23,10 +24,6 @@ public partial class BaseEntity : BaseNetworkable
     public virtual bool Method_Public_Virtual_Boolean_BasePlayer_0(BasePlayer param_1)
     {
         return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_BasePlayer_0", param_1);
-    }
-    public virtual void Method_Public_Virtual_Void_ValueTypeNPublicSealedEnBoBoUnique_0(BaseNetworkable.ValueTypeNPublicSealedEnBoBoUnique param_1)
-    {
-        NativeCalls.Call(this, "Method_Public_Virtual_Void_ValueTypeNPublicSealedEnBoBoUnique_0", param_1);
     }
     public virtual void GetMenuOptions(Il2CppSystem.Collections.Generic.List<ValueTypePublicSealedIComparableIComparable1ObfPhStPhBoStInSiNuSi1Unique> param_1)
     {
@@ -83,10 +80,6 @@ public partial class BaseEntity : BaseNetworkable
     public virtual float Method_Public_Virtual_Single_0()
     {
         return NativeCalls.Call<float>(this, "Method_Public_Virtual_Single_0");
-    }
-    public virtual void GetMenuOptions(Il2CppSystem.Collections.Generic.List<ValueTypePublicSealedIComparableIComparable1ObfPhStPhBoStInSiNuSi1Unique>? param_1)
-    {
-        NativeCalls.Call(this, "GetMenuOptions", param_1);
     }
     public virtual void LookingAtTick()
     {

@@ -1,6 +1,7 @@
 // Proxy for BaseEventUI of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
 using System;
 using Il2CppInterop.Runtime;
+using ProtoBuf;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class BaseEventUI : Il2CppSystem.Object

@@ -52,10 +52,6 @@ public partial class HeldEntity : BaseEntity
     {
         NativeCalls.Call(this, "ProcessSpectatorViewmodel", vm);
     }
-    public virtual void OnViewmodelEvent(System.String message)
-    {
-        NativeCalls.Call(this, "OnViewmodelEvent", message);
-    }
     public virtual void OnHolster()
     {
         NativeCalls.Call(this, "OnHolster");

@@ -28,10 +28,6 @@ public partial class TriggerBase : Il2CppSystem.Object
     {
         NativeCalls.Call(this, "OnDisable");
     }
-    public virtual UnityEngine.GameObject Method_Internal_Virtual_GameObject_GameObject_0(UnityEngine.GameObject param_1)
-    {
-        return NativeCalls.Call<UnityEngine.GameObject>(this, "Method_Internal_Virtual_GameObject_GameObject_0", param_1);
-    }
     public virtual void Method_Internal_Virtual_Void_GameObject_Collider_0(GameObject hitObject, Collider hitCollider)
     {
         NativeCalls.Call(this, "Method_Internal_Virtual_Void_GameObject_Collider_0", hitObject, hitCollider);

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace TMPro
 {
-    public partial class TMP_InputField : Il2CppSystem.Object
+    public partial class TMP_InputField : UnityEngine.MonoBehaviour
     {
         static TMP_InputField()
         {

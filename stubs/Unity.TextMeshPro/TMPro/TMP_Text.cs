@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace TMPro
 {
-    public partial class TMP_Text : Il2CppSystem.Object
+    public partial class TMP_Text : UnityEngine.UI.MaskableGraphic
     {
         static TMP_Text()
         {

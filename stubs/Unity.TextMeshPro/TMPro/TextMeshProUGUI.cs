@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace TMPro
 {
-    public partial class TextMeshProUGUI : Il2CppSystem.Object
+    public partial class TextMeshProUGUI : TMPro.TMP_Text
     {
         static TextMeshProUGUI()
         {

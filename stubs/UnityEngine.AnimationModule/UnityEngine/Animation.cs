@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Animation : Il2CppSystem.Object
+    public partial class Animation : UnityEngine.Behaviour
     {
         static Animation()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class AnimationClip : Il2CppSystem.Object
+    public partial class AnimationClip : UnityEngine.Object
     {
         static AnimationClip()
         {

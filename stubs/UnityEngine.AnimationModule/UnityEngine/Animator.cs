@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Animator : Il2CppSystem.Object
+    public partial class Animator : UnityEngine.Behaviour
     {
         static Animator()
         {

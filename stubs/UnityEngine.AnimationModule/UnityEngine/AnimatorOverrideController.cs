@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class AnimatorOverrideController : Il2CppSystem.Object
+    public partial class AnimatorOverrideController : UnityEngine.Object
     {
         static AnimatorOverrideController()
         {

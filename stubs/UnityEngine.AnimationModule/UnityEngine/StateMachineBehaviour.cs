@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class StateMachineBehaviour : Il2CppSystem.Object
+    public partial class StateMachineBehaviour : UnityEngine.ScriptableObject
     {
         static StateMachineBehaviour()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class AudioClip : Il2CppSystem.Object
+    public partial class AudioClip : UnityEngine.Object
     {
         static AudioClip()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class AudioReverbZone : Il2CppSystem.Object
+    public partial class AudioReverbZone : UnityEngine.Behaviour
     {
         static AudioReverbZone()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class AudioSource : Il2CppSystem.Object
+    public partial class AudioSource : UnityEngine.Behaviour
     {
         static AudioSource()
         {

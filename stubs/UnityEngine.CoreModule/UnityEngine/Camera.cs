@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Camera : Il2CppSystem.Object
+    public partial class Camera : UnityEngine.Behaviour
     {
         static Camera()
         {

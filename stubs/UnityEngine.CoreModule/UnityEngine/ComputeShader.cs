@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class ComputeShader : Il2CppSystem.Object
+    public partial class ComputeShader : UnityEngine.Object
     {
         static ComputeShader()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class LODGroup : Il2CppSystem.Object
+    public partial class LODGroup : UnityEngine.Component
     {
         static LODGroup()
         {

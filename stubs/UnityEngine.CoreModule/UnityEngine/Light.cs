@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Light : Il2CppSystem.Object
+    public partial class Light : UnityEngine.Behaviour
     {
         static Light()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class LineRenderer : Il2CppSystem.Object
+    public partial class LineRenderer : UnityEngine.Renderer
     {
         static LineRenderer()
         {

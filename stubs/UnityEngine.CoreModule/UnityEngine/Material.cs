@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Material : Il2CppSystem.Object
+    public partial class Material : UnityEngine.Object
     {
         static Material()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Mesh : Il2CppSystem.Object
+    public partial class Mesh : UnityEngine.Object
     {
         static Mesh()
         {

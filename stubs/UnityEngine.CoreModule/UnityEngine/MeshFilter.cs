@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class MeshFilter : Il2CppSystem.Object
+    public partial class MeshFilter : UnityEngine.Component
     {
         static MeshFilter()
         {

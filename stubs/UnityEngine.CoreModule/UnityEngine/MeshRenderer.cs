@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class MeshRenderer : Il2CppSystem.Object
+    public partial class MeshRenderer : UnityEngine.Renderer
     {
         static MeshRenderer()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class RectTransform : Il2CppSystem.Object
+    public partial class RectTransform : UnityEngine.Transform
     {
         static RectTransform()
         {

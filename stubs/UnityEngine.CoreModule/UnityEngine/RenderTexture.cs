@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class RenderTexture : Il2CppSystem.Object
+    public partial class RenderTexture : UnityEngine.Texture
     {
         static RenderTexture()
         {

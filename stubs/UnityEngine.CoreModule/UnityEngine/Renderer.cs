@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Renderer : Il2CppSystem.Object
+    public partial class Renderer : UnityEngine.Component
     {
         static Renderer()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Shader : Il2CppSystem.Object
+    public partial class Shader : UnityEngine.Object
     {
         static Shader()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class SkinnedMeshRenderer : Il2CppSystem.Object
+    public partial class SkinnedMeshRenderer : UnityEngine.Renderer
     {
         static SkinnedMeshRenderer()
         {

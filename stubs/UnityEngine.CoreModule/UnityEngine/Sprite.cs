@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Sprite : Il2CppSystem.Object
+    public partial class Sprite : UnityEngine.Object
     {
         static Sprite()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class SpriteRenderer : Il2CppSystem.Object
+    public partial class SpriteRenderer : UnityEngine.Renderer
     {
         static SpriteRenderer()
         {

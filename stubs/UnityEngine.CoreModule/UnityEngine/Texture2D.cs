@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Texture2D : Il2CppSystem.Object
+    public partial class Texture2D : UnityEngine.Texture
     {
         static Texture2D()
         {

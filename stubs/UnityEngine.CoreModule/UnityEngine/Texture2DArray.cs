@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Texture2DArray : Il2CppSystem.Object
+    public partial class Texture2DArray : UnityEngine.Texture
     {
         static Texture2DArray()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Texture3D : Il2CppSystem.Object
+    public partial class Texture3D : UnityEngine.Texture
     {
         static Texture3D()
         {

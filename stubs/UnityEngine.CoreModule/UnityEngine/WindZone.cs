@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class WindZone : Il2CppSystem.Object
+    public partial class WindZone : UnityEngine.Component
     {
         static WindZone()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class BoxCollider : Il2CppSystem.Object
+    public partial class BoxCollider : UnityEngine.Collider
     {
         static BoxCollider()
         {

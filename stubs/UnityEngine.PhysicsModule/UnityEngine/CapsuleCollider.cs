@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class CapsuleCollider : Il2CppSystem.Object
+    public partial class CapsuleCollider : UnityEngine.Collider
     {
         static CapsuleCollider()
         {

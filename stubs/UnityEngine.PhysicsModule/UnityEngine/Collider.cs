@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Collider : Il2CppSystem.Object
+    public partial class Collider : UnityEngine.Component
     {
         static Collider()
         {

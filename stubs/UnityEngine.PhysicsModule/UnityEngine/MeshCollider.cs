@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class MeshCollider : Il2CppSystem.Object
+    public partial class MeshCollider : UnityEngine.Collider
     {
         static MeshCollider()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class PhysicMaterial : Il2CppSystem.Object
+    public partial class PhysicMaterial : UnityEngine.Object
     {
         static PhysicMaterial()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Rigidbody : Il2CppSystem.Object
+    public partial class Rigidbody : UnityEngine.Component
     {
         static Rigidbody()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class SphereCollider : Il2CppSystem.Object
+    public partial class SphereCollider : UnityEngine.Collider
     {
         static SphereCollider()
         {

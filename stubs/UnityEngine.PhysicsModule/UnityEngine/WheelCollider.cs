@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class WheelCollider : Il2CppSystem.Object
+    public partial class WheelCollider : UnityEngine.Collider
     {
         static WheelCollider()
         {

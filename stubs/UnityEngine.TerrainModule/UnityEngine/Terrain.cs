@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Terrain : Il2CppSystem.Object
+    public partial class Terrain : UnityEngine.Behaviour
     {
         static Terrain()
         {

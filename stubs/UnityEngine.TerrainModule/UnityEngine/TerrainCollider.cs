@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class TerrainCollider : Il2CppSystem.Object
+    public partial class TerrainCollider : UnityEngine.Collider
     {
         static TerrainCollider()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Canvas : Il2CppSystem.Object
+    public partial class Canvas : UnityEngine.Behaviour
     {
         static Canvas()
         {

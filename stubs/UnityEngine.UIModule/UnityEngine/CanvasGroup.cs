@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class CanvasGroup : Il2CppSystem.Object
+    public partial class CanvasGroup : UnityEngine.Behaviour
     {
         static CanvasGroup()
         {

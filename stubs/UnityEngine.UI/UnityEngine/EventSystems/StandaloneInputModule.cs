@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.EventSystems
 {
-    public partial class StandaloneInputModule : Il2CppSystem.Object
+    public partial class StandaloneInputModule : UnityEngine.MonoBehaviour
     {
         static StandaloneInputModule()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Button : Il2CppSystem.Object
+    public partial class Button : UnityEngine.MonoBehaviour
     {
         static Button()
         {

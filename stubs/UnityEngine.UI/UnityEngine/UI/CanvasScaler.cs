@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class CanvasScaler : Il2CppSystem.Object
+    public partial class CanvasScaler : UnityEngine.MonoBehaviour
     {
         static CanvasScaler()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Graphic : Il2CppSystem.Object
+    public partial class Graphic : UnityEngine.MonoBehaviour
     {
         static Graphic()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class GraphicRaycaster : Il2CppSystem.Object
+    public partial class GraphicRaycaster : UnityEngine.MonoBehaviour
     {
         static GraphicRaycaster()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class GridLayoutGroup : Il2CppSystem.Object
+    public partial class GridLayoutGroup : UnityEngine.MonoBehaviour
     {
         static GridLayoutGroup()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Image : Il2CppSystem.Object
+    public partial class Image : UnityEngine.UI.MaskableGraphic
     {
         static Image()
         {

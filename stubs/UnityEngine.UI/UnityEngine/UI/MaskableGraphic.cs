@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class MaskableGraphic : Il2CppSystem.Object
+    public partial class MaskableGraphic : UnityEngine.UI.Graphic
     {
         static MaskableGraphic()
         {

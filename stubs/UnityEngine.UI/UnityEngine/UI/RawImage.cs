@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class RawImage : Il2CppSystem.Object
+    public partial class RawImage : UnityEngine.UI.MaskableGraphic
     {
         static RawImage()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class ScrollRect : Il2CppSystem.Object
+    public partial class ScrollRect : UnityEngine.MonoBehaviour
     {
         static ScrollRect()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Scrollbar : Il2CppSystem.Object
+    public partial class Scrollbar : UnityEngine.MonoBehaviour
     {
         static Scrollbar()
         {

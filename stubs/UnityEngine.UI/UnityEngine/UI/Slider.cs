@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Slider : Il2CppSystem.Object
+    public partial class Slider : UnityEngine.MonoBehaviour
     {
         static Slider()
         {

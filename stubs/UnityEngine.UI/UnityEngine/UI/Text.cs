@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Text : Il2CppSystem.Object
+    public partial class Text : UnityEngine.UI.MaskableGraphic
     {
         static Text()
         {

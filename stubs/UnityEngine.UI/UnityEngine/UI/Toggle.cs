@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Toggle : Il2CppSystem.Object
+    public partial class Toggle : UnityEngine.MonoBehaviour
     {
         static Toggle()
         {

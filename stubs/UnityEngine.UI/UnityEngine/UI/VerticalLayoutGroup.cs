@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class VerticalLayoutGroup : Il2CppSystem.Object
+    public partial class VerticalLayoutGroup : UnityEngine.MonoBehaviour
     {
         static VerticalLayoutGroup()
         {

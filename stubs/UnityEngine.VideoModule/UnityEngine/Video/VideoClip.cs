@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.Video
 {
-    public partial class VideoClip : Il2CppSystem.Object
+    public partial class VideoClip : UnityEngine.Object
     {
         static VideoClip()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.Video
 {
-    public partial class VideoPlayer : Il2CppSystem.Object
+    public partial class VideoPlayer : UnityEngine.Behaviour
     {
         static VideoPlayer()
         {

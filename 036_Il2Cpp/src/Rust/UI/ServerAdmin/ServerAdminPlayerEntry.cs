@@ -8,7 +8,7 @@
  * exception as a managed one.
  */
 using System;
-using ConsoleSystemPublicBoSiBo1Si1BoSiBoSiUnique;
+using static ConsoleSystemPublicBoSiBo1Si1BoSiBoSiUnique;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.Rendering.PostProcessing
 {
-    public partial class PostProcessEffectSettings : Il2CppSystem.Object
+    public partial class PostProcessEffectSettings : UnityEngine.ScriptableObject
     {
         static PostProcessEffectSettings()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.Rendering.PostProcessing
 {
-    public partial class PostProcessVolume : Il2CppSystem.Object
+    public partial class PostProcessVolume : UnityEngine.MonoBehaviour
     {
         static PostProcessVolume()
         {
