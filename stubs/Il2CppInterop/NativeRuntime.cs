@@ -87,6 +87,7 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, MethodInfo> MethodObjects = new();
         private static readonly Dictionary<IntPtr, string> ExceptionMessages = new();
         private static readonly List<NativeCall> CallList = new();
+        private static readonly Dictionary<(IntPtr, string), IntPtr> Answers = new();
         private static readonly IntPtr ZeroValue = Alloc(4096);
 
         /// <summary>Every call that reached the runtime, oldest first.</summary>
@@ -520,6 +521,15 @@ namespace Il2CppInterop.Runtime
 
         // ---- calls ----
 
+        /// <summary>
+        /// The host's answer to a method called by name on an object (the engine's get_transform, say):
+        /// such a call returns this result (an object, or a boxed value) instead of null.
+        /// </summary>
+        public static void Answer(IntPtr obj, string method, IntPtr result)
+        {
+            lock (Lock) Answers[(obj, method)] = result;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)
         {
@@ -566,6 +576,7 @@ namespace Il2CppInterop.Runtime
                 CallList.Add(call);
                 if (obj != IntPtr.Zero) m.Instance = true;
                 else if (m.Instance) exc = NewException("instance method called on a null object");
+                if (m.Name != null && Answers.TryGetValue((obj, m.Name.Split('/')[0]), out IntPtr answer)) return answer;
             }
             return IntPtr.Zero;
         }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class CustomYieldInstruction : Il2CppSystem.Object
+    public class CustomYieldInstruction : Il2CppSystem.Object
     {
         static CustomYieldInstruction()
         {
@@ -14,9 +14,6 @@ namespace UnityEngine
 
         public CustomYieldInstruction(IntPtr pointer) : base(pointer) { }
 
-        public virtual bool keepWaiting
-        {
-            get => NativeCalls.Call<bool>(this, "get_keepWaiting");
-        }
+        public virtual bool keepWaiting => NativeCalls.Call<bool>(this, "get_keepWaiting");
     }
 }

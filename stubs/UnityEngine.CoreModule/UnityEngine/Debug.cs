@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class Debug : Il2CppSystem.Object
+    public class Debug : Il2CppSystem.Object
     {
         static Debug()
         {
@@ -13,5 +13,9 @@ namespace UnityEngine
         }
 
         public Debug(IntPtr pointer) : base(pointer) { }
+
+        public static void Log(object message) => NativeCalls.CallStatic<Debug>("Log", message?.ToString());
+
+        public static void LogError(object message) => NativeCalls.CallStatic<Debug>("LogError", message?.ToString());
     }
 }

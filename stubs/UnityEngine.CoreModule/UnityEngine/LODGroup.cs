@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class LODGroup : UnityEngine.Component
+    public class LODGroup : UnityEngine.Component
     {
         static LODGroup()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine
 {
-    public partial class RectTransform : UnityEngine.Transform
+    public class RectTransform : UnityEngine.Transform
     {
         static RectTransform()
         {
@@ -13,5 +13,9 @@ namespace UnityEngine
         }
 
         public RectTransform(IntPtr pointer) : base(pointer) { }
+
+        public Vector2 anchorMin => NativeCalls.Call<Vector2>(this, "get_anchorMin");
+
+        public Vector2 anchorMax => NativeCalls.Call<Vector2>(this, "get_anchorMax");
     }
 }

@@ -1,11 +1,11 @@
-// Stand-in for System.TimeSpan of mscorlib.dll: a blittable value type with its real fields in their real order,
-// so that a proxy reading one from native memory at a field's offset gets the right values.
+// Stand-in for System.TimeSpan of mscorlib.dll: a blittable value type with its real fields in their real order.
 using System;
-using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
-    [StructLayout(LayoutKind.Sequential)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     public struct TimeSpan
     {
         public long _ticks;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
-    public partial class ValueTuple<T1, T2> : Il2CppSystem.Object
+    public class ValueTuple<T1, T2> : Il2CppSystem.ValueType
     {
         static ValueTuple()
         {

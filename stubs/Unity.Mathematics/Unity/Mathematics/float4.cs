@@ -1,6 +1,4 @@
-// Stand-in for Unity.Mathematics.float4 of Unity.Mathematics.dll: a blittable value type with its real fields in their real order,
-// so that a proxy reading one from native memory at a field's offset gets the right values.
-using System;
+// Stand-in for Unity.Mathematics.float4 of Unity.Mathematics.dll: a blittable value type with its real fields in their real order.
 using System.Runtime.InteropServices;
 
 namespace Unity.Mathematics
@@ -9,5 +7,7 @@ namespace Unity.Mathematics
     public struct float4
     {
         public float x, y, z, w;
+
+        public float4(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
     }
 }

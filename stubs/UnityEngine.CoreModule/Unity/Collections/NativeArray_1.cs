@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Unity.Collections
 {
-    public partial class NativeArray<T> : Il2CppSystem.ValueType
+    public class NativeArray<T> : Il2CppSystem.ValueType
     {
         static NativeArray()
         {

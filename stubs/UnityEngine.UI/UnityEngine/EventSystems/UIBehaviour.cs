@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.EventSystems
 {
-    public partial class UIBehaviour : Il2CppSystem.Object
+    public class UIBehaviour : UnityEngine.MonoBehaviour
     {
         static UIBehaviour()
         {
@@ -13,5 +13,9 @@ namespace UnityEngine.EventSystems
         }
 
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public virtual void OnEnable() => NativeCalls.Call(this, "OnEnable");
+
+        public virtual void OnDisable() => NativeCalls.Call(this, "OnDisable");
     }
 }

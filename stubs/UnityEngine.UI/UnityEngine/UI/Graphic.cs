@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Graphic : UnityEngine.MonoBehaviour
+    public class Graphic : UnityEngine.EventSystems.UIBehaviour
     {
         static Graphic()
         {
@@ -13,5 +13,7 @@ namespace UnityEngine.UI
         }
 
         public Graphic(IntPtr pointer) : base(pointer) { }
+
+        public virtual void SetLayoutDirty() => NativeCalls.Call(this, "SetLayoutDirty");
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.UI
 {
-    public partial class Text : UnityEngine.UI.MaskableGraphic
+    public class Text : UnityEngine.MonoBehaviour
     {
         static Text()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.IO
 {
-    public partial class BinaryReader : Il2CppSystem.Object
+    public class BinaryReader : Il2CppSystem.Object
     {
         static BinaryReader()
         {

@@ -32,7 +32,13 @@ namespace Il2CppSystem.IO
 
         public virtual void Flush() => NativeCalls.Call(this, "Flush");
 
-        public virtual void Close() => NativeCalls.Call(this, "Close");
+        public virtual Il2CppSystem.Threading.Tasks.Task FlushAsync(Il2CppSystem.Threading.CancellationToken cancellationToken) =>
+            NativeCalls.Call<Il2CppSystem.Threading.Tasks.Task>(this, "FlushAsync", cancellationToken);
 
+        public virtual int EndRead(IAsyncResult asyncResult) => NativeCalls.Call<int>(this, "EndRead", asyncResult);
+
+        public virtual void EndWrite(IAsyncResult asyncResult) => NativeCalls.Call(this, "EndWrite", asyncResult);
+
+        public virtual void Close() => NativeCalls.Call(this, "Close");
     }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Runtime.CompilerServices
 {
-    public partial class AsyncVoidMethodBuilder : Il2CppSystem.Object
+    public class AsyncVoidMethodBuilder : Il2CppSystem.ValueType
     {
         static AsyncVoidMethodBuilder()
         {
