@@ -107,13 +107,8 @@ namespace Il2CppRust.Utility { internal static class NamespaceMarker { } }
 namespace Il2CppRust.Validation { internal static class NamespaceMarker { } }
 namespace Il2CppRust.Workshop { internal static class NamespaceMarker { } }
 namespace Il2CppRust.Workshop.Actions { internal static class NamespaceMarker { } }
-namespace Il2CppSystem.ComponentModel { internal static class NamespaceMarker { } }
-namespace Il2CppSystem.Linq { internal static class NamespaceMarker { } }
-namespace Il2CppSystem.Net.Sockets { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.Reflection.Internal { internal static class NamespaceMarker { } }
-namespace Il2CppSystem.Runtime.InteropServices { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.Runtime.Serialization { internal static class NamespaceMarker { } }
-namespace Il2CppSystem.Runtime.Versioning { internal static class NamespaceMarker { } }
 namespace Il2CppTest { internal static class NamespaceMarker { } }
 namespace Il2CppTranslate { internal static class NamespaceMarker { } }
 namespace Il2CppWindows { internal static class NamespaceMarker { } }
@@ -136,8 +131,6 @@ namespace Rust.XR { internal static class NamespaceMarker { } }
 namespace TinyJSON { internal static class NamespaceMarker { } }
 namespace Unity.Burst { internal static class NamespaceMarker { } }
 namespace Unity.Burst.Intrinsics { internal static class NamespaceMarker { } }
-namespace Unity.Jobs { internal static class NamespaceMarker { } }
-namespace UnityEngine.AI { internal static class NamespaceMarker { } }
 namespace UnityEngine.Animations { internal static class NamespaceMarker { } }
 namespace UnityEngine.Assertions { internal static class NamespaceMarker { } }
 namespace UnityEngine.Audio { internal static class NamespaceMarker { } }

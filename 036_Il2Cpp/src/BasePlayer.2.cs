@@ -367,4 +367,18 @@ public partial class BasePlayer : BaseCombatEntity
         // extra arguments gives an empty args array, which becomes an empty native array.
         ShowToast(style, phrase, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(args));
     }
+
+    /// <summary>
+    /// Shows a toast through the native method, with the format arguments as a native string array.
+    /// </summary>
+    public unsafe void ShowToast(GameTip.Styles style, Translate.Phrase phrase, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray args)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* intPtr = stackalloc IntPtr[3];
+        *intPtr = (IntPtr)(&style);
+        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(phrase);
+        intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(args);
+        nint num = IL2CPP.il2cpp_runtime_invoke(BasePlayer.NativeMethodInfoPtr_ShowToast_Public_Void_Styles_Phrase_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

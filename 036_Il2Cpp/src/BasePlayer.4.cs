@@ -121,7 +121,7 @@ public partial class BasePlayer : BaseCombatEntity
     /// Struct stored inline inside the player object. It is exposed through a getter only, so there
     /// is no way to write it back through this property.
     /// </summary>
-    public unsafe BasePlayer.ValueTypePublicSealedBaNeNeUnique field_Private_ValueTypePublicSealedBaNeNeUnique_0 
+    public unsafe ValueTypePublicSealedBaNeNeUnique field_Private_ValueTypePublicSealedBaNeNeUnique_0 
     { 
         get 
         {
@@ -129,7 +129,7 @@ public partial class BasePlayer : BaseCombatEntity
             // The struct's bytes sit inside the player object, so they are boxed with the struct's
             // native class to produce an object the wrapper can hold. The result is a separate
             // boxed copy, and changing it does not alter the player's field.
-            return new BasePlayer.ValueTypePublicSealedBaNeNeUnique(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BasePlayer.ValueTypePublicSealedBaNeNeUnique>.NativeClassPtr, ptr));
+            return new ValueTypePublicSealedBaNeNeUnique(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ValueTypePublicSealedBaNeNeUnique>.NativeClassPtr, ptr));
         }
     }
     /// <summary>

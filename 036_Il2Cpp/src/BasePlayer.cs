@@ -17,6 +17,433 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 public partial class BasePlayer : BaseCombatEntity {
+    static BasePlayer()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BasePlayer");
+        NativeFieldInfoPtr_PetEntity = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "PetEntity");
+        NativeMethodInfoPtr_ShowToast_Public_Void_Styles_Phrase_Il2CppStringArray_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "ShowToast", "System.Void", "GameTip.Styles", "Translate.Phrase", "System.String[]");
+        NativeFieldInfoPtr_clothingAccuracyBonus = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "clothingAccuracyBonus");
+        NativeFieldInfoPtr_clothingBlocksAiming = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "clothingBlocksAiming");
+        NativeFieldInfoPtr_clothingMoveSpeedReduction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "clothingMoveSpeedReduction");
+        NativeFieldInfoPtr_clothingWaterSpeedBonus = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "clothingWaterSpeedBonus");
+        NativeFieldInfoPtr_currentTeam = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "currentTeam");
+        NativeFieldInfoPtr_designingAIEntity = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "designingAIEntity");
+        NativeFieldInfoPtr_eggVision = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "eggVision");
+        NativeFieldInfoPtr_equippingBlocked = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "equippingBlocked");
+        NativeFieldInfoPtr_field_Private_Boolean_7 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Boolean_7");
+        NativeFieldInfoPtr_field_Private_Boolean_8 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Boolean_8");
+        NativeFieldInfoPtr_field_Private_Boolean_9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Boolean_9");
+        NativeFieldInfoPtr_field_Private_Dictionary_2_String_TimeSince_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Dictionary_2_String_TimeSince_0");
+        NativeFieldInfoPtr_field_Private_GestureConfig_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_GestureConfig_0");
+        NativeFieldInfoPtr_field_Private_HeldEntity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_HeldEntity_0");
+        NativeFieldInfoPtr_field_Private_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Int32_0");
+        NativeFieldInfoPtr_field_Private_Int32_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Int32_1");
+        NativeFieldInfoPtr_field_Private_ObjectPublicBaBoRaTyBoStGaBoCoDaUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_ObjectPublicBaBoRaTyBoStGaBoCoDaUnique_0");
+        NativeFieldInfoPtr_field_Private_PhoneController_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_PhoneController_0");
+        NativeFieldInfoPtr_field_Private_Queue_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Queue_1_String_0");
+        NativeFieldInfoPtr_field_Private_Single_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Single_5");
+        NativeFieldInfoPtr_field_Private_Single_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Single_6");
+        NativeFieldInfoPtr_field_Private_Single_7 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Single_7");
+        NativeFieldInfoPtr_field_Private_Single_8 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Single_8");
+        NativeFieldInfoPtr_field_Private_Static_Il2CppReferenceArray_1_ValueTypeNPublicSealedInPhInPiPhUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Il2CppReferenceArray_1_ValueTypeNPublicSealedInPhInPiPhUnique_0");
+        NativeFieldInfoPtr_field_Private_Static_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Int32_0");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_0");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_1");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_10 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_10");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_11 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_11");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_2");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_3");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_4");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_5");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_6");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_7 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_7");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_8 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_8");
+        NativeFieldInfoPtr_field_Private_Static_Phrase_9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Phrase_9");
+        NativeFieldInfoPtr_field_Private_Static_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_Single_1");
+        NativeFieldInfoPtr_field_Private_Static_TimeUntil_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_TimeUntil_0");
+        NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_0");
+        NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_1");
+        NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_2");
+        NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_3");
+        NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_4");
+        NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_5");
+        NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_6");
+        NativeFieldInfoPtr_field_Private_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_String_0");
+        NativeFieldInfoPtr_field_Private_String_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_String_1");
+        NativeFieldInfoPtr_field_Private_TimeSince_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_TimeSince_2");
+        NativeFieldInfoPtr_field_Private_TimeUntil_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_TimeUntil_0");
+        NativeFieldInfoPtr_field_Private_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_UInt64_0");
+        NativeFieldInfoPtr_field_Private_ValueTypeNPublicSealedTIUnique_1_ItemId_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_ValueTypeNPublicSealedTIUnique_1_ItemId_0");
+        NativeFieldInfoPtr_field_Private_ValueTypePublicSealedBaNeNeUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_ValueTypePublicSealedBaNeNeUnique_0");
+        NativeFieldInfoPtr_field_Private_Vector3_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Private_Vector3_3");
+        NativeFieldInfoPtr_field_Public_ListHashSet_1_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_ListHashSet_1_UInt64_0");
+        NativeFieldInfoPtr_field_Public_List_1_MapNote_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_List_1_MapNote_0");
+        NativeFieldInfoPtr_field_Public_MapNote_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_MapNote_0");
+        NativeFieldInfoPtr_field_Public_ModelState_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_ModelState_0");
+        NativeFieldInfoPtr_field_Public_NetworkableId_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_NetworkableId_0");
+        NativeFieldInfoPtr_field_Public_PlayerTeam_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_PlayerTeam_0");
+        NativeFieldInfoPtr_field_Public_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_Single_0");
+        NativeFieldInfoPtr_field_Public_Static_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_Static_Boolean_0");
+        NativeFieldInfoPtr_field_Public_Static_Int32_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_Static_Int32_1");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_Static_Phrase_3");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_Static_Phrase_4");
+        NativeFieldInfoPtr_field_Public_Static_Single_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_Static_Single_1");
+        NativeFieldInfoPtr_field_Public_Static_String_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_Static_String_1");
+        NativeFieldInfoPtr_field_Public_UInt32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "field_Public_UInt32_0");
+        NativeFieldInfoPtr_gestureList = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "gestureList");
+        NativeFieldInfoPtr_missions = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "missions");
+        NativeMethodInfoPtr_DoMovement_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "DoMovement", "");
+        NativeMethodInfoPtr_GetMenuOptions_Public_Virtual_Void_List_1_ValueTypePublicSealedIComparableIComparable1ObfPhStPhBoStInSiNuSi1Unique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "GetMenuOptions", "");
+        NativeMethodInfoPtr_HeldEntityEnd_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "HeldEntityEnd", "");
+        NativeMethodInfoPtr_MakeVisible_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "MakeVisible", "");
+        NativeMethodInfoPtr_MarkSwapSeat_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "MarkSwapSeat", "");
+        NativeMethodInfoPtr_Menu_AssistPlayer_Public_Void_BasePlayer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Menu_AssistPlayer", "");
+        NativeMethodInfoPtr_Menu_AssistPlayer_TimeStart_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Menu_AssistPlayer_TimeStart", "");
+        NativeMethodInfoPtr_Menu_EquipHood_Public_Void_BasePlayer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Menu_EquipHood", "");
+        NativeMethodInfoPtr_Method_Internal_Void_ObjectPublicInInInUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Boolean_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Boolean_PDM_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_13 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_14 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_17 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_Missions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_PDM_15 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_PDM_16 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_PDM_17 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_PDM_23 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_PDM_24 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_PDM_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Private_get_CapsuleCollider_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Protected_Virtual_Void_Entity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Protected_Void_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_BaseVehicle_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_28 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_32 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_10 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_11 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_ItemDefinition_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Boolean_PDM_7 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Bounds_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Int32_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Int32_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Single_PDM_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Vector3_PDM_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_BuildingPrivlidge_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Phrase_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_Il2CppReferenceArray_1_Transform_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_Quaternion_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_Single_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_Single_7 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Virtual_get_TraitFlag_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Void_PlayerProjectileUpdate_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Void_ValueTypeNPublicSealedCoBaNeUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Void_ValueTypeNPublicSealedCoBaNeUnique_7 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_Void_ValueTypeNPublicSealedCoBaNeUnique_PDM_14 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_get_Boolean_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_get_Boolean_12 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_get_Boolean_13 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_Method_Public_get_Collider_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "Method", "");
+        NativeMethodInfoPtr_OnBecameRagdoll_Public_Virtual_Void_Ragdoll_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "OnBecameRagdoll", "");
+        NativeMethodInfoPtr_RecieveAchievement_Public_Void_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "RecieveAchievement", "");
+        NativeMethodInfoPtr_StartEditingMapLabel_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "StartEditingMapLabel", "");
+        NativeMethodInfoPtr_UpdateHolsterOffsets_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "UpdateHolsterOffsets", "");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_PetEntity;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowToast_Public_Void_Styles_Phrase_Il2CppStringArray_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_clothingAccuracyBonus;
+
+    private static readonly IntPtr NativeFieldInfoPtr_clothingBlocksAiming;
+
+    private static readonly IntPtr NativeFieldInfoPtr_clothingMoveSpeedReduction;
+
+    private static readonly IntPtr NativeFieldInfoPtr_clothingWaterSpeedBonus;
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentTeam;
+
+    private static readonly IntPtr NativeFieldInfoPtr_designingAIEntity;
+
+    private static readonly IntPtr NativeFieldInfoPtr_eggVision;
+
+    private static readonly IntPtr NativeFieldInfoPtr_equippingBlocked;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Dictionary_2_String_TimeSince_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_GestureConfig_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_HeldEntity_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicBaBoRaTyBoStGaBoCoDaUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_PhoneController_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Queue_1_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Il2CppReferenceArray_1_ValueTypeNPublicSealedInPhInPiPhUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_10;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_11;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Phrase_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_TimeUntil_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ValueTypeNPublicSealedInPhInPiPhUnique_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_TimeSince_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_TimeUntil_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_UInt64_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ValueTypeNPublicSealedTIUnique_1_ItemId_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ValueTypePublicSealedBaNeNeUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_ListHashSet_1_UInt64_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_MapNote_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_MapNote_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_ModelState_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_NetworkableId_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_PlayerTeam_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Int32_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_String_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_UInt32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_gestureList;
+
+    private static readonly IntPtr NativeFieldInfoPtr_missions;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DoMovement_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMenuOptions_Public_Virtual_Void_List_1_ValueTypePublicSealedIComparableIComparable1ObfPhStPhBoStInSiNuSi1Unique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HeldEntityEnd_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MakeVisible_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_MarkSwapSeat_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Menu_AssistPlayer_Public_Void_BasePlayer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Menu_AssistPlayer_TimeStart_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Menu_EquipHood_Public_Void_BasePlayer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ObjectPublicInInInUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_13;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_14;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_17;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Missions_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_15;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_16;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_17;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_23;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_24;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ValueTypeNPublicSealedCoBaNeUnique_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_get_CapsuleCollider_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Entity_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_BaseVehicle_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_28;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_32;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_11;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_BasePlayer_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_ItemDefinition_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Bounds_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Vector3_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_BuildingPrivlidge_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Phrase_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Il2CppReferenceArray_1_Transform_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Quaternion_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_get_TraitFlag_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PlayerProjectileUpdate_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ValueTypeNPublicSealedCoBaNeUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ValueTypeNPublicSealedCoBaNeUnique_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ValueTypeNPublicSealedCoBaNeUnique_PDM_14;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_12;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_13;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Collider_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnBecameRagdoll_Public_Virtual_Void_Ragdoll_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RecieveAchievement_Public_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_StartEditingMapLabel_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateHolsterOffsets_Public_Void_0;
+
+    public BasePlayer(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Calls a parameterless native void method, with no result to convert; the attribute values
     /// are metadata and do not change how the body runs.

@@ -14,6 +14,153 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class BaseProjectile : AttackEntity
 {
+	static BaseProjectile()
+	{
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BaseProjectile");
+		NativeFieldInfoPtr_MuzzlePoint = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "MuzzlePoint");
+		NativeFieldInfoPtr_NoiseRadius = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "NoiseRadius");
+		NativeFieldInfoPtr_aimCone = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimCone");
+		NativeFieldInfoPtr_aimConePenaltyMax = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimConePenaltyMax");
+		NativeFieldInfoPtr_aimSway = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimSway");
+		NativeFieldInfoPtr_aimSwaySpeed = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimSwaySpeed");
+		NativeFieldInfoPtr_aimconeCurve = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimconeCurve");
+		NativeFieldInfoPtr_aimconePenaltyPerShot = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimconePenaltyPerShot");
+		NativeFieldInfoPtr_aimconePenaltyRecoverDelay = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimconePenaltyRecoverDelay");
+		NativeFieldInfoPtr_aimconePenaltyRecoverTime = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "aimconePenaltyRecoverTime");
+		NativeFieldInfoPtr_attackFX = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "attackFX");
+		NativeFieldInfoPtr_automatic = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "automatic");
+		NativeFieldInfoPtr_canUnloadAmmo = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "canUnloadAmmo");
+		NativeFieldInfoPtr_damageScale = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "damageScale");
+		NativeFieldInfoPtr_distanceScale = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "distanceScale");
+		NativeFieldInfoPtr_field_Private_Boolean_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "field_Private_Boolean_1");
+		NativeFieldInfoPtr_field_Private_Static_Object1PublicSealedIPooledIDisposableIn2TUIUnique_1_List_1_Projectile_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "field_Private_Static_Object1PublicSealedIPooledIDisposableIn2TUIUnique_1_List_1_Projectile_0");
+		NativeFieldInfoPtr_fractionalReload = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "fractionalReload");
+		NativeFieldInfoPtr_hasADS = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "hasADS");
+		NativeFieldInfoPtr_hipAimCone = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "hipAimCone");
+		NativeFieldInfoPtr_muzzleBrakeAttack = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "muzzleBrakeAttack");
+		NativeFieldInfoPtr_noAimingWhileCycling = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "noAimingWhileCycling");
+		NativeFieldInfoPtr_primaryMagazine = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "primaryMagazine");
+		NativeFieldInfoPtr_projectileVelocityScale = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "projectileVelocityScale");
+		NativeFieldInfoPtr_recoil = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "recoil");
+		NativeFieldInfoPtr_reloadEndDuration = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "reloadEndDuration");
+		NativeFieldInfoPtr_reloadFractionDuration = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "reloadFractionDuration");
+		NativeFieldInfoPtr_reloadStartDuration = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "reloadStartDuration");
+		NativeFieldInfoPtr_reloadTime = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "reloadTime");
+		NativeFieldInfoPtr_silencedAttack = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "silencedAttack");
+		NativeFieldInfoPtr_stancePenaltyScale = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "stancePenaltyScale");
+		NativeFieldInfoPtr_turretDamageScale = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "turretDamageScale");
+		NativeFieldInfoPtr_usableByTurret = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, "usableByTurret");
+		NativeMethodInfoPtr_DoAttack_Public_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "DoAttack", "");
+		NativeMethodInfoPtr_Method_Protected_Single_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Protected_Single_PDM_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_Boolean_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_Boolean_PDM_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_Boolean_PDM_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_Int32_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_Virtual_New_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_Virtual_New_Single_Projectile_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_Virtual_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "Method", "");
+		NativeMethodInfoPtr_OnDeploy_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "OnDeploy", "");
+		NativeMethodInfoPtr_OnFrame_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "OnFrame", "");
+		NativeMethodInfoPtr_OnInput_Public_Virtual_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BaseProjectile>.NativeClassPtr, false, "OnInput", "");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_MuzzlePoint;
+
+	private static readonly IntPtr NativeFieldInfoPtr_NoiseRadius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimCone;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimConePenaltyMax;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimSway;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimSwaySpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimconeCurve;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimconePenaltyPerShot;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimconePenaltyRecoverDelay;
+
+	private static readonly IntPtr NativeFieldInfoPtr_aimconePenaltyRecoverTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_attackFX;
+
+	private static readonly IntPtr NativeFieldInfoPtr_automatic;
+
+	private static readonly IntPtr NativeFieldInfoPtr_canUnloadAmmo;
+
+	private static readonly IntPtr NativeFieldInfoPtr_damageScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_distanceScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Object1PublicSealedIPooledIDisposableIn2TUIUnique_1_List_1_Projectile_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_fractionalReload;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hasADS;
+
+	private static readonly IntPtr NativeFieldInfoPtr_hipAimCone;
+
+	private static readonly IntPtr NativeFieldInfoPtr_muzzleBrakeAttack;
+
+	private static readonly IntPtr NativeFieldInfoPtr_noAimingWhileCycling;
+
+	private static readonly IntPtr NativeFieldInfoPtr_primaryMagazine;
+
+	private static readonly IntPtr NativeFieldInfoPtr_projectileVelocityScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_recoil;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reloadEndDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reloadFractionDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reloadStartDuration;
+
+	private static readonly IntPtr NativeFieldInfoPtr_reloadTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_silencedAttack;
+
+	private static readonly IntPtr NativeFieldInfoPtr_stancePenaltyScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_turretDamageScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_usableByTurret;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DoAttack_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Single_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Single_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Single_Projectile_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDeploy_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnFrame_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnInput_Public_Virtual_Void_0;
+
+
 	/// <summary>
 	/// Reads a boolean from the native object. The null argument array means the native method
 	/// takes no parameters.

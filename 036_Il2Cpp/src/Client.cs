@@ -35,6 +35,119 @@ using UnityEngine.SceneManagement;
 using UnityEngine.Video;
 
 public unsafe partial class Client : SingletonComponent<Client> {
+    static Client()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Client");
+        NativeFieldInfoPtr_field_Private_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Boolean_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Boolean_1");
+        NativeFieldInfoPtr_field_Private_Coroutine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Coroutine_0");
+        NativeFieldInfoPtr_field_Private_Coroutine_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Coroutine_1");
+        NativeFieldInfoPtr_field_Private_IAuthTicket_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_IAuthTicket_0");
+        NativeFieldInfoPtr_field_Private_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Action_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Action_0");
+        NativeFieldInfoPtr_field_Private_Static_Action_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Action_1");
+        NativeFieldInfoPtr_field_Private_Static_BasePlayer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_BasePlayer_0");
+        NativeFieldInfoPtr_field_Private_Static_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Static_EventSystem_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_EventSystem_0");
+        NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_0");
+        NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_1");
+        NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_2");
+        NativeFieldInfoPtr_field_Private_Static_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Int32_0");
+        NativeFieldInfoPtr_field_Private_Static_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Int64_0");
+        NativeFieldInfoPtr_field_Private_Static_Int64_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Int64_1");
+        NativeFieldInfoPtr_field_Private_Static_Mesh_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Mesh_0");
+        NativeFieldInfoPtr_field_Private_Static_Reader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Reader_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Static_Single_0");
+        NativeFieldInfoPtr_field_Private_Stopwatch_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Stopwatch_0");
+        NativeFieldInfoPtr_field_Public_Static_BaseEntity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_BaseEntity_0");
+        NativeFieldInfoPtr_field_Public_Static_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Boolean_0");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_0");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_1");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_2");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_3");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_4");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_5");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_6");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_7 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_7");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_8 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_8");
+        NativeFieldInfoPtr_field_Public_Static_Phrase_9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Phrase_9");
+        NativeFieldInfoPtr_field_Public_Static_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_UInt64_0");
+        NativeFieldInfoPtr_field_Public_Static_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Public_Static_Vector3_0");
+        NativeFieldInfoPtr_subscriptions = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "subscriptions");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Coroutine_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Coroutine_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IAuthTicket_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_BasePlayer_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_EventSystem_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_ConnectionProtocol_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int64_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int64_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Mesh_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Reader_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Stopwatch_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_BaseEntity_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Phrase_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UInt64_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Vector3_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_subscriptions;
+
     /// <summary>
     /// Wraps a native Client that already exists at the given address. The base wrapper keeps that
     /// pointer, and every instance accessor below computes its field address from it.

@@ -16,6 +16,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
+using Il2CppRustClient;
 
 /// <summary>
 /// Holds no state beyond the native pointer kept by BaseDetector, and every read goes to native

@@ -16,6 +16,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// Managed face of the native component. The IntPtr constructor wraps an object that already

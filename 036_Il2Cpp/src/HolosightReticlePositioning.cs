@@ -15,6 +15,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
+using ConVarFinder;
 
 public class HolosightReticlePositioning : MonoBehaviour
 {

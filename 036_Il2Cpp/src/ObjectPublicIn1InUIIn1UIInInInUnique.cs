@@ -16,6 +16,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Mathematics;
 using UnityEngine;
+using Il2Cpp;
 
 /// <summary>
 /// The string here is the native class name. The static constructor passes the same string to

@@ -16,6 +16,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections;
 using UnityEngine;
 using UnityEngine.Rendering;
+using Il2Cpp;
 
 /// <summary>
 /// The class holds no managed state of its own beyond the base pointer, so two wrappers around the

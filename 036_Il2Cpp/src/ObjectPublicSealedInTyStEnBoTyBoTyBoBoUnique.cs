@@ -15,6 +15,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using TinyJSON;
+using Il2Cpp;
 
 /// <summary>
 /// The object's state lives on the native side, so the properties below read and write native

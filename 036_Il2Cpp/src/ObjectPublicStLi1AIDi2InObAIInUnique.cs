@@ -21,6 +21,7 @@ using ProtoBuf;
 using UnityEngine;
 using UnityEngine.Timeline;
 using UnityEngine.UI;
+using Il2CppRust;
 
 [ObfuscatedName("%07e61b240087c2fe3e846cb48ad3968cefde8d59")]
 public class ObjectPublicStLi1AIDi2InObAIInUnique : Il2CppSystem.Object

@@ -35,6 +35,170 @@ public partial class BaseProjectile : AttackEntity
 {
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___9;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__121_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__121_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__121_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__121_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__137_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__137_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__137_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__137_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_4;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_5;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_6;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__78_7;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__79_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__79_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__79_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__79_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_4;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_5;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_6;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__80_7;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_4;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_5;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_6;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__93_7;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__97_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__97_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__97_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr___9__97_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoAttack_b__121_0_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoAttack_b__121_1_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoAttack_b__121_2_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoAttack_b__121_3_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_0_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_1_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_2_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_3_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_4_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_5_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_6_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__EditViewAngles_b__93_7_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_0_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_1_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_2_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_3_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_4_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_5_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_6_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetAimCone_b__78_7_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_0_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_1_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_2_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_3_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_4_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_5_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_6_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetProjectileModifier_b__80_7_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__LaunchProjectileClientside_b__137_0_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__LaunchProjectileClientside_b__137_1_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__LaunchProjectileClientside_b__137_2_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__LaunchProjectileClientside_b__137_3_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ScaleRepeatDelay_b__79_0_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ScaleRepeatDelay_b__79_1_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ScaleRepeatDelay_b__79_2_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ScaleRepeatDelay_b__79_3_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__SimulateAimcone_b__97_0_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__SimulateAimcone_b__97_1_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__SimulateAimcone_b__97_2_Internal_Modifier_ProjectileWeaponMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__SimulateAimcone_b__97_3_Internal_Single_Modifier_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Shared instance kept in the native static field "&lt;&gt;9". Reading it only wraps
         /// whatever pointer the field already holds and never creates a native object.

@@ -65,10 +65,6 @@ public partial class BaseEntity : BaseNetworkable
     {
         return NativeCalls.Call<Il2CppReferenceArray<UnityEngine.Transform>>(this, "Method_Public_Virtual_Il2CppReferenceArray_1_Transform_0");
     }
-    public virtual void Method_Protected_Virtual_Void_Entity_0(Entity param_1)
-    {
-        NativeCalls.Call(this, "Method_Protected_Virtual_Void_Entity_0", param_1);
-    }
     public virtual bool Method_Public_Virtual_Boolean_0()
     {
         return NativeCalls.Call<bool>(this, "Method_Public_Virtual_Boolean_0");

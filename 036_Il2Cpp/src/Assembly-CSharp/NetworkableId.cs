@@ -1,14 +1,9 @@
-// Proxy for NetworkableId of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor, with only the members that the files call.
-using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
+// Proxy for NetworkableId of Assembly-CSharp.dll (the game's main assembly, this part): a blittable value type that the
+// proxies copy straight out of native memory, so it is a struct holding the id's value.
+using System.Runtime.InteropServices;
 
-public partial class NetworkableId : Il2CppSystem.ValueType
+[StructLayout(LayoutKind.Sequential)]
+public struct NetworkableId
 {
-    static NetworkableId()
-    {
-        Il2CppClassPointerStore<NetworkableId>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetworkableId");
-    }
-
-    public NetworkableId(IntPtr pointer) : base(pointer) { }
+    public ulong Value;
 }

@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 using EasyRoads3Dv3;
 using Facepunch;
 using Facepunch.Extend;
-using Facepunch.Input;
+using static Facepunch.Input;
 using Facepunch.Rust;
 using Facepunch.Utility;
 using Il2CppInterop.Common.Attributes;
@@ -24,7 +24,7 @@ using ProtoBuf;
 using Rust;
 using UnityEngine;
 
-namespace Il2Cpp;
+
 
 public partial class BasePlayer : BaseCombatEntity
 {
