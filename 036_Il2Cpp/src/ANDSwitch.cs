@@ -47,7 +47,7 @@ public class ANDSwitch : IOEntity
     
     [CallerCount(1465)]
     [CachedScanResults(RefRangeStart = 72404, RefRangeEnd = 73869, XrefRangeStart = 72404, XrefRangeEnd = 73869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override int Method_Public_Virtual_Int32_0()
+    public unsafe override int Method_Public_Virtual_New_Int32_0()
     {
         // This call is made only for its check: it throws if the wrapper holds no native object,
         // before any dispatch happens.

@@ -21,6 +21,7 @@ public partial class BasePlayer : BaseCombatEntity {
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BasePlayer");
         NativeFieldInfoPtr_PetEntity = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "PetEntity");
+        NativeMethodInfoPtr_Method_Public_Boolean_17 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, true, "Method_Public_Boolean_17", "");
         NativeMethodInfoPtr_ShowToast_Public_Void_Styles_Phrase_Il2CppStringArray_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "ShowToast", "System.Void", "GameTip.Styles", "Translate.Phrase", "System.String[]");
         NativeFieldInfoPtr_clothingAccuracyBonus = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "clothingAccuracyBonus");
         NativeFieldInfoPtr_clothingBlocksAiming = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "clothingBlocksAiming");
@@ -163,6 +164,8 @@ public partial class BasePlayer : BaseCombatEntity {
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_PetEntity;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_17;
 
     private static readonly IntPtr NativeMethodInfoPtr_ShowToast_Public_Void_Styles_Phrase_Il2CppStringArray_0;
 

@@ -84,7 +84,7 @@ public class BoundsCheck : PrefabAttribute
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 258065, XrefRangeEnd = 258071, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+    public override unsafe Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // il2cpp_object_get_virtual_method chooses the override for the object's actual native

@@ -46,7 +46,7 @@ public class CeilingLight : IOEntity
 	}
 
 	[CallerCount(0)]
-	public unsafe override int Method_Public_Virtual_Int32_0()
+	public unsafe override int Method_Public_Virtual_New_Int32_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception;

@@ -77,7 +77,7 @@ public class ConditionalModel : PrefabAttribute
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174400, XrefRangeEnd = 174406, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe global::Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+    public override unsafe global::Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;

@@ -1332,7 +1332,7 @@ public class Construction : PrefabAttribute
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174667, XrefRangeEnd = 174673, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public override unsafe Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;

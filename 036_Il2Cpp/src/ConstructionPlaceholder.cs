@@ -173,7 +173,7 @@ public class ConstructionPlaceholder : PrefabAttribute
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 174953, XrefRangeEnd = 174959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public unsafe override Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		// Checks that this wrapper is bound to a native object before dispatch; the returned
 		// pointer itself is not used.

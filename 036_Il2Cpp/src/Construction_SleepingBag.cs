@@ -42,7 +42,7 @@ public class Construction_SleepingBag : Construction
 	// Token: 0x06019530 RID: 103728 RVA: 0x007AE77C File Offset: 0x007AC97C
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175389, XrefRangeEnd = 175428, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override bool Method_Public_Virtual_Boolean_ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique_0(Construction.ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique param_1)
+	public unsafe override bool Method_Public_Virtual_New_Boolean_ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique_0(Construction.ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique param_1)
 	{
 		// The result is discarded; the call throws before any native work if this wrapper holds no
 		// native object.

@@ -32,7 +32,7 @@ public class Decay : PrefabAttribute
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 212660, XrefRangeEnd = 212666, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public unsafe override Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;

@@ -37,7 +37,7 @@ public class DecayPoint : PrefabAttribute
 	// Token: 0x060215F4 RID: 136692 RVA: 0x00A23D80 File Offset: 0x00A21F80
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175428, XrefRangeEnd = 175434, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public unsafe override Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		// The result is discarded; this only throws if this wrapper has no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

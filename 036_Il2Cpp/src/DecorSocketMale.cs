@@ -33,7 +33,7 @@ public class DecorSocketMale : PrefabAttribute
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 260997, XrefRangeEnd = 261003, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override global::Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public unsafe override global::Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		global::System.IntPtr zero = global::System.IntPtr.Zero;
 		void** ptr = null;

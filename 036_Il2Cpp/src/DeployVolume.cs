@@ -91,7 +91,7 @@ public class DeployVolume : PrefabAttribute
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 237813, XrefRangeEnd = 237819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe global::Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+    public override unsafe global::Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr value;

@@ -125,7 +125,7 @@ public class DirectionProperties : PrefabAttribute
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175477, XrefRangeEnd = 175483, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+    public override unsafe Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

@@ -102,7 +102,7 @@ public class EffectsBenchmarkScene : BenchmarkScene
 	/// in a native subclass decides the answer.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe bool Method_Public_Virtual_Boolean_0()
+	public override unsafe bool Method_Public_Virtual_New_Boolean_0()
 	{
 		IntPtr intPtr;
 		// il2cpp_runtime_invoke returns value-type results boxed, so intPtr2 points to a boxed

@@ -38,7 +38,7 @@ public class ElectricFurnaceIO : IOEntity
     }
     
     [CallerCount(0)]
-    public unsafe override int Method_Public_Virtual_Int32_0()
+    public unsafe override int Method_Public_Virtual_New_Int32_0()
     {
         // This call is made only to throw early if the wrapper holds no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

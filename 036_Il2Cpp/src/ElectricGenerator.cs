@@ -35,7 +35,7 @@ public class ElectricGenerator : IOEntity
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 233577, XrefRangeEnd = 233581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override int Method_Public_Virtual_Int32_0()
+    public unsafe override int Method_Public_Virtual_New_Int32_0()
     {
         // Called only for its check that the wrapper is bound to a native object. The returned
         // pointer is discarded and fetched again below.
@@ -55,7 +55,7 @@ public class ElectricGenerator : IOEntity
 
     [CallerCount(1465)]
     [CachedScanResults(RefRangeStart = 72404, RefRangeEnd = 73869, XrefRangeStart = 72404, XrefRangeEnd = 73869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override int Method_Public_Virtual_Int32_1()
+    public unsafe override int Method_Public_Virtual_New_Int32_1()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num;

@@ -116,7 +116,7 @@ public class IndustrialStorageAdaptor : IndustrialEntity
     /// </summary>
     [CallerCount(1465)]
     [CachedScanResults(RefRangeStart = 72404, RefRangeEnd = 73869, XrefRangeStart = 72404, XrefRangeEnd = 73869, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override int Method_Public_Virtual_Int32_0()
+    public unsafe override int Method_Public_Virtual_New_Int32_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;

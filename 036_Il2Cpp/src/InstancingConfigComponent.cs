@@ -54,7 +54,7 @@ public class InstancingConfigComponent : PrefabAttribute
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 285645, XrefRangeEnd = 285651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public unsafe override Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;

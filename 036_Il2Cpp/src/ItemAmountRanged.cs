@@ -23,7 +23,7 @@ public class ItemAmountRanged : ItemAmount
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 255063, XrefRangeEnd = 255064, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float Method_Public_Virtual_Single_0()
+	public override unsafe float Method_Public_Virtual_New_Single_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

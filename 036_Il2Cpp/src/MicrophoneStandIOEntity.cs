@@ -339,7 +339,7 @@ public class MicrophoneStandIOEntity : IOEntity
     }
 
     [CallerCount(0)]
-    public override unsafe int Method_Public_Virtual_Int32_0()
+    public override unsafe int Method_Public_Virtual_New_Int32_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // il2cpp_object_get_virtual_method resolves the handle against this object's actual native

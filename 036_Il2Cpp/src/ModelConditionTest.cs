@@ -22,7 +22,7 @@ public class ModelConditionTest : PrefabAttribute
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175521, XrefRangeEnd = 175527, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+    public override unsafe Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
     {
         // Fails early on a wrapper with no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

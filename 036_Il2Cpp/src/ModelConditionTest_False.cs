@@ -68,7 +68,7 @@ public class ModelConditionTest_False : ModelConditionTest
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175531, XrefRangeEnd = 175532, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    public override unsafe bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
     {
         // Checked before the entity pointer is marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -25,7 +25,7 @@ public class ModelConditionTest_FoundationSide : ModelConditionTest
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175532, XrefRangeEnd = 175549, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe override bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+	public unsafe override bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
 	{
 		// The returned pointer is discarded; the call is kept for its check, which throws when
 		// this wrapper does not point at a native object, before any argument is marshalled.

@@ -31,7 +31,7 @@ public class ModelConditionTest_Inside : ModelConditionTest
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175586, XrefRangeEnd = 175587, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe override bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+	public unsafe override bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

@@ -47,7 +47,7 @@ public class ModelConditionTest_Outside : ModelConditionTest
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175591, XrefRangeEnd = 175592, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe override bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+	public unsafe override bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

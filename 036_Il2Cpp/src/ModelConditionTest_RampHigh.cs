@@ -24,7 +24,7 @@ public class ModelConditionTest_RampHigh : ModelConditionTest
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175592, XrefRangeEnd = 175596, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    public unsafe override bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;

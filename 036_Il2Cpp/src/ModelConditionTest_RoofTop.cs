@@ -83,7 +83,7 @@ public class ModelConditionTest_RoofTop : ModelConditionTest
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175762, XrefRangeEnd = 175787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    public override unsafe bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
     {
         // Checks this wrapper before any arguments are marshalled; the result is not kept.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -34,7 +34,7 @@ public class ModelConditionTest_RoofTriangle : ModelConditionTest
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175787, XrefRangeEnd = 175791, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    public override unsafe bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
     {
         // The pointer is discarded; this only checks the wrapper before marshalling param_1.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

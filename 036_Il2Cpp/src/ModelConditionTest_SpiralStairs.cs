@@ -62,7 +62,7 @@ public class  ModelConditionTest_SpiralStairs: ModelConditionTest
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175796, XrefRangeEnd = 175826, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    public override unsafe bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // One-slot argument array on the stack for the native pointer of param_1, which is converted

@@ -31,7 +31,7 @@ public class  ModelConditionTest_True: ModelConditionTest
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175826, XrefRangeEnd = 175828, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    public override unsafe bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint* objPtr = stackalloc nint[1];

@@ -25,7 +25,7 @@ public class  ModelConditionTest_Wall: ModelConditionTest
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 175835, XrefRangeEnd = 175836, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe bool Method_Public_Virtual_Boolean_BaseEntity_0(BaseEntity param_1)
+    public override unsafe bool Method_Public_Abstract_Virtual_New_Boolean_BaseEntity_0(BaseEntity param_1)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // The pointer for param_1 goes in a one-slot argument array on the stack; unlike this, it

@@ -106,7 +106,7 @@ public class Object1PublicInBoLi1ObInUnique : ObjectPublicIDisposableCaInLi1ObBo
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 163116, RefRangeEnd = 163117, XrefRangeStart = 163116, XrefRangeEnd = 163117, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.Generic.List<ObjectPublicRaObSuBoObUnique> Method_Public_Virtual_List_1_ObjectPublicRaObSuBoObUnique_0()
+	public unsafe override Il2CppSystem.Collections.Generic.List<ObjectPublicRaObSuBoObUnique> Method_Public_Virtual_New_List_1_ObjectPublicRaObSuBoObUnique_0()
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		// The method is resolved on the object's actual runtime class, so an override in a
@@ -125,7 +125,7 @@ public class Object1PublicInBoLi1ObInUnique : ObjectPublicIDisposableCaInLi1ObBo
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405438, XrefRangeEnd = 405467, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Method_Public_Virtual_Void_CardGame_0(CardGame cardGame)
+	public unsafe override void Method_Public_Virtual_New_Void_CardGame_0(CardGame cardGame)
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		// A one-slot argument array lives on the stack and holds the native pointer of the card
@@ -138,7 +138,7 @@ public class Object1PublicInBoLi1ObInUnique : ObjectPublicIDisposableCaInLi1ObBo
 	}
 
 	[CallerCount(0)]
-	public unsafe override int Method_Public_Virtual_Int32_0()
+	public unsafe override int Method_Public_Virtual_New_Int32_0()
 	{
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(obj, Object1PublicInBoLi1ObInUnique.NativeMethodInfoPtr_Method_Public_Virtual_Int32_0);

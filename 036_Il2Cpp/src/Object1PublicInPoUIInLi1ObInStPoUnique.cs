@@ -347,7 +347,7 @@ public class Object1PublicInPoUIInLi1ObInStPoUnique : ObjectPublicAbstractIDispo
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 405813L, XrefRangeEnd = 405840L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Method_Public_Virtual_Void_CardGame_0(ProtoBuf.CardGame param_1)
+	public unsafe override void Method_Public_Virtual_New_Void_CardGame_0(ProtoBuf.CardGame param_1)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
@@ -549,7 +549,7 @@ public class Object1PublicInPoUIInLi1ObInStPoUnique : ObjectPublicAbstractIDispo
 	/// than a box to unbox.
 	/// </summary>
 	[CallerCount(0)]
-	public unsafe override List<ObjectPublicRaObSuBoObUnique> Method_Public_Virtual_List_1_ObjectPublicRaObSuBoObUnique_0()
+	public unsafe override List<ObjectPublicRaObSuBoObUnique> Method_Public_Virtual_New_List_1_ObjectPublicRaObSuBoObUnique_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -49,7 +49,7 @@ public class Object1PublicSiVoSi57ObStAIVoBaAI1 : ObjectPublicExSiInBaInAIBoInBo
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 205656, XrefRangeEnd = 205662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override AIEventData Method_Public_Virtual_AIEventData_0()
+    public unsafe override AIEventData Method_Public_Virtual_New_AIEventData_0()
     {
         // Serves only as a null check on this wrapper; the result is discarded and the pointer is
         // taken again below.
@@ -83,7 +83,7 @@ public class Object1PublicSiVoSi57ObStAIVoBaAI1 : ObjectPublicExSiInBaInAIBoInBo
     }
 
     [CallerCount(0)]
-    public unsafe override void Method_Public_Virtual_Void_AIEventData_BaseEntity_0(AIEventData param_1, BaseEntity param_2)
+    public unsafe override void Method_Public_Virtual_New_Void_AIEventData_BaseEntity_0(AIEventData param_1, BaseEntity param_2)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);

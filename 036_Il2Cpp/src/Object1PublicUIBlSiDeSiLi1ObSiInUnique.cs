@@ -433,7 +433,7 @@ public class Object1PublicUIBlSiDeSiLi1ObSiInUnique : ObjectPublicAbstractIDispo
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 404531, XrefRangeEnd = 404561, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Method_Public_Virtual_Void_CardGame_0(ProtoBuf.CardGame param_1)
+	public unsafe override void Method_Public_Virtual_New_Void_CardGame_0(ProtoBuf.CardGame param_1)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -725,7 +725,7 @@ public class Object1PublicUIBlSiDeSiLi1ObSiInUnique : ObjectPublicAbstractIDispo
 	/// managed use.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe Il2CppSystem.Collections.Generic.List<ObjectPublicRaObSuBoObUnique> Method_Public_Virtual_List_1_ObjectPublicRaObSuBoObUnique_0()
+	public override unsafe Il2CppSystem.Collections.Generic.List<ObjectPublicRaObSuBoObUnique> Method_Public_Virtual_New_List_1_ObjectPublicRaObSuBoObUnique_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

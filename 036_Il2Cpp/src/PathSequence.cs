@@ -47,7 +47,7 @@ public class PathSequence : PrefabAttribute
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 262192L, XrefRangeEnd = 262198L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public unsafe override Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Looks the method up on the object's runtime class, so a native override is the one that

@@ -1598,7 +1598,7 @@ public class PlayerWalkMovement : BaseMovement
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 226869, XrefRangeEnd = 226931, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Method_Public_Virtual_Void_ModelState_0(ModelState param_1)
+	public override unsafe void Method_Public_Virtual_New_Void_ModelState_0(ModelState param_1)
 	{
 		// Checks that this object exists.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1732,7 +1732,7 @@ public class PlayerWalkMovement : BaseMovement
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 227016, XrefRangeEnd = 227042, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Method_Public_Virtual_Void_ObjectPublicInInInUnique_ModelState_0(ObjectPublicInInInUnique param_1, ModelState param_2)
+	public override unsafe void Method_Public_Virtual_New_Void_ObjectPublicInInInUnique_ModelState_0(ObjectPublicInInInUnique param_1, ModelState param_2)
 	{
 		// Checks that this object exists.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1812,7 +1812,7 @@ public class PlayerWalkMovement : BaseMovement
 	/// unboxing and is wrapped instead.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe Collider Method_Public_Virtual_Collider_0()
+	public override unsafe Collider Method_Public_Virtual_New_Collider_0()
 	{
 		// Checks that this object exists.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1971,7 +1971,7 @@ public class PlayerWalkMovement : BaseMovement
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 227223, XrefRangeEnd = 227249, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Method_Public_Virtual_Void_BasePlayer_ModelState_0(BasePlayer param_1, ModelState param_2)
+	public override unsafe void Method_Public_Virtual_New_Void_BasePlayer_ModelState_0(BasePlayer param_1, ModelState param_2)
 	{
 		// Checks that this object exists.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -1997,7 +1997,7 @@ public class PlayerWalkMovement : BaseMovement
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 227249, XrefRangeEnd = 227250, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe Vector3 Method_Public_Virtual_Vector3_0()
+	public override unsafe Vector3 Method_Public_Virtual_New_Vector3_0()
 	{
 		// Checks that this object exists.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -2107,7 +2107,7 @@ public class PlayerWalkMovement : BaseMovement
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 227388, XrefRangeEnd = 227390, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe float Method_Public_Virtual_Single_0()
+	public override unsafe float Method_Public_Virtual_New_Single_0()
 	{
 		// Checks that this object exists.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -148,7 +148,7 @@ public class PrefabInformation : PrefabAttribute
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 245608, XrefRangeEnd = 245624, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+    public override unsafe Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method is looked up again on the object's own class at call time, so a native

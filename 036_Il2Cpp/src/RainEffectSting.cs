@@ -32,7 +32,7 @@ public class RainEffectSting : WeatherEffectSting
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 250405, XrefRangeEnd = 250409, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe float Method_Protected_Virtual_Single_0()
+    public override unsafe float Method_Protected_Abstract_Virtual_New_Single_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;

@@ -7,8 +7,12 @@ using Rust.Workshop;
 using UnityEngine;
 
 [Serializable]
-public class ResourceRef<T> where T : UnityEngine.Object
+public class ResourceRef<T> : Il2CppSystem.Object where T : UnityEngine.Object
 {
+	public ResourceRef() { }
+
+	public ResourceRef(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Public, so Unity serializes it along with the owning object.
 	/// </summary>

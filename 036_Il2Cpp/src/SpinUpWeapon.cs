@@ -579,7 +579,7 @@ public class SpinUpWeapon : BaseProjectile
     /// of passing null.
     /// </summary>
     [CallerCount(0)]
-    public unsafe override float Method_Public_Virtual_Single_Projectile_0(Projectile param_1)
+    public unsafe override float Method_Public_Virtual_New_Single_Projectile_0(Projectile param_1)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;

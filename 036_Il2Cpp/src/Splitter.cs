@@ -47,7 +47,7 @@ public class Splitter : IOEntity
     /// </summary>
     [CallerCount(1465)]
     [CachedScanResults(RefRangeStart = 72404, RefRangeEnd = 73869, XrefRangeStart = 72404, XrefRangeEnd = 73869, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe int Method_Public_Virtual_Int32_0()
+    public override unsafe int Method_Public_Virtual_New_Int32_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;

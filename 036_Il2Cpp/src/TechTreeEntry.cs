@@ -303,7 +303,7 @@ public class TechTreeEntry : TechTreeWidget
     }
 
     [CallerCount(0)]
-    public unsafe override bool Method_Public_Virtual_Boolean_0()
+    public unsafe override bool Method_Public_Virtual_New_Boolean_0()
     {
         // The unused pointer lookup checks that the wrapper still has a native object before any
         // invoke work starts.
@@ -341,7 +341,7 @@ public class TechTreeEntry : TechTreeWidget
     /// Method_Public_Virtual_Boolean_0.
     /// </summary>
     [CallerCount(0)]
-    public unsafe override bool Method_Public_Virtual_Boolean_1()
+    public unsafe override bool Method_Public_Virtual_New_Boolean_1()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;

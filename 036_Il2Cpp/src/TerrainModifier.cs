@@ -39,7 +39,7 @@ public class TerrainModifier : PrefabAttribute
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276216, XrefRangeEnd = 276222, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe override Il2CppSystem.Type Method_Protected_Virtual_Type_0()
+	public unsafe override Il2CppSystem.Type Method_Protected_Abstract_Virtual_New_Type_0()
 	{
 		// Throws here if the wrapper holds no object, because the virtual lookup below uses the
 		// unchecked pointer conversion.

@@ -30,7 +30,7 @@ public class UIRootPixel : UIRoot
 
     [CallerCount(11177)]
     [CachedScanResults(RefRangeStart = 1992L, RefRangeEnd = 13169L, XrefRangeStart = 1992L, XrefRangeEnd = 13169L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void Method_Protected_Virtual_Void_0()
+    public override unsafe void Method_Protected_Abstract_Virtual_New_Void_0()
     {
         // Dispatched through the instance's runtime class, so any further native override runs; a
         // native exception is rethrown as an Il2CppException.

@@ -98,7 +98,7 @@ public class UIRootScaled : UIRoot
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 345100, XrefRangeEnd = 345121, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Method_Protected_Virtual_Void_0()
+	public unsafe override void Method_Protected_Abstract_Virtual_New_Void_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

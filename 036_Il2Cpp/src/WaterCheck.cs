@@ -66,7 +66,7 @@ public class WaterCheck : PrefabAttribute
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 280662, XrefRangeEnd = 280668, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe Type Method_Protected_Virtual_Type_0()
+    public override unsafe Type Method_Protected_Abstract_Virtual_New_Type_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception;

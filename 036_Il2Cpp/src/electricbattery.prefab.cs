@@ -57,7 +57,7 @@ public unsafe class ElectricBattery : IOEntity
     
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Int32_0;
     [CallerCount(0)]
-    public override Int32 Method_Public_Virtual_Int32_0()
+    public override Int32 Method_Public_Virtual_New_Int32_0()
     {
         Il2CppObjectBaseToPtrNotNull(this);
         // Looks up the override for this object's actual native class from the base method handle,
@@ -85,7 +85,7 @@ public unsafe class ElectricBattery : IOEntity
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Int32_1;
     [CallerCount(1465)]
     [CachedScanResults(RefRangeStart = 72404, RefRangeEnd = 73869, XrefRangeStart = 72404, XrefRangeEnd = 73869, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override Int32 Method_Public_Virtual_Int32_1()
+    public override Int32 Method_Public_Virtual_New_Int32_1()
     {
         Il2CppObjectBaseToPtrNotNull(this);
         // Resolved per object in the same way as the other Int32 override, then unboxed.

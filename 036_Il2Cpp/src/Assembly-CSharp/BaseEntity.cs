@@ -130,6 +130,16 @@ public partial class BaseEntity : BaseNetworkable
         }
 
         public Menu(IntPtr pointer) : base(pointer) { }
+
+        public class Option : Il2CppSystem.Object
+        {
+            static Option()
+            {
+                Il2CppClassPointerStore<Option>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Menu>.NativeClassPtr, "Option");
+            }
+
+            public Option(IntPtr pointer) : base(pointer) { }
+        }
     }
 
     public class Slot : Il2CppSystem.ValueType

@@ -36,7 +36,7 @@ public class HitboxCollision : BaseCollision
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 196618, XrefRangeEnd = 196638, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void Method_Public_Virtual_Void_ObjectPublicBaBoRaTyBoStGaBoCoDaUnique_List_1_ValueTypePublicSealedBoSiBaVeTrVePhUICoUnique_0(ObjectPublicBaBoRaTyBoStGaBoCoDaUnique param_1, Il2CppSystem.Collections.Generic.List<ValueTypePublicSealedBoSiBaVeTrVePhUICoUnique> param_2)
+	public override unsafe void Method_Public_Virtual_New_Void_ObjectPublicBaBoRaTyBoStGaBoCoDaUnique_List_1_ValueTypePublicSealedBoSiBaVeTrVePhUICoUnique_0(ObjectPublicBaBoRaTyBoStGaBoCoDaUnique param_1, Il2CppSystem.Collections.Generic.List<ValueTypePublicSealedBoSiBaVeTrVePhUICoUnique> param_2)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

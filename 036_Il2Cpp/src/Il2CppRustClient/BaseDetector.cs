@@ -39,7 +39,7 @@ public class BaseDetector : IOEntity
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 153201, XrefRangeEnd = 153202, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe int Method_Public_Virtual_Int32_0()
+    public override unsafe int Method_Public_Virtual_New_Int32_0()
     {
         IntPtr exc = default(IntPtr);
         // Resolving through the object's own virtual table means a native subclass override runs

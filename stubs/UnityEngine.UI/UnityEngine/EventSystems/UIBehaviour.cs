@@ -14,6 +14,15 @@ namespace UnityEngine.EventSystems
 
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
 
+        public virtual bool IsActive()
+        {
+            return NativeCalls.Call<bool>(this, "IsActive");
+        }
+        public virtual void OnRectTransformDimensionsChange()
+        {
+            NativeCalls.Call(this, "OnRectTransformDimensionsChange");
+        }
+
         public virtual void OnEnable() => NativeCalls.Call(this, "OnEnable");
 
         public virtual void OnDisable() => NativeCalls.Call(this, "OnDisable");

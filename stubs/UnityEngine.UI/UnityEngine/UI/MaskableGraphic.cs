@@ -13,5 +13,15 @@ namespace UnityEngine.UI
         }
 
         public MaskableGraphic(IntPtr pointer) : base(pointer) { }
+
+        public virtual Material material
+        {
+            get => NativeCalls.Call<Material>(this, "get_material");
+            set => NativeCalls.Call(this, "set_material", value);
+        }
+        public virtual Texture mainTexture
+        {
+            get => NativeCalls.Call<Texture>(this, "get_mainTexture");
+        }
     }
 }

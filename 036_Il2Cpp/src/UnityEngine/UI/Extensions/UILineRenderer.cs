@@ -185,7 +185,7 @@ namespace UnityEngine.UI.Extensions
         /// argument array and dispatches through VirtualMethod.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 379210, XrefRangeEnd = 379280)]
-        public override unsafe void Method_Protected_Virtual_Void_0()
+        public override unsafe void Method_Protected_Virtual_New_Void_0()
         {
             Invoke(VirtualMethod(NativeMethodInfoPtr_Method_Protected_Virtual_Void_0), null);
         }

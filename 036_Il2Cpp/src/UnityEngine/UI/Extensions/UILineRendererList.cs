@@ -517,7 +517,7 @@ public class UILineRendererList : UIPrimitiveBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 379513, XrefRangeEnd = 379583, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Method_Protected_Virtual_Void_0()
+	public unsafe override void Method_Protected_Virtual_New_Void_0()
 	{
 		// Evaluated only for its check on the wrapper's pointer; the returned value is discarded.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
