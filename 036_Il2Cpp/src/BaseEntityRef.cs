@@ -30,7 +30,7 @@ public class BaseEntityRef : ResourceRef<BaseEntity>
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 354273, XrefRangeEnd = 354290, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public override unsafe BaseEntity Method_Public_Virtual_BaseEntity_0()
+	public override unsafe BaseEntity Get()
 	{
 		var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
