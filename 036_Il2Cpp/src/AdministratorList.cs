@@ -79,7 +79,7 @@ public abstract class AdministratorList : Il2CppSystem.Object
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 200564, XrefRangeEnd = 200566, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe bool Matches(Manifest.Administrator administrator)
+		public unsafe bool Matches(Facepunch.Models.Manifest.Administrator administrator)
 		{
 			// Throws if this wrapper has no native object, before any argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -433,7 +433,7 @@ public class AudioVisualisationEntity : IOEntity
     /// this class's descriptor, so the native implementation on the object's actual class decides
     /// the value.
     /// </summary>
-    public override unsafe bool prop_Boolean_5
+    public virtual unsafe bool prop_Boolean_5
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 67636, XrefRangeEnd = 67642, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

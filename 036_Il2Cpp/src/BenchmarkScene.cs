@@ -122,7 +122,7 @@ public class BenchmarkScene : MonoBehaviour
 			// The new string is stored through il2cpp_gc_wbarrier_set_field, so the native garbage
 			// collector records the new reference. A raw pointer write would bypass that write
 			// barrier.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene.NativeFieldInfoPtr_BenchmarkTitle)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene.NativeFieldInfoPtr_BenchmarkTitle))), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -140,7 +140,7 @@ public class BenchmarkScene : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene.NativeFieldInfoPtr_BenchmarkIdent)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene.NativeFieldInfoPtr_BenchmarkIdent))), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -509,7 +509,7 @@ public class BenchmarkScene : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene._RunBenchmark_d__13.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene._RunBenchmark_d__13.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -527,7 +527,7 @@ public class BenchmarkScene : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene._RunBenchmark_d__13.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene._RunBenchmark_d__13.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -545,7 +545,7 @@ public class BenchmarkScene : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene._RunBenchmark_d__13.NativeFieldInfoPtr__sw_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(BenchmarkScene._RunBenchmark_d__13.NativeFieldInfoPtr__sw_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -275,6 +275,42 @@ public partial class Client : SingletonComponent<Client>
 		/// The order matters: the class pointer must be resolved and initialized before any field
 		/// or method lookup uses it.
 		/// </summary>
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr_demo;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_inPlace;
+
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap1;
+
+		private static readonly IntPtr NativeFieldInfoPtr___7__wrap2;
+
+		private static readonly IntPtr NativeMethodInfoPtr___m__Finally3_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___m__Finally2_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___m__Finally5_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___m__Finally4_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
 		static _StartPlayingDemoInternal_d__103()
 		{
 			// The nested type is found by its exact native name inside Client's native class, so

@@ -11,4 +11,7 @@ public partial class FacepunchBehaviour : UnityEngine.MonoBehaviour
     }
 
     public FacepunchBehaviour(IntPtr pointer) : base(pointer) { }
+
+    /// <summary>A managed subclass made with no pointer gets a native object of its own class.</summary>
+    public FacepunchBehaviour() { }
 }

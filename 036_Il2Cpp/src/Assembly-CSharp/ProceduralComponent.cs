@@ -12,6 +12,9 @@ public partial class ProceduralComponent : Il2CppSystem.Object
 
     public ProceduralComponent(IntPtr pointer) : base(pointer) { }
 
+    /// <summary>A managed subclass made with no pointer gets a native object of its own class.</summary>
+    public ProceduralComponent() { }
+
     public virtual bool prop_Boolean_0
     {
         get => NativeCalls.Call<bool>(this, "get_prop_Boolean_0");

@@ -14,6 +14,9 @@ public partial class SingletonComponent<T> : FacepunchBehaviour
 
     public SingletonComponent(IntPtr pointer) : base(pointer) { }
 
+    /// <summary>A managed subclass made with no pointer gets a native object of its own class.</summary>
+    public SingletonComponent() { }
+
     public virtual void OnDestroy()
     {
         NativeCalls.Call(this, "OnDestroy");

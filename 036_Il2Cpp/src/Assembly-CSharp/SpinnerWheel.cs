@@ -11,4 +11,7 @@ public partial class SpinnerWheel : Il2CppSystem.Object
     }
 
     public SpinnerWheel(IntPtr pointer) : base(pointer) { }
+
+    /// <summary>A managed subclass made with no pointer gets a native object of its own class.</summary>
+    public SpinnerWheel() { }
 }

@@ -12,13 +12,8 @@ public partial class TerrainBiome : Il2CppSystem.Object
 
     public TerrainBiome(IntPtr pointer) : base(pointer) { }
 
-    public class Enum : Il2CppSystem.Object
+    // A native enum: proxies read and write it as a value in native memory.
+    public enum Enum
     {
-        static Enum()
-        {
-            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TerrainBiome>.NativeClassPtr, "Enum");
-        }
-
-        public Enum(IntPtr pointer) : base(pointer) { }
     }
 }

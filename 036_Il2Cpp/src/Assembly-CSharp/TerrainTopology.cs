@@ -12,13 +12,8 @@ public partial class TerrainTopology : Il2CppSystem.Object
 
     public TerrainTopology(IntPtr pointer) : base(pointer) { }
 
-    public class Enum : Il2CppSystem.ValueType
+    // A native enum: proxies read and write it as a value in native memory.
+    public enum Enum
     {
-        static Enum()
-        {
-            Il2CppClassPointerStore<Enum>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TerrainTopology>.NativeClassPtr, "Enum");
-        }
-
-        public Enum(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -13,5 +13,11 @@ namespace UnityEngine
         }
 
         public Canvas(IntPtr pointer) : base(pointer) { }
+
+        public int sortingOrder
+        {
+            get => NativeCalls.Call<int>(this, "get_sortingOrder");
+            set => NativeCalls.Call(this, "set_sortingOrder", value);
+        }
     }
 }
