@@ -34,12 +34,13 @@ namespace Il2CppInterop.Runtime
             args ??= new object[1];
             IntPtr method_ = NativeRuntime.GetMethodByName(klass, method, args.Length);
             void** values = stackalloc void*[Math.Max(args.Length, 1)];
+            // Value arguments live on this stack, where the runtime reads the values it records.
+            byte* pinned = stackalloc byte[16 * Math.Max(args.Length, 1)];
             var pins = new IntPtr[args.Length];
-            try
             {
                 for (int i = 0; i < args.Length; i++)
                 {
-                    pins[i] = (IntPtr)System.Runtime.InteropServices.NativeMemory.AllocZeroed(16);
+                    pins[i] = (IntPtr)(pinned + 16 * i);
                     object a = args[i];
                     IntPtr v = a switch
                     {
@@ -59,10 +60,6 @@ namespace Il2CppInterop.Runtime
                 IntPtr result = NativeRuntime.Record(method_, obj, values, args.Length, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return result;
-            }
-            finally
-            {
-                foreach (IntPtr p in pins) System.Runtime.InteropServices.NativeMemory.Free((void*)p);
             }
         }
 
