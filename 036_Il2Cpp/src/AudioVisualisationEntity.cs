@@ -429,7 +429,8 @@ public class AudioVisualisationEntity : IOEntity
     }
 
     /// <summary>
-    /// Overrides a bool property from a base class. Reading it still dispatches virtually through
+    /// Overrides a bool property of a native base class that no base proxy declares, so here it is a
+    /// virtual of its own. Reading it still dispatches virtually through
     /// this class's descriptor, so the native implementation on the object's actual class decides
     /// the value.
     /// </summary>
