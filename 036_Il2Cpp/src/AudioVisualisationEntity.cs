@@ -429,11 +429,12 @@ public class AudioVisualisationEntity : IOEntity
     }
 
     /// <summary>
-    /// Overrides a bool property from a base class. Reading it still dispatches virtually through
+    /// Overrides a bool property of a native base class that no base proxy declares, so here it is a
+    /// virtual of its own. Reading it still dispatches virtually through
     /// this class's descriptor, so the native implementation on the object's actual class decides
     /// the value.
     /// </summary>
-    public override unsafe bool prop_Boolean_5
+    public virtual unsafe bool prop_Boolean_5
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 67636, XrefRangeEnd = 67642, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
