@@ -43,7 +43,7 @@ public class NVGToggle : ItemEventFlag
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 151744, XrefRangeEnd = 151766, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe override void Method_Public_Virtual_Void_ObjectPublicSiItBoNu1InObStNu1Unique_0(ObjectPublicSiItBoNu1InObStNu1Unique param_1)
+    public unsafe override void UpdateFromItem(ObjectPublicSiItBoNu1InObStNu1Unique param_1)
     {
         var @this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;

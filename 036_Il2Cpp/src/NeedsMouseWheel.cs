@@ -7,6 +7,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using AOT;
+using Facepunch;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -15,6 +15,13 @@ using UnityEngine;
 [ObfuscatedName("%1a0b678df7c76e2aebc077e84224e5b40c593671")]
 public static class NexusZoneExtensions
 {
+	static NexusZoneExtensions()
+	{
+		global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%1a0b678df7c76e2aebc077e84224e5b40c593671");
+		NativeMethodInfoPtr_ToVector2_NexusZoneDetails = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToVector2", "UnityEngine.Vector2", "Facepunch.Nexus.Models.NexusZoneDetails");
+		NativeMethodInfoPtr_ToVector2_ZoneDetails = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToVector2", "UnityEngine.Vector2", "Facepunch.Nexus.Models.ZoneDetails");
+	}
+
 	/// <summary>
 	/// Each overload invokes its own native method handle, this one for NexusZoneDetails and the
 	/// next for ZoneDetails.

@@ -17,6 +17,18 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("%8f4ec033f65582091f27e73e1ef9e5ac5729c9c1")]
 public static class ObjectPublicAbstractSealedChUnique
 {
+    static ObjectPublicAbstractSealedChUnique()
+    {
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%8f4ec033f65582091f27e73e1ef9e5ac5729c9c1");
+        NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_Char_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Il2CppStructArray_1_Char_0");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_VariableDictionary_String_byref_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_VariableDictionary_String_byref_String_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_String_NexusZoneDetails_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_String_NexusZoneDetails_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_ZoneDetails_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_ZoneDetails_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_String_String_byref_Il2CppStringArray_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_String_String_byref_Il2CppStringArray_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_NexusZoneDetails_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_NexusZoneDetails_0", "");
+        NativeMethodInfoPtr_Method_Private_Static_Boolean_VariableDictionary_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Private_Static_Boolean_VariableDictionary_0", "");
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 292949, RefRangeEnd = 292950, XrefRangeStart = 292937, XrefRangeEnd = 292949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe string Method_Public_Static_String_NexusZoneDetails_0(this NexusZoneDetails param_0)

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Diagnostics;
+using Object = Il2CppSystem.Object;
 
 public abstract partial class ObjectPublicAbstractSealedStBoInWoUIBoWoLiSt1Unique : Object
 {

@@ -12,6 +12,12 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("%bc62da6fa26fa8f2068c013366b56683e645e015")]
 public static class ObjectPublicAbstractSealedStSeUnique
 {
+	static ObjectPublicAbstractSealedStSeUnique()
+	{
+		global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%bc62da6fa26fa8f2068c013366b56683e645e015");
+		NativeMethodInfoPtr_Method_Public_Static_String_ServerInfo_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_String_ServerInfo_0", "");
+	}
+
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 335281, RefRangeEnd = 335282, XrefRangeStart = 335275, XrefRangeEnd = 335281, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static string Method_Public_Static_String_ServerInfo_0(this ServerInfo param_0)

@@ -22,6 +22,8 @@ using Rust;
 using Rust.Workshop;
 using UnityEngine;
 using IntPtr = System.IntPtr;
+using Object = Il2CppSystem.Object;
+using ValueType = Il2CppSystem.ValueType;
 
 [ObfuscatedName("%7feff150e44e662850e2dce019e1eca3cfcfc4bb")]
 public class ObjectPublicDi2UISkObDi2UIUnique : Object

@@ -248,7 +248,7 @@ public class ObjectPublicObIn1UIBo1UILiObInUnique : Il2CppSystem.Object
                 // The wrapper type requested from the pool has to match the generic instance the
                 // native field really holds, or later member access on the wrapper would read the
                 // wrong layout.
-                result = Il2CppObjectPool.Get<Object1PublicIDisposableInTaInGrTaGrInTaInInUnique<global::ValueTypePublicSealedInUIInUIUIInUIUIUnique>>(intPtr);
+                result = Il2CppObjectPool.Get<Object1PublicIDisposableInTaInGrTaGrInTaInInUnique<ValueTypePublicSealedInUIInUIUIInUIUIUnique>>(intPtr);
             }
             return result;
         }
@@ -467,7 +467,7 @@ public class ObjectPublicObIn1UIBo1UILiObInUnique : Il2CppSystem.Object
             }
             else
             {
-                result = Il2CppObjectPool.Get<NativeArray<global::ValueTypePublicSealedInUIInUIUIInUIUIUnique>>(intPtr);
+                result = Il2CppObjectPool.Get<NativeArray<ValueTypePublicSealedInUIInUIUIInUIUIUnique>>(intPtr);
             }
             return result;
         }

@@ -9,7 +9,7 @@
  */
 using System;
 using System.Runtime.InteropServices;
-using Facepunch.Models.Manifest;
+using static Facepunch.Models.Manifest;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

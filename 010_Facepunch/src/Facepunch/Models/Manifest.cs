@@ -31,5 +31,18 @@ namespace Facepunch.Models
             {
             }
         }
+
+        public class ServerDesc : Il2CppSystem.Object
+        {
+            static ServerDesc()
+            {
+                Il2CppClassPointerStore<ServerDesc>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Manifest>.NativeClassPtr, "ServerDesc");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ServerDesc>.NativeClassPtr);
+            }
+
+            public ServerDesc(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }
