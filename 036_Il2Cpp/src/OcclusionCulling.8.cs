@@ -18,7 +18,6 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
-    [ObfuscatedName("OcclusionCulling/%132b3f91a54934a93f1adfa2d5147a2f10e518b6")]
     public partial class ObjectNPublicObQu1InInObInObInObUnique : Il2CppSystem.Object
     {
 
