@@ -6,6 +6,8 @@ using UnityEngine;
 
 public class MenuBackgroundPanel : SingletonComponent<MenuBackgroundPanel>
 {
+	public MenuBackgroundPanel(System.IntPtr pointer) : base(pointer) { }
+
 	public CoverImage Image;
 
 	public float FadeDuration;

@@ -9,6 +9,8 @@ using UnityEngine.UI;
 
 public class MouseSteerableSeat : BaseVehicleSeat
 {
+	public MouseSteerableSeat(System.IntPtr pointer) : base(pointer) { }
+
 	public bool supportsMouseSteer;
 
 	/// <summary>

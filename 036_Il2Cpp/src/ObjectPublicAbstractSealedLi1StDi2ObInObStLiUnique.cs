@@ -16,6 +16,8 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
+using Object = Il2CppSystem.Object;
+using ValueType = Il2CppSystem.ValueType;
 
 /// <summary>
 /// Abstract static-only wrapper: every call passes a zero instance pointer, so no object of this
@@ -631,7 +633,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Nullable key exposed through a native getter method and a private native setter method,
 		/// in contrast with the direct field access further down.
 		/// </summary>
-		public Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> prop_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
+		public Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> prop_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
 		{
 			[CallerCount(0)]
 			get
@@ -641,7 +643,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				// constructor as it stands.
 				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_get_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return new Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(num2);
+				return new Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(num2);
 			}
 			// Setting unboxes the given Nullable and passes a pointer to its raw data, so a null
 			// wrapper throws before the native setter is reached.
@@ -740,13 +742,13 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Direct access to the nullable field at its offset, independent of the property above
 		/// that goes through native methods.
 		/// </summary>
-		public Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
+		public Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
 		{
 			get
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0);
 				nint num2 = *(nint*)num;
-				return num2 == 0 ? null : Il2CppObjectPool.Get<Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>(num2);
+				return num2 == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>(num2);
 			}
 			set
 			{
@@ -924,12 +926,12 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 			/// Local nullable key kept across awaits, exposed read-only as a boxed copy of the
 			/// bytes at its offset; its type matches the entry's nullable key field.
 			/// </summary>
-			public Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> _prevAddressAndPort_5__3
+			public Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> _prevAddressAndPort_5__3
 			{
 				get
 				{
 					nint ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prevAddressAndPort_5__3);
-					return new Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>.NativeClassPtr, (nint)ptr));
+					return new Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>.NativeClassPtr, (nint)ptr));
 				}
 			}
 
@@ -1290,14 +1292,14 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from the value-type key to a string; null until set, and writing it
 		/// replaces the native cached delegate.
 		/// </summary>
-		public static Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string> __9__6_0
+		public static Il2CppSystem.Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string> __9__6_0
 		{
 			get
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string>>(num2);
 			}
 			set
 			{
@@ -1309,14 +1311,14 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from the entry type to a string, read and written as a static reference
 		/// field.
 		/// </summary>
-		public static Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__7_0
+		public static Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__7_0
 		{
 			get
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__7_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
 			}
 			set
 			{
@@ -1328,14 +1330,14 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Second cached delegate of the same type as the one above, stored in its own native
 		/// static field.
 		/// </summary>
-		public static Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__8_0
+		public static Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__8_0
 		{
 			get
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
 			}
 			set
 			{
@@ -1347,14 +1349,14 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from an entry object to an EntryModel, matching the signature of the
 		/// conversion used on save.
 		/// </summary>
-		public static Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel> __9__16_0
+		public static Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel> __9__16_0
 		{
 			get
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__16_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel>>(num2);
 			}
 			set
 			{
@@ -1366,14 +1368,14 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from an EntryModel to an entry object, matching the signature of the
 		/// conversion used on load.
 		/// </summary>
-		public static Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique> __9__17_0
+		public static Il2CppSystem.Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique> __9__17_0
 		{
 			get
 			{
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__17_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique>>(num2);
 			}
 			set
 			{

@@ -24,6 +24,20 @@ public abstract partial class ObjectPublicAbstractSealedStBoInWoUIBoWoLiSt1Uniqu
 {
     public sealed partial class _Spawn_d__79 : Il2CppSystem.Object
     {
+        static _Spawn_d__79()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Spawn_d__79>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedStBoInWoUIBoWoLiSt1Unique>.NativeClassPtr, "<Spawn>d__79");
+            NativeFieldInfoPtr_statusFunction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Spawn_d__79>.NativeClassPtr, "statusFunction");
+            NativeFieldInfoPtr__i_5__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Spawn_d__79>.NativeClassPtr, "<i>5__3");
+            NativeFieldInfoPtr__sw_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Spawn_d__79>.NativeClassPtr, "<sw>5__2");
+        }
+
+        public _Spawn_d__79(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeFieldInfoPtr_statusFunction;
+        private static readonly IntPtr NativeFieldInfoPtr__i_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr__sw_5__2;
+
         /// <summary>
         /// Callback that receives status text while the _Spawn_d__79 enumerator runs. It is read
         /// and written straight from the native object's memory, so a change is seen by the native

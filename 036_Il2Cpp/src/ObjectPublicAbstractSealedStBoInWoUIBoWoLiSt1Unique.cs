@@ -69,4 +69,18 @@ public abstract partial class ObjectPublicAbstractSealedStBoInWoUIBoWoLiSt1Uniqu
         // code, then passes the callback, the string and that array on.
         Method_Private_Static_Void_Action_1_String_String_Il2CppReferenceArray_1_Object_PDM_0(param_0, param_1, new Il2CppReferenceArray<Il2CppSystem.Object>(param_2));
     }
+
+    public static unsafe void Method_Private_Static_Void_Action_1_String_String_Il2CppReferenceArray_1_Object_PDM_0(Il2CppSystem.Action<string> param_0, string param_1, Il2CppReferenceArray<Il2CppSystem.Object> param_2)
+    {
+        IntPtr exc;
+        Span<IntPtr> span = stackalloc IntPtr[3];
+        span[0] = IL2CPP.Il2CppObjectBaseToPtr(param_0);
+        span[1] = IL2CPP.ManagedStringToIl2Cpp(param_1);
+        span[2] = IL2CPP.Il2CppObjectBaseToPtr(param_2);
+        fixed (IntPtr* param = span)
+        {
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Static_Void_Action_1_String_String_Il2CppReferenceArray_1_Object_PDM_0, IntPtr.Zero, (void**)param, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
 }

@@ -12,8 +12,21 @@ using Il2CppInterop.Runtime.Runtime;
 
 public abstract partial class ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique : Il2CppSystem.Object
 {
+    static ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique");
+    }
+
     public abstract partial class ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique : Il2CppSystem.Object
     {
+        static ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique>.NativeClassPtr, "ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique");
+            NativeFieldInfoPtr_field_Public_Static_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique>.NativeClassPtr, "field_Public_Static_Boolean_0");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Boolean_0;
+
         public ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique(IntPtr pointer) : base(pointer) { }
 
         public static unsafe bool field_Public_Static_Boolean_0 {

@@ -314,6 +314,18 @@ public partial class ObjectPublicSiObSiBoQuSiStBoInObUnique : Il2CppSystem.Objec
 	[ObfuscatedName("%8b260d21a7d4d893740b584575f1680314880fd6/<>c__DisplayClass48_0")]
 	public sealed partial class __c__DisplayClass48_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass48_0()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicSiObSiBoQuSiStBoInObUnique>.NativeClassPtr, "<>c__DisplayClass48_0");
+			NativeFieldInfoPtr_splatmap = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, "splatmap");
+			NativeFieldInfoPtr_outerPadding = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, "outerPadding");
+			NativeFieldInfoPtr_innerPadding = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, "innerPadding");
+			NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, false, ".ctor", "");
+		}
+
+		public __c__DisplayClass48_0(IntPtr pointer) : base(pointer) { }
+
 		private static readonly IntPtr NativeFieldInfoPtr_splatmap;
 
 		private static readonly IntPtr NativeFieldInfoPtr_outerPadding;

@@ -17,6 +17,16 @@ public partial class ObjectPublicSiObSiBoQuSiStBoInObUnique : Il2CppSystem.Objec
 {
     public sealed partial class __c__DisplayClass49_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass49_0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicSiObSiBoQuSiStBoInObUnique>.NativeClassPtr, "<>c__DisplayClass49_0");
+            NativeFieldInfoPtr___4__this = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, "<>4__this");
+        }
+
+        public __c__DisplayClass49_0(IntPtr pointer) : base(pointer) { }
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
         /// <summary>
         /// Holds a reference back to the enclosing ObjectPublicSiObSiBoQuSiStBoInObUnique instance,
         /// stored in the native field located by NativeFieldInfoPtr___4__this.

@@ -21,6 +21,51 @@ using Il2CppInterop.Runtime.Injection;
 [ObfuscatedName("%8b260d21a7d4d893740b584575f1680314880fd6")]
 public partial class ObjectPublicSiObSiBoQuSiStBoInObUnique : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_1;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_2;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_5;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_2;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Quaternion_1;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectPublicSiBoVeInBoSiInVeBoSiUnique_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_6;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_7;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Quaternion_2;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_3;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Single_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPublicIMinHeapNode1ObfILinkedListNode1ObfInOborObInnechObInObUnique_1;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_4;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_Single_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_1;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPublicIMinHeapNode1ObfILinkedListNode1ObfInOborObInnechObInObUnique_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Quaternion_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_1;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_2;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_BasicObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_byref_UInt32_SideObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_byref_UInt32_Il2CppReferenceArray_1_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_Vector3_Quaternion_SpawnFilter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_BasicObject_1;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_byref_UInt32_Il2CppReferenceArray_1_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_List_1_Vector3_SpawnFilter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_byref_UInt32_BasicObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_byref_UInt32_Il2CppReferenceArray_1_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_Vector3_Quaternion_List_1_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_byref_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_Int32_Int32_SpawnFilter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_Il2CppReferenceArray_1_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_Vector3_Quaternion_SpawnFilter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_byref_UInt32_BridgeObject_PDM_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_byref_UInt32_BasicObject_1;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_byref_UInt32_Il2CppReferenceArray_1_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_Vector3_Vector3_BasicObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_Il2CppReferenceArray_1_ObjectPublicIComparable1ObfGaObPrStObUIStObObUnique_Vector3_Vector3_BasicObject_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_List_1_ObjectNPublicMeVeUnique_Il2CppReferenceArray_1_Mesh_Single_Boolean_Boolean_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_PDM_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppStructArray_1_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_byref_UInt32_PathObject_0;
+
     /// <summary>
     /// Wraps a native object that already exists at the given address rather than creating one.
     /// Every property below reads and writes through that address, so the wrapper is only as valid

@@ -9,6 +9,17 @@ using UnityEngine;
 
 public partial class OcclusionCulling : MonoBehaviour
 {
+	static OcclusionCulling()
+	{
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "OcclusionCulling");
+		NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr, false, "Method_Public_Static_get_Boolean_PDM_2", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_Transform_Single_Boolean_Boolean_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr, false, "Method_Public_Static_Void_Transform_Single_Boolean_Boolean_PDM_0", "");
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Transform_Single_Boolean_Boolean_PDM_0;
+
 	public static unsafe bool prop_Boolean_3
 	{
 		[CallerCount(0)]
