@@ -32,6 +32,18 @@ public sealed class ObjectPublicSealedDi2InLi1PoTyLi1PoUnique : Il2CppSystem.Obj
     /// </summary>
     public UnityEngine.Rendering.PostProcessing.PostProcessVolume Method_Public_PostProcessVolume_Int32_Single_Il2CppReferenceArray_1_PostProcessEffectSettings_PDM_0(int layer, float priority, params UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings[] settings) => Method_Public_PostProcessVolume_Int32_Single_Il2CppReferenceArray_1_PostProcessEffectSettings_PDM_0(layer, priority, new Il2CppReferenceArray<UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings>(settings));
 
+    public unsafe UnityEngine.Rendering.PostProcessing.PostProcessVolume Method_Public_PostProcessVolume_Int32_Single_Il2CppReferenceArray_1_PostProcessEffectSettings_PDM_0(int layer, float priority, Il2CppReferenceArray<UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings> settings)
+    {
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[3];
+        *ptr = (System.IntPtr)(&layer);
+        ptr[1] = (System.IntPtr)(&priority);
+        ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(settings);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_PostProcessVolume_Int32_Single_Il2CppReferenceArray_1_PostProcessEffectSettings_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return (intPtr2 == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Rendering.PostProcessing.PostProcessVolume>(intPtr2);
+    }
+
     /// <summary>
     /// Native field handles, all assigned once in the static constructor. Instance properties use
     /// them to get a byte offset into the object, and static properties pass them to the static
