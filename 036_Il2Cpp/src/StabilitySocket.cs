@@ -10,7 +10,7 @@ public class StabilitySocket : Socket_Base
 {
 	public float support;
 
-	public override bool TestTarget(Construction.Target target)
+	public override bool TestTarget(Construction.ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique target)
 	{
 		return base.TestTarget(target);
 	}

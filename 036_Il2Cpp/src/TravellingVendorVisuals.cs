@@ -187,7 +187,7 @@ public class TravellingVendorVisuals : VehicleChassisVisuals<TravellingVendor>
 
 	[CallerCount(11177)]
 	[CachedScanResults(RefRangeStart = 1992L, RefRangeEnd = 13169L, XrefRangeStart = 1992L, XrefRangeEnd = 13169L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Method_Protected_Virtual_Void_0()
+	public unsafe override void Method_Protected_Virtual_New_Void_0()
 	{
 		// Called only for its check, so a wrapper with no native object fails here before any
 		// native call is made.
@@ -206,7 +206,7 @@ public class TravellingVendorVisuals : VehicleChassisVisuals<TravellingVendor>
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 216416L, XrefRangeEnd = 216420L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override void Method_Public_Virtual_Void_TravellingVendor_Il2CppReferenceArray_1_ObjectNPublicGrBoSiVeMoSiTrVeViSoUnique_1_TravellingVendor_0(TravellingVendor param_1, Il2CppReferenceArray<VehicleChassisVisuals<TravellingVendor>.ObjectNPublicGrBoSiVeMoSiTrVeViSoUnique> param_2 = null)
+	public unsafe void Method_Public_Virtual_Void_TravellingVendor_Il2CppReferenceArray_1_ObjectNPublicGrBoSiVeMoSiTrVeViSoUnique_1_TravellingVendor_0(TravellingVendor param_1, Il2CppReferenceArray<VehicleChassisVisuals<TravellingVendor>.ObjectNPublicGrBoSiVeMoSiTrVeViSoUnique> param_2 = null)
 	{
 		// A missing param_2 becomes a zero-length array, so the native method always receives an
 		// array; a call with only param_1 passes an empty array.

@@ -9,7 +9,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Wearable;
+using static Wearable;
 
 public class WorldModelRandomiser : MonoBehaviour
 {

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class MortarFirework : Il2CppSystem.Object
+public partial class MortarFirework : BaseFirework
 {
     static MortarFirework()
     {

@@ -13,5 +13,11 @@ namespace UnityEngine
         }
 
         public Transform(IntPtr pointer) : base(pointer) { }
+
+        public Vector3 position => NativeCalls.Call<Vector3>(this, "get_position");
+
+        public Vector3 up => NativeCalls.Call<Vector3>(this, "get_up");
+
+        public Vector3 forward => NativeCalls.Call<Vector3>(this, "get_forward");
     }
 }
