@@ -10,6 +10,8 @@ using UnityEngine.UI;
 
 public class SkinViewer : FacepunchBehaviour
 {
+	public SkinViewer(System.IntPtr pointer) : base(pointer) { }
+
 	public Camera cam;
 
 	public Transform positionParent;
@@ -59,8 +61,10 @@ public class SkinViewer : FacepunchBehaviour
 	/// Serializable lets Unity store these in serialized fields and show them in the inspector.
 	/// </summary>
 	[Serializable]
-	public class SkinViewItem
+	public class SkinViewItem : Il2CppSystem.Object
 	{
+		public SkinViewItem(IntPtr pointer) : base(pointer) { }
+
 		public RawImage target;
 
 		public ItemDefinition itemDef;

@@ -5,6 +5,8 @@ using UnityEngine;
 
 public class StateLayerController : StateMachineBehaviour
 {
+    public StateLayerController(System.IntPtr pointer) : base(pointer) { }
+
     public int TargetLayer;
 
     private Animator animator;

@@ -10,6 +10,8 @@ using Il2CppInterop.Runtime.Runtime;
 
 public class SteamClientWrapper : SingletonComponent<SteamClientWrapper>
 {
+	public SteamClientWrapper(System.IntPtr pointer) : base(pointer) { }
+
 	public enum RichPresenceState
 	{
 		MainMenu,

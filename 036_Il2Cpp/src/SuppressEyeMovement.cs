@@ -5,5 +5,7 @@ using UnityEngine;
 
 public class SuppressEyeMovement : StateMachineBehaviour
 {
+    public SuppressEyeMovement(System.IntPtr pointer) : base(pointer) { }
+
 
 }

@@ -8,6 +8,8 @@ using UnityEngine;
 
 public class UICameraOverlay : SingletonComponent<UICameraOverlay>
 {
+    public UICameraOverlay(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Static, so all instances share these three phrases.
     /// </summary>

@@ -19,6 +19,8 @@ using UnityEngine.UI;
 
 public class UICrafting : SingletonComponent<UICrafting>
 {
+	public UICrafting(System.IntPtr pointer) : base(pointer) { }
+
 	public GameObject skinViewerPrefab;
 
 	public static bool IsOpen;

@@ -10,6 +10,8 @@ using UnityEngine;
 
 public partial class WaterCullingVolume : MonoBehaviour
 {
+	public WaterCullingVolume(System.IntPtr pointer) : base(pointer) { }
+
 	public bool isDynamic;
 
 	private static HashSet<WaterCullingVolume> _all = new HashSet<WaterCullingVolume>();
@@ -69,14 +71,14 @@ public partial class WaterCullingVolume : MonoBehaviour
 		// The bounds start as a point at the transform and grow to take in each vertex.
 		_bounds = default(Bounds);
 		_bounds.center = position;
-		List<Vector4> obj = Pool.Get<List<Vector4>>();
+		List<Vector4> obj = new List<Vector4>();
 		Quaternion quaternion = base.transform.rotation;
 		Vector3 vector = base.transform.localScale;
 		MeshFilter component = GetComponent<MeshFilter>();
 		if (component != null && component.mesh != null)
 		{
 			Mesh sharedMesh = component.mesh;
-			mesh = Object.Instantiate(sharedMesh);
+			mesh = UnityEngine.Object.Instantiate(sharedMesh);
 			quaternion = component.transform.localRotation;
 			vector = component.transform.localScale;
 		}
@@ -103,7 +105,6 @@ public partial class WaterCullingVolume : MonoBehaviour
 		_hasMesh = mesh != null;
 		_planeDistance = plane.distance;
 		_meshPlanes = obj.ToArray();
-		Pool.FreeUnmanaged(ref obj);
 	}
 
 	protected void OnDrawGizmos()
@@ -116,5 +117,10 @@ public partial class WaterCullingVolume : MonoBehaviour
 			Gizmos.color = Color.green;
 			DrawFrustum(_planeDistance);
 		}
+	}
+
+	private void DrawFrustum(float planeDistance)
+	{
+		Gizmos.DrawFrustum(base.transform.position, 90f, planeDistance, 0f, 1f);
 	}
 }

@@ -321,7 +321,7 @@ public class WaterInteraction : MonoBehaviour
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 278973, XrefRangeEnd = 278978, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public WaterInteraction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaterInteraction>.NativeClassPtr))
+	public unsafe WaterInteraction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaterInteraction>.NativeClassPtr))
 	{
 		IntPtr intPtr;
 		// Without this call the native object would be allocated but never constructed.

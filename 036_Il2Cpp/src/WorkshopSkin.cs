@@ -11,4 +11,6 @@ using Il2CppInterop.Runtime.Runtime;
 
 public class WorkshopSkin : WorkshopSkinBase
 {
+    public WorkshopSkin(System.IntPtr pointer) : base(pointer) { }
+
 }

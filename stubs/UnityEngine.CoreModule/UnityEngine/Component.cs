@@ -19,5 +19,7 @@ namespace UnityEngine
         public Transform transform => NativeCalls.Call<Transform>(this, "get_transform");
 
         public GameObject gameObject => NativeCalls.Call<GameObject>(this, "get_gameObject");
+
+        public T GetComponent<T>() => NativeCalls.Call<T>(this, "GetComponent");
     }
 }

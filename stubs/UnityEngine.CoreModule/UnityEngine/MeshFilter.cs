@@ -13,5 +13,7 @@ namespace UnityEngine
         }
 
         public MeshFilter(IntPtr pointer) : base(pointer) { }
+
+        public Mesh mesh => NativeCalls.Call<Mesh>(this, "get_mesh");
     }
 }

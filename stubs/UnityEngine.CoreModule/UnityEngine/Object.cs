@@ -15,5 +15,7 @@ namespace UnityEngine
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() { }
+
+        public static T Instantiate<T>(T original) where T : Object => NativeCalls.CallStatic<Object, T>("Instantiate", original);
     }
 }

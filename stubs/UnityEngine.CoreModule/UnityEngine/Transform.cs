@@ -13,5 +13,13 @@ namespace UnityEngine
         }
 
         public Transform(IntPtr pointer) : base(pointer) { }
+
+        public Vector3 position => NativeCalls.Call<Vector3>(this, "get_position");
+
+        public Quaternion rotation => NativeCalls.Call<Quaternion>(this, "get_rotation");
+
+        public Vector3 localScale => NativeCalls.Call<Vector3>(this, "get_localScale");
+
+        public Quaternion localRotation => NativeCalls.Call<Quaternion>(this, "get_localRotation");
     }
 }

@@ -17,6 +17,13 @@ namespace UnityEngine
     {
         public float x, y, z;
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+        public static Vector3 up => new Vector3(0f, 1f, 0f);
+        public static Vector3 one => new Vector3(1f, 1f, 1f);
+        public float sqrMagnitude => x * x + y * y + z * z;
+        public void Scale(Vector3 scale) { x *= scale.x; y *= scale.y; z *= scale.z; }
+        public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+        internal static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
+        internal Vector3 normalized { get { float m = (float)Math.Sqrt(sqrMagnitude); return m > 1E-05f ? new Vector3(x / m, y / m, z / m) : default; } }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -43,6 +50,13 @@ namespace UnityEngine
     {
         public float x, y, z, w;
         public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+        /// <summary>The point rotated by the rotation.</summary>
+        public static Vector3 operator *(Quaternion q, Vector3 p)
+        {
+            // t = 2 (q.xyz x p); p' = p + w t + q.xyz x t
+            float tx = 2f * (q.y * p.z - q.z * p.y), ty = 2f * (q.z * p.x - q.x * p.z), tz = 2f * (q.x * p.y - q.y * p.x);
+            return new Vector3(p.x + q.w * tx + (q.y * tz - q.z * ty), p.y + q.w * ty + (q.z * tx - q.x * tz), p.z + q.w * tz + (q.x * ty - q.y * tx));
+        }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -50,6 +64,8 @@ namespace UnityEngine
     {
         public float r, g, b, a;
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+        public static Color blue => new Color(0f, 0f, 1f, 1f);
+        public static Color green => new Color(0f, 1f, 0f, 1f);
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -71,6 +87,15 @@ namespace UnityEngine
     {
         public Vector3 m_Center, m_Extents;
         public Bounds(Vector3 center, Vector3 size) { m_Center = center; m_Extents = new Vector3(size.x / 2, size.y / 2, size.z / 2); }
+        public Vector3 center { get => m_Center; set => m_Center = value; }
+        public Vector3 size => new Vector3(m_Extents.x * 2, m_Extents.y * 2, m_Extents.z * 2);
+        public void Encapsulate(Vector3 point)
+        {
+            Vector3 min = new Vector3(Math.Min(m_Center.x - m_Extents.x, point.x), Math.Min(m_Center.y - m_Extents.y, point.y), Math.Min(m_Center.z - m_Extents.z, point.z));
+            Vector3 max = new Vector3(Math.Max(m_Center.x + m_Extents.x, point.x), Math.Max(m_Center.y + m_Extents.y, point.y), Math.Max(m_Center.z + m_Extents.z, point.z));
+            m_Extents = new Vector3((max.x - min.x) / 2, (max.y - min.y) / 2, (max.z - min.z) / 2);
+            m_Center = new Vector3(min.x + m_Extents.x, min.y + m_Extents.y, min.z + m_Extents.z);
+        }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -83,6 +108,7 @@ namespace UnityEngine
     public struct Ray
     {
         public Vector3 m_Origin, m_Direction;
+        public Ray(Vector3 origin, Vector3 direction) { m_Origin = origin; m_Direction = direction.normalized; }
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -90,6 +116,9 @@ namespace UnityEngine
     {
         public Vector3 m_Normal;
         public float m_Distance;
+        public Plane(Vector3 inNormal, Vector3 inPoint) { m_Normal = inNormal.normalized; m_Distance = -Vector3.Dot(m_Normal, inPoint); }
+        public float distance => m_Distance;
+        public void Translate(Vector3 translation) => m_Distance += Vector3.Dot(m_Normal, translation);
     }
 
     [StructLayout(LayoutKind.Sequential)]
