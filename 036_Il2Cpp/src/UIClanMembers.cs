@@ -5,6 +5,8 @@ using UnityEngine;
 
 public class UIClanMembers : BaseMonoBehaviour
 {
+	public UIClanMembers(System.IntPtr pointer) : base(pointer) { }
+
 	public UIClans UiClans;
 
 	public RectTransform MemberList;
