@@ -17,5 +17,12 @@ namespace UnityEngine
         public static void DrawSphere(Vector3 center, float radius) => NativeCalls.CallStatic<Gizmos>("DrawSphere", center, radius);
 
         public static void DrawLine(Vector3 from, Vector3 to) => NativeCalls.CallStatic<Gizmos>("DrawLine", from, to);
+
+        public static Color color { set => NativeCalls.CallStatic<Gizmos>("set_color", value); }
+
+        public static void DrawRay(Ray r) => NativeCalls.CallStatic<Gizmos>("DrawRay", r);
+
+        public static void DrawFrustum(Vector3 center, float fov, float maxRange, float minRange, float aspect) =>
+            NativeCalls.CallStatic<Gizmos>("DrawFrustum", center, fov, maxRange, minRange, aspect);
     }
 }
