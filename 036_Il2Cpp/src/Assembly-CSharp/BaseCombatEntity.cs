@@ -12,6 +12,9 @@ public partial class BaseCombatEntity : BaseEntity
 
     public BaseCombatEntity(IntPtr pointer) : base(pointer) { }
 
+
+    public BaseCombatEntity() { }
+
     public virtual void Method_Protected_Virtual_Void_0()
     {
         NativeCalls.Call(this, "Method_Protected_Virtual_Void_0");

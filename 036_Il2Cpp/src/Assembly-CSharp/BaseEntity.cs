@@ -13,6 +13,9 @@ public partial class BaseEntity : BaseNetworkable
 
     public BaseEntity(IntPtr pointer) : base(pointer) { }
 
+
+    public BaseEntity() { }
+
     public virtual void InitShared()
     {
         NativeCalls.Call(this, "InitShared");

@@ -11,4 +11,7 @@ public partial class BaseMonoBehaviour : FacepunchBehaviour
     }
 
     public BaseMonoBehaviour(IntPtr pointer) : base(pointer) { }
+
+
+    public BaseMonoBehaviour() { }
 }

@@ -12,6 +12,9 @@ public partial class BaseNetworkable : BaseMonoBehaviour
 
     public BaseNetworkable(IntPtr pointer) : base(pointer) { }
 
+
+    public BaseNetworkable() { }
+
     public class ValueTypeNPublicSealedEnBoBoUnique : Il2CppSystem.Object
     {
         static ValueTypeNPublicSealedEnBoBoUnique()

@@ -12,6 +12,9 @@ public partial class BaseVehicleSeat : BaseCombatEntity
 
     public BaseVehicleSeat(IntPtr pointer) : base(pointer) { }
 
+
+    public BaseVehicleSeat() { }
+
     public virtual void UpdatePlayerModel(BasePlayer param_1)
     {
         NativeCalls.Call(this, "UpdatePlayerModel", param_1);

@@ -11,4 +11,7 @@ public partial class FacepunchBehaviour : UnityEngine.MonoBehaviour
     }
 
     public FacepunchBehaviour(IntPtr pointer) : base(pointer) { }
+
+
+    public FacepunchBehaviour() { }
 }

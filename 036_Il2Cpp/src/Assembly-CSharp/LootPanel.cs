@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class LootPanel : Il2CppSystem.Object
+public partial class LootPanel : UnityEngine.MonoBehaviour
 {
     static LootPanel()
     {
@@ -11,6 +11,9 @@ public partial class LootPanel : Il2CppSystem.Object
     }
 
     public LootPanel(IntPtr pointer) : base(pointer) { }
+
+
+    public LootPanel() { }
 
     public virtual void OnClosed()
     {

@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class ProceduralComponent : Il2CppSystem.Object
+public partial class ProceduralComponent : UnityEngine.MonoBehaviour
 {
     static ProceduralComponent()
     {
@@ -11,6 +11,9 @@ public partial class ProceduralComponent : Il2CppSystem.Object
     }
 
     public ProceduralComponent(IntPtr pointer) : base(pointer) { }
+
+
+    public ProceduralComponent() { }
 
     public virtual bool prop_Boolean_0
     {

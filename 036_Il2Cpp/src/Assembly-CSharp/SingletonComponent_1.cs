@@ -14,6 +14,9 @@ public partial class SingletonComponent<T> : FacepunchBehaviour
 
     public SingletonComponent(IntPtr pointer) : base(pointer) { }
 
+
+    public SingletonComponent() { }
+
     public virtual void OnDestroy()
     {
         NativeCalls.Call(this, "OnDestroy");

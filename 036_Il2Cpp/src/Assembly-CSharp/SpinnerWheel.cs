@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class SpinnerWheel : Il2CppSystem.Object
+public partial class SpinnerWheel : BaseCombatEntity
 {
     static SpinnerWheel()
     {
@@ -11,4 +11,7 @@ public partial class SpinnerWheel : Il2CppSystem.Object
     }
 
     public SpinnerWheel(IntPtr pointer) : base(pointer) { }
+
+
+    public SpinnerWheel() { }
 }

@@ -11,4 +11,7 @@ public partial class WorkshopSkinBase : Il2CppSystem.Object
     }
 
     public WorkshopSkinBase(IntPtr pointer) : base(pointer) { }
+
+
+    public WorkshopSkinBase() { }
 }

@@ -13,5 +13,7 @@ namespace UnityEngine
         }
 
         public ScriptableObject(IntPtr pointer) : base(pointer) { }
+
+        public ScriptableObject() { }
     }
 }
