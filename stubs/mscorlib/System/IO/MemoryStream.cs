@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.IO
 {
-    public partial class MemoryStream : Il2CppSystem.Object
+    public class MemoryStream : Il2CppSystem.IO.Stream
     {
         static MemoryStream()
         {
