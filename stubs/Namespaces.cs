@@ -144,3 +144,4 @@ namespace UnityEngine.Timeline { internal static class NamespaceMarker { } }
 namespace UnityEngine.UIElements { internal static class NamespaceMarker { } }
 namespace UnityStandardAssets.ImageEffects { internal static class NamespaceMarker { } }
 namespace Newtonsoft.Json.Linq { internal static class NamespaceMarker { } }
+namespace Il2CppSystem.Linq.Expressions { internal static class NamespaceMarker { } }

@@ -33,7 +33,7 @@ public class ConsoleSystemPublicStBoStInPhBoStUnique : ConsoleSystem
 	/// resolved inside the outer native class.
 	/// </summary>
 	[ObfuscatedName("%2a2cce9e9e3b6eeb6b4ad03cfecad5c643968ca8/<RedirectImpl>d__8")]
-	public sealed class _RedirectImpl_d__8 : ValueType
+	public sealed class _RedirectImpl_d__8 : Il2CppSystem.ValueType
 	{
 		/// <summary>
 		/// Handle for the progress counter field; the getters add its offset to the object pointer.

@@ -66,7 +66,7 @@ public class CopyLODValues : MonoBehaviour
     set
     {
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr offset = IL2CPP.il2cpp_field_get_offset(CopyLODValues.NativeFieldInfoPtr_source);
+      IntPtr offset = (int)IL2CPP.il2cpp_field_get_offset(CopyLODValues.NativeFieldInfoPtr_source);
       IntPtr value1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
       // Stores through the GC write barrier rather than a plain pointer write, so the native
       // collector records the new reference. The value is converted with the non-NotNull call,
@@ -85,7 +85,7 @@ public class CopyLODValues : MonoBehaviour
     set
     {
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr offset = IL2CPP.il2cpp_field_get_offset(CopyLODValues.NativeFieldInfoPtr_destination);
+      IntPtr offset = (int)IL2CPP.il2cpp_field_get_offset(CopyLODValues.NativeFieldInfoPtr_destination);
       IntPtr value1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
       IL2CPP.il2cpp_gc_wbarrier_set_field(num1, (IntPtr) ((IntPtr) num1 + (int) offset), value1);
     }

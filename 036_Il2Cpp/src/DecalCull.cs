@@ -85,7 +85,7 @@ public class DecalCull : LODComponent
     set
     {
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr offset = IL2CPP.il2cpp_field_get_offset(DecalCull.NativeFieldInfoPtr_decal);
+      IntPtr offset = (int)IL2CPP.il2cpp_field_get_offset(DecalCull.NativeFieldInfoPtr_decal);
       IntPtr value1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
       // Stores the reference through the GC write barrier so the native collector records it. The
       // plain pointer conversion is used for the value, so null can be assigned.

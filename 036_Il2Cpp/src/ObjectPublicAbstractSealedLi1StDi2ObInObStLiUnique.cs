@@ -23,7 +23,7 @@ using Il2CppSystem.Threading.Tasks;
 /// below.
 /// </summary>
 [ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4")]
-public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique : Object
+public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Handles to the native static fields, filled once by the static constructor and later used by
@@ -430,7 +430,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// list of string nexuses; the public properties go through native accessor methods, while the
 	/// backing-field properties read memory directly.
 	/// </summary>
-	public class FavoritesFile : Object
+	public class FavoritesFile : Il2CppSystem.Object
 	{
 		static FavoritesFile()
 		{
@@ -607,7 +607,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// has an async method whose state machine is nested below.
 	/// </summary>
 	[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/%385650ee0bbe1d3c1cd60754288807799de45eb6")]
-	public class ObjectNPrivateObInStNu1ObNu1ObUnique : Object
+	public class ObjectNPrivateObInStNu1ObNu1ObUnique : Il2CppSystem.Object
 	{
 		static ObjectNPrivateObInStNu1ObNu1ObUnique()
 		{
@@ -631,7 +631,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Nullable key exposed through a native getter method and a private native setter method,
 		/// in contrast with the direct field access further down.
 		/// </summary>
-		public Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> prop_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
+		public Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> prop_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
 		{
 			[CallerCount(0)]
 			get
@@ -740,7 +740,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Direct access to the nullable field at its offset, independent of the property above
 		/// that goes through native methods.
 		/// </summary>
-		public Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
+		public Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
 		{
 			get
 			{
@@ -781,7 +781,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// across awaits, and one pending awaiter.
 		/// </summary>
 		[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/%385650ee0bbe1d3c1cd60754288807799de45eb6/<Resolve>d__8")]
-		public sealed class _Resolve_d__8 : ValueType
+		public sealed class _Resolve_d__8 : Il2CppSystem.ValueType
 		{
 			static _Resolve_d__8()
 			{
@@ -924,7 +924,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 			/// Local nullable key kept across awaits, exposed read-only as a boxed copy of the
 			/// bytes at its offset; its type matches the entry's nullable key field.
 			/// </summary>
-			public Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> _prevAddressAndPort_5__3
+			public Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> _prevAddressAndPort_5__3
 			{
 				get
 				{
@@ -996,7 +996,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// Managed view of a stored favourite record: a string Value and a long Timestamp, which
 	/// FavoritesFile.Servers holds as a list.
 	/// </summary>
-	public class EntryModel : Object
+	public class EntryModel : Il2CppSystem.Object
 	{
 		static EntryModel()
 		{
@@ -1139,7 +1139,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// </summary>
 	[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/<>c")]
 	[System.Serializable]
-	public sealed class __c : Object
+	public sealed class __c : Il2CppSystem.Object
 	{
 		static __c()
 		{
@@ -1290,7 +1290,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from the value-type key to a string; null until set, and writing it
 		/// replaces the native cached delegate.
 		/// </summary>
-		public static Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string> __9__6_0
+		public static Il2CppSystem.Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string> __9__6_0
 		{
 			get
 			{
@@ -1309,7 +1309,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from the entry type to a string, read and written as a static reference
 		/// field.
 		/// </summary>
-		public static Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__7_0
+		public static Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__7_0
 		{
 			get
 			{
@@ -1328,7 +1328,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Second cached delegate of the same type as the one above, stored in its own native
 		/// static field.
 		/// </summary>
-		public static Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__8_0
+		public static Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string> __9__8_0
 		{
 			get
 			{
@@ -1347,7 +1347,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from an entry object to an EntryModel, matching the signature of the
 		/// conversion used on save.
 		/// </summary>
-		public static Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel> __9__16_0
+		public static Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel> __9__16_0
 		{
 			get
 			{
@@ -1366,7 +1366,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// Cached delegate from an EntryModel to an entry object, matching the signature of the
 		/// conversion used on load.
 		/// </summary>
-		public static Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique> __9__17_0
+		public static Il2CppSystem.Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique> __9__17_0
 		{
 			get
 			{
@@ -1416,7 +1416,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// a string-to-string dictionary.
 	/// </summary>
 	[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/<TryGetFavoriteEndpoint>d__21")]
-	public sealed class _TryGetFavoriteEndpoint_d__21 : ValueType
+	public sealed class _TryGetFavoriteEndpoint_d__21 : Il2CppSystem.ValueType
 	{
 		static _TryGetFavoriteEndpoint_d__21()
 		{

@@ -9,9 +9,9 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Diagnostics;
 
-public abstract partial class ObjectPublicAbstractSealedStBoInWoUIBoWoLiSt1Unique : Object
+public abstract partial class ObjectPublicAbstractSealedStBoInWoUIBoWoLiSt1Unique : Il2CppSystem.Object
 {
-	public sealed partial class _SpawnAsync_d__78 : Object
+	public sealed partial class _SpawnAsync_d__78 : Il2CppSystem.Object
 	{
 		public unsafe int _resultIndex_5__5
 		{

@@ -24,14 +24,14 @@ using UnityEngine;
 using IntPtr = System.IntPtr;
 
 [ObfuscatedName("%7feff150e44e662850e2dce019e1eca3cfcfc4bb")]
-public class ObjectPublicDi2UISkObDi2UIUnique : Object
+public class ObjectPublicDi2UISkObDi2UIUnique : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Native class holding one list of entries; the outer object's
 	/// Method_Private_ObjectNPrivateLi1ObUnique_Skin_PDM_0 returns instances of it.
 	/// </summary>
 	[ObfuscatedName("%7feff150e44e662850e2dce019e1eca3cfcfc4bb/%30ba9f0daefd51ee0750682c76a447047876d382")]
-	public class ObjectNPrivateLi1ObUnique : Object
+	public class ObjectNPrivateLi1ObUnique : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Exposes the native list field as a pooled managed wrapper that shares the native list
@@ -118,7 +118,7 @@ public class ObjectPublicDi2UISkObDi2UIUnique : Object
 	/// values of the outer object's second dictionary.
 	/// </summary>
 	[ObfuscatedName("%7feff150e44e662850e2dce019e1eca3cfcfc4bb/%37ea227656611a0c67e7ac1e74d38ee04b210000")]
-	public class ObjectNPrivateObUIUnique : Object
+	public class ObjectNPrivateObUIUnique : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// The array is a struct array, so its elements are read in place from native memory as
@@ -204,7 +204,7 @@ public class ObjectPublicDi2UISkObDi2UIUnique : Object
 	/// object pointer like a class instance.
 	/// </summary>
 	[ObfuscatedName("%7feff150e44e662850e2dce019e1eca3cfcfc4bb/%e741e0c084f3374fc13631c61b1be0be2ac939b2")]
-	public sealed class ValueTypeNPublicSealedInStTeUnique : ValueType
+	public sealed class ValueTypeNPublicSealedInStTeUnique : Il2CppSystem.ValueType
 	{
 		public unsafe int field_Public_Int32_0
 		{

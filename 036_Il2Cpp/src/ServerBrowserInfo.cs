@@ -38,7 +38,7 @@ public class ServerBrowserInfo : SingletonComponent<ServerBrowserInfo>
 	/// two bool locals and the awaiter for a pending Task of a string-to-string Dictionary.
 	/// </summary>
 	[ObfuscatedName("ServerBrowserInfo/<QueryRules>d__19")]
-	public sealed class _QueryRules_d__19 : ValueType
+	public sealed class _QueryRules_d__19 : Il2CppSystem.ValueType
 	{
 		/// <summary>
 		/// Wraps an existing native instance found at pointer and runs no native code.
@@ -347,7 +347,7 @@ public class ServerBrowserInfo : SingletonComponent<ServerBrowserInfo>
 	/// Read-only. The getter boxes the Nullable&lt;ServerInfo&gt; stored inline at this offset into
 	/// a new Nullable wrapper, and no setter exists in this wrapper.
 	/// </summary>
-	public unsafe Nullable<ServerInfo> currentServer
+	public unsafe Il2CppSystem.Nullable<ServerInfo> currentServer
 	{
 		get
 		{

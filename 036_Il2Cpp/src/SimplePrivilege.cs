@@ -30,7 +30,7 @@ public class SimplePrivilege : BaseEntity
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** params_ = stackalloc void*[1];
-		*params_ = IL2CPP.Il2CppObjectBaseToPtr(player);
+		*params_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAuthed_Public_Boolean_BasePlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out intPtr);
 		// Must come before the unbox, because intPtr2 holds no usable result when the native call
 		// reported an exception.
@@ -83,7 +83,7 @@ public class SimplePrivilege : BaseEntity
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		void** params_ = stackalloc void*[1];
-		*params_ = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(info));
+		*params_ = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(info));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Public_Virtual_Void_ValueTypeNPublicSealedEnBoBoUnique_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -208,7 +208,7 @@ public class SimplePrivilege : BaseEntity
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			void** params_ = stackalloc void*[1];
-			*params_ = IL2CPP.Il2CppObjectBaseToPtr(entry);
+			*params_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsAuthed_b__0_Internal_Boolean_PlayerNameID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -291,7 +291,7 @@ public class SimplePrivilege : BaseEntity
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			void** params_ = stackalloc void*[1];
-			*params_ = IL2CPP.Il2CppObjectBaseToPtr(entry);
+			*params_ = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__IsAuthed_b__0_Internal_Boolean_PlayerNameID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)params_, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);

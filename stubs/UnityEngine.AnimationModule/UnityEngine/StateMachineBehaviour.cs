@@ -13,5 +13,7 @@ namespace UnityEngine
         }
 
         public StateMachineBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public StateMachineBehaviour() { }
     }
 }
