@@ -16,6 +16,8 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
+using Object = Il2CppSystem.Object;
+using ValueType = Il2CppSystem.ValueType;
 
 /// <summary>
 /// Abstract static-only wrapper: every call passes a zero instance pointer, so no object of this
@@ -641,7 +643,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				// constructor as it stands.
 				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_get_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return new Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(num2);
+				return new Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(num2);
 			}
 			// Setting unboxes the given Nullable and passes a pointer to its raw data, so a null
 			// wrapper throws before the native setter is reached.
@@ -746,7 +748,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0);
 				nint num2 = *(nint*)num;
-				return num2 == 0 ? null : Il2CppObjectPool.Get<Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>(num2);
+				return num2 == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>(num2);
 			}
 			set
 			{
@@ -929,7 +931,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				get
 				{
 					nint ptr = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prevAddressAndPort_5__3);
-					return new Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>.NativeClassPtr, (nint)ptr));
+					return new Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>.NativeClassPtr, (nint)ptr));
 				}
 			}
 
@@ -1297,7 +1299,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__6_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique, string>>(num2);
 			}
 			set
 			{
@@ -1316,7 +1318,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__7_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
 			}
 			set
 			{
@@ -1335,7 +1337,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, string>>(num2);
 			}
 			set
 			{
@@ -1354,7 +1356,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__16_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<ObjectNPrivateObInStNu1ObNu1ObUnique, EntryModel>>(num2);
 			}
 			set
 			{
@@ -1373,7 +1375,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 				nint num = default(nint);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__17_0, &num);
 				nint num2 = num;
-				return num == 0 ? null : Il2CppObjectPool.Get<Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique>>(num2);
+				return num == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<EntryModel, ObjectNPrivateObInStNu1ObNu1ObUnique>>(num2);
 			}
 			set
 			{

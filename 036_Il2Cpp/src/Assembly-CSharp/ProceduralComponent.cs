@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class ProceduralComponent : UnityEngine.MonoBehaviour
+public partial class ProceduralComponent : Il2CppSystem.Object
 {
     static ProceduralComponent()
     {
@@ -12,7 +12,7 @@ public partial class ProceduralComponent : UnityEngine.MonoBehaviour
 
     public ProceduralComponent(IntPtr pointer) : base(pointer) { }
 
-
+    /// <summary>A managed subclass made with no pointer gets a native object of its own class.</summary>
     public ProceduralComponent() { }
 
     public virtual bool prop_Boolean_0

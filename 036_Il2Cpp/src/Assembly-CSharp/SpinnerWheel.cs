@@ -3,7 +3,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public partial class SpinnerWheel : BaseCombatEntity
+public partial class SpinnerWheel : Il2CppSystem.Object
 {
     static SpinnerWheel()
     {
@@ -12,6 +12,6 @@ public partial class SpinnerWheel : BaseCombatEntity
 
     public SpinnerWheel(IntPtr pointer) : base(pointer) { }
 
-
+    /// <summary>A managed subclass made with no pointer gets a native object of its own class.</summary>
     public SpinnerWheel() { }
 }

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.IO
 {
-    public class MemoryStream : Il2CppSystem.IO.Stream
+    public partial class MemoryStream : Il2CppSystem.IO.Stream
     {
         static MemoryStream()
         {
