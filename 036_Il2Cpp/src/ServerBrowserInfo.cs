@@ -352,7 +352,7 @@ public class ServerBrowserInfo : SingletonComponent<ServerBrowserInfo>
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentServer);
-			return new Nullable<ServerInfo>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Nullable<ServerInfo>>.NativeClassPtr, intPtr));
+			return new Il2CppSystem.Nullable<ServerInfo>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ServerInfo>>.NativeClassPtr, intPtr));
 		}
 	}
 
