@@ -25,7 +25,7 @@ using ValueType = Il2CppSystem.ValueType;
 /// below.
 /// </summary>
 [ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4")]
-public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique : Object
+public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Handles to the native static fields, filled once by the static constructor and later used by
@@ -432,7 +432,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// list of string nexuses; the public properties go through native accessor methods, while the
 	/// backing-field properties read memory directly.
 	/// </summary>
-	public class FavoritesFile : Object
+	public class FavoritesFile : Il2CppSystem.Object
 	{
 		static FavoritesFile()
 		{
@@ -609,7 +609,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// has an async method whose state machine is nested below.
 	/// </summary>
 	[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/%385650ee0bbe1d3c1cd60754288807799de45eb6")]
-	public class ObjectNPrivateObInStNu1ObNu1ObUnique : Object
+	public class ObjectNPrivateObInStNu1ObNu1ObUnique : Il2CppSystem.Object
 	{
 		static ObjectNPrivateObInStNu1ObNu1ObUnique()
 		{
@@ -783,7 +783,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		/// across awaits, and one pending awaiter.
 		/// </summary>
 		[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/%385650ee0bbe1d3c1cd60754288807799de45eb6/<Resolve>d__8")]
-		public sealed class _Resolve_d__8 : ValueType
+		public sealed class _Resolve_d__8 : Il2CppSystem.ValueType
 		{
 			static _Resolve_d__8()
 			{
@@ -998,7 +998,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// Managed view of a stored favourite record: a string Value and a long Timestamp, which
 	/// FavoritesFile.Servers holds as a list.
 	/// </summary>
-	public class EntryModel : Object
+	public class EntryModel : Il2CppSystem.Object
 	{
 		static EntryModel()
 		{
@@ -1141,7 +1141,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// </summary>
 	[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/<>c")]
 	[System.Serializable]
-	public sealed class __c : Object
+	public sealed class __c : Il2CppSystem.Object
 	{
 		static __c()
 		{
@@ -1418,7 +1418,7 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 	/// a string-to-string dictionary.
 	/// </summary>
 	[ObfuscatedName("%fe4b9e00d8fef3f6915fc76a68be0b0c9fcb05d4/<TryGetFavoriteEndpoint>d__21")]
-	public sealed class _TryGetFavoriteEndpoint_d__21 : ValueType
+	public sealed class _TryGetFavoriteEndpoint_d__21 : Il2CppSystem.ValueType
 	{
 		static _TryGetFavoriteEndpoint_d__21()
 		{
