@@ -318,7 +318,7 @@ public class EffectDataPublicVeGaTrObBoVeStBoVeUnique : EffectData
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// il2cpp_object_unbox yields a pointer to the boxed payload, which is read as a single
 		// bool.
-		void* pointer = IL2CPP.il2cpp_object_unbox(value);
+		void* pointer = (void*)IL2CPP.il2cpp_object_unbox(value);
 		return *(bool*)pointer;
 	}
 

@@ -39,7 +39,7 @@ public class ElevatorStatic : Elevator
 	}
 	private static readonly nint NativeMethodInfoPtr_Method_Protected_Virtual_get_Boolean_0;
 	
-	public unsafe override bool prop_Boolean_0
+	public unsafe override bool prop_Boolean_1
 	{
 		[Il2CppInterop.Common.Attributes.CallerCountAttribute(402)]
 		[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 49807, RefRangeEnd = 50209, XrefRangeStart = 49807, XrefRangeEnd = 50209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -220,6 +220,16 @@ public class IOConfig<T> : UIDialog
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
+  public virtual unsafe void SetTarget(T param_1)
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    nint exc;
+    nint* voidPointer1 = stackalloc nint[1];
+    Unsafe.Write<nint>((void*) voidPointer1, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) param_1));
+    nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IOConfig<T>.NativeMethodInfoPtr_SetTarget_Public_Virtual_New_Void_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPointer1, out exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+  }
+
   /// <summary>
   /// Runs once for each closed T, before any instance or static member is used. For that reason
   /// every handle read elsewhere in the class is already set.

@@ -60,8 +60,8 @@ public class LODManager : SingletonComponent<LODManager>
         // One slot per parameter, in the order they are declared; the stack buffer lives only as
         // long as this call.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(param_0);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(param_1);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param_0);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param_1);
         // The instance pointer is IntPtr.Zero because the native method is static.
         var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Boolean_InterfacePublicAbstractReVoChVoUnique_Transform_PDM_0, IntPtr.Zero, ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,8 +94,8 @@ public class LODManager : SingletonComponent<LODManager>
     {
         IntPtr exception;
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(param_0);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(param_1);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param_0);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param_1);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Void_InterfacePublicAbstractReVoChVoUnique_Transform_0, IntPtr.Zero, ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -15,5 +15,6 @@ namespace UnityEngine.UI
         public Graphic(IntPtr pointer) : base(pointer) { }
 
         public virtual void SetLayoutDirty() => NativeCalls.Call(this, "SetLayoutDirty");
+        public virtual void OnPopulateMesh(VertexHelper vh) => NativeCalls.Call(this, "OnPopulateMesh", vh);
     }
 }

@@ -26,7 +26,7 @@ namespace UnityEngine.Rendering.PostProcessing
 		/// Reference-typed native field: the getter yields null when the slot holds a zero pointer,
 		/// and the setter stores the native pointer of the given wrapper.
 		/// </summary>
-		public unsafe global::ObjectPrivateSealedInCoInCoInUnique field_Private_ObjectPrivateSealedInCoInCoInUnique_0
+		public unsafe global::Interop.ObjectPrivateSealedInCoInCoInUnique field_Private_ObjectPrivateSealedInCoInCoInUnique_0
 		{
 			get
 			{
@@ -35,7 +35,7 @@ namespace UnityEngine.Rendering.PostProcessing
 				// native object.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PostProcessLayer.NativeFieldInfoPtr_field_Private_ObjectPrivateSealedInCoInCoInUnique_0);
 				IntPtr value = *(IntPtr*)(void*)intPtr;
-				global::ObjectPrivateSealedInCoInCoInUnique result;
+				global::Interop.ObjectPrivateSealedInCoInCoInUnique result;
 				// A zero pointer means the native field is unset, so it is mapped to null instead
 				// of being handed to the object pool.
 				if (value == IntPtr.Zero)
@@ -46,7 +46,7 @@ namespace UnityEngine.Rendering.PostProcessing
 				{
 					// Il2CppObjectPool.Get builds or fetches a managed wrapper of the requested
 					// type for this native pointer.
-					result = Il2CppObjectPool.Get<global::ObjectPrivateSealedInCoInCoInUnique>(value);
+					result = Il2CppObjectPool.Get<global::Interop.ObjectPrivateSealedInCoInCoInUnique>(value);
 				}
 				return result;
 			}
@@ -293,6 +293,31 @@ namespace UnityEngine.Rendering.PostProcessing
 		[global::Il2CppInterop.Common.Attributes.ObfuscatedName("UnityEngine.Rendering.PostProcessing.PostProcessLayer/<>c")]
 		public sealed partial class __c : Il2CppSystem.Object
 		{
+			static __c()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PostProcessLayer>.NativeClassPtr, "<>c");
+				NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__36_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__36_0");
+				NativeFieldInfoPtr___9__36_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__36_1");
+				NativeFieldInfoPtr___9__36_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__36_2");
+				NativeFieldInfoPtr___9__36_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__36_3");
+				NativeFieldInfoPtr___9__36_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__36_4");
+				NativeFieldInfoPtr___9__36_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__36_5");
+				NativeFieldInfoPtr___9__36_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__36_6");
+				NativeFieldInfoPtr___9__97_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__97_1");
+				NativeMethodInfoPtr__SetMipMapBias_b__36_5_Internal_Boolean_Shader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetMipMapBias>b__36_5", "");
+				NativeMethodInfoPtr__SetMipMapBias_b__36_0_Internal_Boolean_Shader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetMipMapBias>b__36_0", "");
+				NativeMethodInfoPtr__SetMipMapBias_b__36_6_Internal_Boolean_Shader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetMipMapBias>b__36_6", "");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "");
+				NativeMethodInfoPtr__SetMipMapBias_b__36_1_Internal_Boolean_Shader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetMipMapBias>b__36_1", "");
+				NativeMethodInfoPtr__SetMipMapBias_b__36_2_Internal_Boolean_Shader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetMipMapBias>b__36_2", "");
+				NativeMethodInfoPtr__SetMipMapBias_b__36_4_Internal_Boolean_Shader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetMipMapBias>b__36_4", "");
+				NativeMethodInfoPtr__UpdateBundleSortList_b__97_1_Internal_ObjectPublicSealedPoPoPoPoPoPoUnique_KeyValuePair_2_Type_ObjectPublicSealedPoPoPoPoPoPoUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateBundleSortList>b__97_1", "");
+				NativeMethodInfoPtr__SetMipMapBias_b__36_3_Internal_Boolean_Shader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SetMipMapBias>b__36_3", "");
+			}
+
+			public __c(IntPtr pointer) : base(pointer) { }
+
 			static readonly IntPtr NativeFieldInfoPtr___9;
 			static readonly IntPtr NativeFieldInfoPtr___9__36_0;
 			static readonly IntPtr NativeFieldInfoPtr___9__36_1;

@@ -12,6 +12,12 @@ public partial class PostProcessLayer : UnityEngine.MonoBehaviour
 {
     public sealed partial class __c__DisplayClass97_1 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_searchStr;
+
+        private static readonly nint NativeMethodInfoPtr__UpdateBundleSortList_b__3_Internal_Boolean_ObjectPublicSealedPoPoPoPoPoPoUnique_0;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Creating a wrapper this way allocates a fresh native object and wraps it through the
         /// pointer constructor. It then runs the native parameterless constructor on that object,

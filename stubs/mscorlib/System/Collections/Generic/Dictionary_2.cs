@@ -13,5 +13,25 @@ namespace Il2CppSystem.Collections.Generic
         }
 
         public Dictionary(IntPtr pointer) : base(pointer) { }
+
+        public class KeyCollection : Il2CppSystem.Object
+        {
+            static KeyCollection()
+            {
+                Il2CppClassPointerStore<KeyCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<T1, T2>>.NativeClassPtr, "KeyCollection");
+            }
+
+            public KeyCollection(IntPtr pointer) : base(pointer) { }
+        }
+
+        public class ValueCollection : Il2CppSystem.Object
+        {
+            static ValueCollection()
+            {
+                Il2CppClassPointerStore<ValueCollection>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Dictionary<T1, T2>>.NativeClassPtr, "ValueCollection");
+            }
+
+            public ValueCollection(IntPtr pointer) : base(pointer) { }
+        }
     }
 }
