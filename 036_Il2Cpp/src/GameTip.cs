@@ -12,7 +12,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class GameTip : SingletonComponent<GameTip> {
+public partial class GameTip : SingletonComponent<GameTip> {
     /// <summary>
     /// Field handles resolved by name in the static constructor; each instance accessor turns its
     /// handle into a byte offset with il2cpp_field_get_offset on every access.

@@ -10,6 +10,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
+// Nested in GameTip, as its native class is.
+public partial class GameTip {
 /// <summary>
 /// The attribute carries the native nested name GameTip/&lt;Think&gt;d__13, which is not a valid C#
 /// identifier.
@@ -203,4 +205,5 @@ public sealed class _Think_d__13 : Il2CppSystem.Object {
             IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tip_5__5), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+}
 }

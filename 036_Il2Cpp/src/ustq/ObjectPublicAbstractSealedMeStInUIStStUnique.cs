@@ -28,6 +28,17 @@ public static class ObjectPublicAbstractSealedMeStInUIStStUnique
 
 	private static readonly nint NativeMethodInfoPtr_Method_Public_Static_UInt32_String_PDM_0;
 
+	static ObjectPublicAbstractSealedMeStInUIStStUnique()
+	{
+		// A static class can't be a type argument, so the class pointer is kept in a local; the
+		// methods are found by name, as no tokens are known for them.
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%034f2578f6a729c11a16cf1470154e73a0cf88d3");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeMethodInfoPtr_Method_Private_Static_MemoryStream_String_PDM_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Private_Static_MemoryStream_String_PDM_0", "System.IO.MemoryStream", "System.String");
+		NativeMethodInfoPtr_Method_Public_Static_Int32_String_PDM_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Int32_String_PDM_0", "System.Int32", "System.String");
+		NativeMethodInfoPtr_Method_Public_Static_UInt32_String_PDM_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_UInt32_String_PDM_0", "System.UInt32", "System.String");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 351647L, XrefRangeEnd = 351654L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppSystem.IO.MemoryStream Method_Private_Static_MemoryStream_String_PDM_0([MarshalAs(UnmanagedType.LPStr)] string param_0)
