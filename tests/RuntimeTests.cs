@@ -38,15 +38,13 @@ public class RuntimeTests
     public void CallsArriveWithTheirArguments()
     {
         Md5.Calculate("abc");
-        NativeCall call = NativeRuntime.Calls[^1];
-        Assert.Equal("Md5", call.ClassName.Split('.')[^1]);
+        NativeCall call = System.Linq.Enumerable.Last(NativeRuntime.Calls, c => c.ClassName == "Facepunch.Crypt.Md5");
         Assert.Equal(IntPtr.Zero, call.Object);
         Assert.Equal("abc", IL2CPP.Il2CppStringToManaged(call.Pointers[0]));
 
         var checksum = new Checksum();
         checksum.BytesToString(new Il2CppStructArray<byte>(new byte[] { 9, 8 }));
-        call = NativeRuntime.Calls[^1];
-        Assert.Equal(checksum.Pointer, call.Object);
+        call = System.Linq.Enumerable.Last(NativeRuntime.Calls, c => c.Object == checksum.Pointer);
         var sent = Il2CppObjectPool.Get<Il2CppStructArray<byte>>(call.Pointers[0]);
         Assert.Equal(2, sent.Length);
         Assert.Equal(8, sent[1]);

@@ -50,6 +50,8 @@ namespace Il2CppInterop.Runtime
             public readonly Dictionary<string, FieldInfo> FieldsByName = new();
             public int LaidOut;
             public int Start = HeaderSize, End = HeaderSize;
+            public ClassInfo Base;
+            public bool BaseResolved;
             public IntPtr TypeObject;
             public string FullName => (DeclaringClass != null ? DeclaringClass.FullName + "+" : Namespace.Length > 0 ? Namespace + "." : "") + Name;
         }
@@ -251,13 +253,24 @@ namespace Il2CppInterop.Runtime
             throw new ArgumentException("unknown field handle " + field);
         }
 
+        /// <summary>The base class, resolved once. It may run static constructors: never call it holding Lock.</summary>
+        private static ClassInfo BaseOf(ClassInfo c)
+        {
+            if (c.BaseResolved) return c.Base;
+            ClassInfo b = BaseClass(c);
+            if (b != null) BaseOf(b);
+            c.Base = b;
+            c.BaseResolved = true;
+            return b;
+        }
+
         /// <summary>Lays out a class's fields after its base classes' fields, so that none overlap on one object.</summary>
         private static void Layout(ClassInfo c)
         {
             if (c.LaidOut == c.Fields.Count && c.LaidOut > 0) return;
             if (c.LaidOut == 0)
             {
-                ClassInfo b = BaseClass(c);
+                ClassInfo b = c.Base;
                 if (b != null) { Layout(b); c.Start = c.End = Math.Max(b.End, HeaderSize); }
             }
             for (int i = c.LaidOut; i < c.Fields.Count; i++)
@@ -271,6 +284,7 @@ namespace Il2CppInterop.Runtime
         internal static uint FieldOffset(IntPtr field)
         {
             FieldInfo f = FieldOf(field);
+            BaseOf(f.Class);
             lock (Lock)
             {
                 if (f.Offset < 0) Layout(f.Class);
@@ -281,6 +295,7 @@ namespace Il2CppInterop.Runtime
         /// <summary>Bytes an object of the class takes, its header included.</summary>
         internal static int InstanceSize(ClassInfo c)
         {
+            BaseOf(c);
             lock (Lock)
             {
                 Type t = c.ManagedType;
@@ -472,12 +487,14 @@ namespace Il2CppInterop.Runtime
         internal static IntPtr MethodObject(IntPtr method)
         {
             MethodInfo m = MethodOf(method) ?? throw new ArgumentException("unknown method handle");
+            lock (Lock) if (m.ReflectionObject != IntPtr.Zero) return m.ReflectionObject;
+            IntPtr obj = NewObject(GetClass("mscorlib.dll", "System.Reflection", "MethodInfo"));
             lock (Lock)
             {
                 if (m.ReflectionObject == IntPtr.Zero)
                 {
-                    m.ReflectionObject = NewObject(GetClass("mscorlib.dll", "System.Reflection", "MethodInfo"));
-                    MethodObjects[m.ReflectionObject] = m;
+                    m.ReflectionObject = obj;
+                    MethodObjects[obj] = m;
                 }
                 return m.ReflectionObject;
             }
@@ -503,12 +520,14 @@ namespace Il2CppInterop.Runtime
         internal static IntPtr TypeObject(IntPtr klass)
         {
             ClassInfo c = ClassOf(klass);
+            lock (Lock) if (c.TypeObject != IntPtr.Zero) return c.TypeObject;
+            IntPtr obj = NewObject(GetClass("mscorlib.dll", "System", "RuntimeType"));
             lock (Lock)
             {
                 if (c.TypeObject == IntPtr.Zero)
                 {
-                    c.TypeObject = NewObject(GetClass("mscorlib.dll", "System", "RuntimeType"));
-                    TypeObjects[c.TypeObject] = c;
+                    c.TypeObject = obj;
+                    TypeObjects[obj] = c;
                 }
                 return c.TypeObject;
             }
@@ -571,14 +590,17 @@ namespace Il2CppInterop.Runtime
                 call.Arguments[i] = new byte[16];
                 if (Readable(args[i])) fixed (byte* d = call.Arguments[i]) Buffer.MemoryCopy(args[i], d, 16, 16);
             }
+            bool onNull;
+            IntPtr answer = IntPtr.Zero;
             lock (Lock)
             {
                 CallList.Add(call);
                 if (obj != IntPtr.Zero) m.Instance = true;
-                else if (m.Instance) exc = NewException("instance method called on a null object");
-                if (m.Name != null && Answers.TryGetValue((obj, m.Name.Split('/')[0]), out IntPtr answer)) return answer;
+                onNull = obj == IntPtr.Zero && m.Instance;
+                if (m.Name != null) Answers.TryGetValue((obj, m.Name.Split('/')[0]), out answer);
             }
-            return IntPtr.Zero;
+            if (onNull) exc = NewException("instance method called on a null object");
+            return answer;
         }
     }
 }
