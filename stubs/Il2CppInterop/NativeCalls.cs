@@ -36,38 +36,28 @@ namespace Il2CppInterop.Runtime
             void** values = stackalloc void*[Math.Max(args.Length, 1)];
             // Value arguments live on this stack, where the runtime reads the values it records.
             byte* pinned = stackalloc byte[16 * Math.Max(args.Length, 1)];
-            var pins = new IntPtr[args.Length];
+            for (int i = 0; i < args.Length; i++)
             {
-                for (int i = 0; i < args.Length; i++)
+                object a = args[i];
+                if (a != null && a.GetType().IsValueType)
                 {
-                    pins[i] = (IntPtr)(pinned + 16 * i);
-                    object a = args[i];
-                    IntPtr v = a switch
-                    {
-                        null => IntPtr.Zero,
-                        Il2CppObjectBase o => o.Pointer,
-                        string s => IL2CPP.ManagedStringToIl2Cpp(s),
-                        _ => IntPtr.Zero,
-                    };
-                    if (a != null && a.GetType().IsValueType)
-                    {
-                        int size = Math.Min(16, (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(a.GetType()).Invoke(null, null));
-                        var h = System.Runtime.InteropServices.GCHandle.Alloc(a, System.Runtime.InteropServices.GCHandleType.Pinned);
-                        try { Buffer.MemoryCopy((void*)h.AddrOfPinnedObject(), (void*)pins[i], 16, size); } finally { h.Free(); }
-                    }
-                    values[i] = a != null && a.GetType().IsValueType ? (void*)pins[i] : (void*)v;
+                    int size = Math.Min(16, NativeRuntime.ManagedSize(a.GetType()));
+                    var h = System.Runtime.InteropServices.GCHandle.Alloc(a, System.Runtime.InteropServices.GCHandleType.Pinned);
+                    try { Buffer.MemoryCopy((void*)h.AddrOfPinnedObject(), pinned + 16 * i, 16, size); } finally { h.Free(); }
+                    values[i] = pinned + 16 * i;
                 }
-                IntPtr result = NativeRuntime.Record(method_, obj, values, args.Length, out IntPtr exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                return result;
+                else values[i] = (void*)(a switch
+                {
+                    Il2CppObjectBase o => o.Pointer,
+                    string s => IL2CPP.ManagedStringToIl2Cpp(s),
+                    _ => IntPtr.Zero,
+                });
             }
+            IntPtr result = NativeRuntime.Record(method_, obj, values, args.Length, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result;
         }
 
-        private static TResult Result<TResult>(IntPtr result)
-        {
-            if (typeof(TResult) == typeof(string)) return (TResult)(object)IL2CPP.Il2CppStringToManaged(result);
-            if (typeof(TResult).IsValueType) return Unsafe.Read<TResult>((void*)IL2CPP.il2cpp_object_unbox(result));
-            return Il2CppObjectPool.Get<TResult>(result);
-        }
+        private static TResult Result<TResult>(IntPtr result) => IL2CPP.PointerToValueGeneric<TResult>(result, false, true);
     }
 }

@@ -306,7 +306,7 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        private static int ManagedSize(Type t) => (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(t).Invoke(null, null);
+        internal static int ManagedSize(Type t) => (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(t).Invoke(null, null);
 
         /// <summary>How many bytes a static field holds: from the proxy member that reads it, else a pointer.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -384,9 +384,6 @@ namespace Il2CppInterop.Runtime
         {
             lock (Lock) return obj != IntPtr.Zero && ObjectClasses.TryGetValue(obj, out ClassInfo c) ? c.ManagedType : null;
         }
-
-        /// <summary>The class of a managed type, registered by name when no file registers it.</summary>
-        internal static IntPtr ClassForManagedObject(Type t) => ClassPointerOf(t);
 
         internal static IntPtr Box(IntPtr klass, IntPtr data)
         {
@@ -552,13 +549,6 @@ namespace Il2CppInterop.Runtime
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)
         {
-            exc = IntPtr.Zero;
-            MethodInfo m = MethodOf(method);
-            if (m == null)
-            {
-                exc = NewException(method == IntPtr.Zero ? "no method: the handle is zero" : "unknown method handle " + method);
-                return IntPtr.Zero;
-            }
             var caller = new StackFrame(2, false).GetMethod();
             return Record(method, obj, args, caller?.GetParameters().Length ?? 0, out exc);
         }
