@@ -25,3 +25,24 @@ public class Part036MO1Tests
         Assert.Equal(second.Pointer, args[1].Pointer);
     }
 }
+
+public class Part036OcclusionCullingTests
+{
+    [Fact]
+    public void OcclusionCullingFieldsRoundTripAndTheMessageHandlerReachesTheRuntime()
+    {
+        // OcclusionCulling.3's handles are resolved in the class's one static constructor.
+        var culling = new OcclusionCulling(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr));
+        var matrix = new UnityEngine.Matrix4x4 { m00 = 2f, m23 = 5f };
+        culling.field_Private_Matrix4x4_0 = matrix;
+        culling.field_Private_Int32_1 = 9;
+        Assert.Equal(matrix, culling.field_Private_Matrix4x4_0);
+        Assert.Equal(9, culling.field_Private_Int32_1);
+        Assert.Equal(0, culling.field_Private_Int32_0);
+
+        var message = new Network.Message(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Network.Message>.NativeClassPtr));
+        ObjectPublicAbstractSealed39VoMeVoUnique.Method_Public_Static_Void_Message_PDM_0(message);
+        NativeCall call = NativeRuntime.Calls.Last(c => c.Token == 100674897);
+        Assert.Equal(message.Pointer, call.Pointers[0]);
+    }
+}

@@ -25,7 +25,7 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
         /// Calls the native getter with no arguments and returns the array it yields, or null when
         /// the runtime hands back a zero pointer.
         /// </summary>
-        public unsafe Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique> prop_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0
+        public unsafe Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique> prop_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0
         {
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 10, XrefRangeStart = 0, XrefRangeEnd = 10, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             [CallerCount(10)]
@@ -42,7 +42,7 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(OcclusionCulling.ObjectNPublicObQu1InInObInObInObUnique.NativeMethodInfoPtr_Method_Public_get_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr4 = intPtr3;
-                Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique> il2CppReferenceArray;
+                Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique> il2CppReferenceArray;
                 // A zero result is the native null and maps to a managed null instead of a wrapper
                 // around nothing.
                 if (intPtr3 == (IntPtr)0)
@@ -53,7 +53,7 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
                 {
                     // Il2CppObjectPool.Get returns the managed wrapper for this native pointer
                     // from the interop object pool.
-                    il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique>>(intPtr4);
+                    il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique>>(intPtr4);
                 }
                 return il2CppReferenceArray;
             }
@@ -114,7 +114,7 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
         /// managed bool.
         /// </summary>
         [CallerCount(0)]
-        public unsafe bool Method_Public_Boolean_Object1PublicCe1ObBoInOnInBoUnique_PDM_0(OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique param_1)
+        public unsafe bool Method_Public_Boolean_Object1PublicCe1ObBoInOnInBoUnique_PDM_0(global::Object1PublicCe1ObBoInOnInBoUnique param_1)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -134,7 +134,7 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 361406, XrefRangeEnd = 361410, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe void Method_Public_Void_Object1PublicCe1ObBoInOnInBoUnique_PDM_0(OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique param_1)
+        public unsafe void Method_Public_Void_Object1PublicCe1ObBoInOnInBoUnique_PDM_0(global::Object1PublicCe1ObBoInOnInBoUnique param_1)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -196,7 +196,7 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
         /// Static field shared by all instances; it is read and written through the runtime because
         /// it lives outside any object.
         /// </summary>
-        public static unsafe Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique> field_Private_Static_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0
+        public static unsafe Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique> field_Private_Static_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0
         {
             get
             {
@@ -205,14 +205,14 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
                 // needed.
                 IL2CPP.il2cpp_field_static_get_value(OcclusionCulling.ObjectNPublicObQu1InInObInObInObUnique.NativeFieldInfoPtr_field_Private_Static_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0, (void*)(&intPtr));
                 IntPtr intPtr2 = intPtr;
-                Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique> il2CppReferenceArray;
+                Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique> il2CppReferenceArray;
                 if (intPtr == (IntPtr)0)
                 {
                     il2CppReferenceArray = null;
                 }
                 else
                 {
-                    il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique>>(intPtr2);
+                    il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique>>(intPtr2);
                 }
                 return il2CppReferenceArray;
             }
@@ -303,20 +303,20 @@ public partial class OcclusionCulling : UnityEngine.MonoBehaviour {
         /// Instance array of Object1PublicCe1ObBoInOnInBoUnique references, read at the field's
         /// offset and wrapped through the object pool.
         /// </summary>
-        public unsafe Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique> field_Private_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0
+        public unsafe Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique> field_Private_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0
         {
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OcclusionCulling.ObjectNPublicObQu1InInObInObInObUnique.NativeFieldInfoPtr_field_Private_Il2CppReferenceArray_1_Object1PublicCe1ObBoInOnInBoUnique_0);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique> il2CppReferenceArray;
+                Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique> il2CppReferenceArray;
                 if (intPtr2 == (IntPtr)0)
                 {
                     il2CppReferenceArray = null;
                 }
                 else
                 {
-                    il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<OcclusionCulling.Object1PublicCe1ObBoInOnInBoUnique>>(intPtr2);
+                    il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<global::Object1PublicCe1ObBoInOnInBoUnique>>(intPtr2);
                 }
                 return il2CppReferenceArray;
             }
