@@ -641,7 +641,7 @@ public partial class ObjectPublicAbstractIDisposableBaCaInObInRoCaSiBoInUnique :
 	/// Int from a public getter. Unlike prop_Int32_7 and its relatives, it is invoked without
 	/// virtual lookup, so the method named by the stored handle runs as-is.
 	/// </summary>
-	public unsafe int prop_Int32_2
+	public unsafe virtual int prop_Int32_2
 	{
 		[CallerCount(0)]
 		get
@@ -690,7 +690,7 @@ public partial class ObjectPublicAbstractIDisposableBaCaInObInRoCaSiBoInUnique :
 	/// Int from a protected native getter. It is read-only from managed code because no setter is
 	/// exposed.
 	/// </summary>
-	public unsafe int prop_Int32_1
+	public unsafe virtual int prop_Int32_1
 	{
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405108, XrefRangeEnd = 405110, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
