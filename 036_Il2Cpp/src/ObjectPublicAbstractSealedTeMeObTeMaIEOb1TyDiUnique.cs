@@ -34,6 +34,80 @@ using UnityEngine.Rendering.PostProcessing;
 [ObfuscatedName("%c83aa9818abdd3dae8f5dbdc4436b31405e89f51")]
 public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
 {
+    static ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique()
+    {
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%c83aa9818abdd3dae8f5dbdc4436b31405e89f51");
+        NativeFieldInfoPtr_field_Private_Static_Texture2D_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture2D_0");
+        NativeFieldInfoPtr_field_Private_Static_Mesh_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Mesh_0");
+        NativeFieldInfoPtr_field_Private_Static_Texture3D_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture3D_0");
+        NativeFieldInfoPtr_field_Private_Static_ObjectPublicSealedMaMaMaMaUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_ObjectPublicSealedMaMaMaMaUnique_0");
+        NativeFieldInfoPtr_field_Private_Static_Material_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Material_0");
+        NativeFieldInfoPtr_field_Private_Static_ObjectPublicSealedMaMaMaMaUnique_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_ObjectPublicSealedMaMaMaMaUnique_1");
+        NativeFieldInfoPtr_field_Private_Static_IEnumerable_1_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_IEnumerable_1_Type_0");
+        NativeFieldInfoPtr_field_Private_Static_Texture3D_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture3D_1");
+        NativeFieldInfoPtr_field_Private_Static_Texture2D_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture2D_1");
+        NativeFieldInfoPtr_field_Private_Static_Texture2D_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture2D_2");
+        NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Int32_Texture2D_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Dictionary_2_Int32_Texture2D_0");
+        NativeFieldInfoPtr_field_Private_Static_Material_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Material_1");
+        NativeFieldInfoPtr_field_Private_Static_Material_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Material_2");
+        NativeFieldInfoPtr_field_Private_Static_Material_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Material_3");
+        NativeFieldInfoPtr_field_Private_Static_Texture3D_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture3D_2");
+        NativeFieldInfoPtr_field_Internal_Static_PostProcessResources_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Internal_Static_PostProcessResources_0");
+        NativeMethodInfoPtr_Method_Public_Static_Texture2D_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Texture2D_Int32_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_byref_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_byref_T_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Boolean_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Object_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Boolean_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Boolean_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_Il2CppStructArray_1_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Nullable_1_Rect_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_Il2CppStructArray_1_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Nullable_1_Rect_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Matrix4x4_Camera_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Matrix4x4_Camera_Vector2_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Int32_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_PostProcessLayer_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_PostProcessLayer_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderBufferLoadAction_RenderBufferStoreAction_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderBufferLoadAction_RenderBufferStoreAction_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_IEnumerable_1_Type_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_IEnumerable_1_Type_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Texture2D_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Texture2D_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_RenderTextureFormat_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_RenderTextureFormat_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Boolean_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Boolean_2", "");
+        NativeMethodInfoPtr_Method_Public_Static_String_Expression_1_Func_2_TType_TValue_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_String_Expression_1_Func_2_TType_TValue_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Int32_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Int32_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_T_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_Type_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_ObjectPublicSealedMaMaMaMaUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_ObjectPublicSealedMaMaMaMaUnique_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_RenderTextureFormat_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_RenderTextureFormat_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Texture3D_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Texture3D_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Boolean_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Material_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Material_Int32_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Nullable_1_Rect_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Nullable_1_Rect_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Material_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Material_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Texture2D_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Texture2D_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Material_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Material_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_Camera_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_Camera_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Boolean_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Boolean_3", "");
+        NativeMethodInfoPtr_Method_Public_Static_Matrix4x4_ObjectPublicReDi2StObInRePoObBoUnique_Matrix4x4_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Matrix4x4_ObjectPublicReDi2StObInRePoObBoUnique_Matrix4x4_Vector2_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Boolean_PDM_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Nullable_1_Rect_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Boolean_Nullable_1_Rect_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Il2CppReferenceArray_1_Attribute_Expression_1_Func_2_TType_TValue_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Il2CppReferenceArray_1_Attribute_Expression_1_Func_2_TType_TValue_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Material_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Material_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_Matrix4x4_Camera_Vector2_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Matrix4x4_Camera_Vector2_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Boolean_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Boolean_4", "");
+        NativeMethodInfoPtr_Method_Public_Static_IEnumerable_1_T_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_IEnumerable_1_T_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Texture2D_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Texture2D_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Texture3D_PDM_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Texture3D_PDM_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_RenderBufferLoadAction_Nullable_1_Rect_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_RenderBufferLoadAction_Nullable_1_Rect_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_PostProcessProfile_Boolean_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_PostProcessProfile_Boolean_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_ObjectPublicSealedMaMaMaMaUnique_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_ObjectPublicSealedMaMaMaMaUnique_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Texture3D_PDM_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Texture3D_PDM_2", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderBufferLoadAction_RenderBufferStoreAction_RenderTargetIdentifier_RenderBufferLoadAction_RenderBufferStoreAction_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderBufferLoadAction_RenderBufferStoreAction_RenderTargetIdentifier_RenderBufferLoadAction_RenderBufferStoreAction_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Material_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Material_2", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Single_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_PostProcessLayer_PDM_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_PostProcessLayer_PDM_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Material_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Material_Int32_Int32_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_PostProcessVolume_Boolean_Boolean_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_PostProcessVolume_Boolean_Boolean_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_ObjectPublicSealedMaMaMaMaUnique_Int32_Int32_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_get_Mesh_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_get_Mesh_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Boolean_Nullable_1_Rect_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_CommandBuffer_RenderTargetIdentifier_RenderTargetIdentifier_Boolean_Nullable_1_Rect_0", "");
+    }
+
     /// <summary>
     /// Native field handles for the backing statics wrapped by the field_ properties below. A
     /// getter or setter hands one of these to il2cpp_field_static_get_value or
@@ -897,6 +971,15 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
     [ObfuscatedName("%c83aa9818abdd3dae8f5dbdc4436b31405e89f51/<>c")]
     public sealed class __c : Il2CppSystem.Object
     {
+        static __c()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%c83aa9818abdd3dae8f5dbdc4436b31405e89f51"), "<>c");
+            NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
+            NativeFieldInfoPtr___9__86_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__86_0");
+            NativeMethodInfoPtr__GetAllAssemblyTypes_b__86_0_Internal_IEnumerable_1_Type_Assembly_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GetAllAssemblyTypes_b__86_0", "");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_ctor", "");
+        }
+
         /// <summary>
         /// Field handles for the two statics and method handles for the one instance method and the
         /// native constructor.
@@ -998,6 +1081,27 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
     [ObfuscatedName("%c83aa9818abdd3dae8f5dbdc4436b31405e89f51/<GetAllSceneObjects>d__79`1")]
     public sealed class _GetAllSceneObjects_d__79<T> : Il2CppSystem.Object where T : UnityEngine.Component
     {
+        static _GetAllSceneObjects_d__79()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%c83aa9818abdd3dae8f5dbdc4436b31405e89f51"), "<GetAllSceneObjects>d__79`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, "__1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, "__2__current");
+            NativeFieldInfoPtr___l__initialThreadId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, "__l__initialThreadId");
+            NativeFieldInfoPtr__queue_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, "_queue_5__2");
+            NativeFieldInfoPtr___7__wrap2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, "__7__wrap2");
+            NativeFieldInfoPtr___7__wrap3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, "__7__wrap3");
+            NativeFieldInfoPtr___7__wrap4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, "__7__wrap4");
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "");
+            NativeMethodInfoPtr___m__Finally1_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "__m__Finally1", "");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "_ctor", "");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "MoveNext", "");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_T__get_Current", "");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_GetAllSceneObjects_d__79<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "");
+        }
+
         /// <summary>
         /// Field handles for the stored state: an int state, the current T, an int thread id, a
         /// queue of Transforms, a GameObject array, an int and an inner IEnumerator. All of these
@@ -1287,7 +1391,7 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
 
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_Void_byref_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_Void_byref_T_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     /// <summary>
@@ -1297,7 +1401,7 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
     /// </summary>
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_String_Expression_1_Func_2_TType_TValue_PDM_0<TType, TValue>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_String_Expression_1_Func_2_TType_TValue_PDM_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TType>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
     }
 
     /// <summary>
@@ -1306,7 +1410,7 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
     /// </summary>
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_Type_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_Type_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     /// <summary>
@@ -1315,7 +1419,7 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
     /// </summary>
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_Il2CppReferenceArray_1_Attribute_Expression_1_Func_2_TType_TValue_PDM_0<TType, TValue>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_Il2CppReferenceArray_1_Attribute_Expression_1_Func_2_TType_TValue_PDM_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TType>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
     }
 
     /// <summary>
@@ -1324,6 +1428,6 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
     /// </summary>
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_IEnumerable_1_T_PDM_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_IEnumerable_1_T_PDM_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }
