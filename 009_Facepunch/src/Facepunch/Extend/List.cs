@@ -14,15 +14,15 @@ namespace Facepunch.Extend
 		static List()
 		{
 			global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch.Extend", "List");
-			NativeMethodInfoPtr_Compare_Public_Static_Void_TListA_TListB_List_1_T_List_1_T_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Compare", "");
-			NativeMethodInfoPtr_Compare_Public_Static_Void_TListA_TListB_HashSet_1_TKey_HashSet_1_TKey_HashSet_1_TKey_Func_2_TItemA_TKey_Func_2_TItemB_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Compare", "");
+			NativeMethodInfoPtr_Compare_Public_Static_Void_TListA_TListB_List_1_T_List_1_T_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Compare_Public_Static_Void_TListA_TListB_List_1_T_List_1_T_List_1_T_0", "");
+			NativeMethodInfoPtr_Compare_Public_Static_Void_TListA_TListB_HashSet_1_TKey_HashSet_1_TKey_HashSet_1_TKey_Func_2_TItemA_TKey_Func_2_TItemB_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Compare_Public_Static_Void_TListA_TListB_HashSet_1_TKey_HashSet_1_TKey_HashSet_1_TKey_Func_2_TItemA_TKey_Func_2_TItemB_TKey_0", "");
 			NativeMethodInfoPtr_FindWith_Public_Static_TItem_IReadOnlyCollection_1_TItem_Func_2_TItem_TKey_TKey_IEqualityComparer_1_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindWith", "");
 			NativeMethodInfoPtr_TryFindWith_Public_Static_Nullable_1_TItem_IReadOnlyCollection_1_TItem_Func_2_TItem_TKey_TKey_IEqualityComparer_1_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "TryFindWith", "");
 			NativeMethodInfoPtr_FindIndexWith_Public_Static_Int32_IReadOnlyList_1_TItem_Func_2_TItem_TKey_TKey_IEqualityComparer_1_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindIndexWith", "");
 			NativeMethodInfoPtr_FindIndex_Public_Static_Int32_IReadOnlyList_1_TItem_TItem_IEqualityComparer_1_TItem_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindIndex", "");
 			NativeMethodInfoPtr_ShallowClonePooled_Public_Static_List_1_T_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ShallowClonePooled", "");
 			NativeMethodInfoPtr_Resize_Public_Static_Boolean_List_1_T_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Resize", "");
-			NativeMethodInfoPtr_Method_Internal_Static_Void_HashSet_1_TKey_HashSet_1_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method", "");
+			NativeMethodInfoPtr_Method_Internal_Static_Void_HashSet_1_TKey_HashSet_1_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Internal_Static_Void_HashSet_1_TKey_HashSet_1_TKey_0", "");
 		}
 
 		private static readonly nint NativeMethodInfoPtr_Compare_Public_Static_Void_TListA_TListB_List_1_T_List_1_T_List_1_T_0;

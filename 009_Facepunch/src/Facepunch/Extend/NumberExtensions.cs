@@ -7,12 +7,12 @@ public static class NumberExtensions
 		global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch.Extend", "NumberExtensions");
 		NativeMethodInfoPtr_FormatBytes_Public_Static_String_T_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatBytes", "");
 		NativeMethodInfoPtr_Clamp_Public_Static_T_T_T_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Clamp", "");
-		NativeMethodInfoPtr_FormatSeconds_Public_Static_String_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSeconds", "");
-		NativeMethodInfoPtr_FormatSeconds_Public_Static_String_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSeconds", "");
-		NativeMethodInfoPtr_FormatSecondsLong_Public_Static_String_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSecondsLong", "");
-		NativeMethodInfoPtr_FormatSecondsLong_Public_Static_String_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSecondsLong", "");
-		NativeMethodInfoPtr_FormatNumberShort_Public_Static_String_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatNumberShort", "");
-		NativeMethodInfoPtr_FormatNumberShort_Public_Static_String_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatNumberShort", "");
+		NativeMethodInfoPtr_FormatSeconds_Public_Static_String_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSeconds_Public_Static_String_UInt64_0", "");
+		NativeMethodInfoPtr_FormatSeconds_Public_Static_String_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSeconds_Public_Static_String_Int64_0", "");
+		NativeMethodInfoPtr_FormatSecondsLong_Public_Static_String_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSecondsLong_Public_Static_String_UInt64_0", "");
+		NativeMethodInfoPtr_FormatSecondsLong_Public_Static_String_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatSecondsLong_Public_Static_String_Int64_0", "");
+		NativeMethodInfoPtr_FormatNumberShort_Public_Static_String_UInt64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatNumberShort_Public_Static_String_UInt64_0", "");
+		NativeMethodInfoPtr_FormatNumberShort_Public_Static_String_Int64_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatNumberShort_Public_Static_String_Int64_0", "");
 		NativeMethodInfoPtr_FormatDistance_Public_Static_String_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FormatDistance", "");
 	}
 
