@@ -42,6 +42,20 @@ public class Part036PZTests
     }
 
     [Fact]
+    public void TerrainModifiersReachTheirStaticMethodWithTheTransform()
+    {
+        var transform = new Transform(NewTransform(new Vector3(), new Quaternion(0, 0, 0, 1), new Vector3(1, 1, 1)));
+        var modifiers = new Il2CppReferenceArray<TerrainModifier>(0);
+
+        transform.ApplyModifiers(modifiers);
+        NativeCall two = NativeRuntime.Calls.Last(c => c.Pointers.Length == 2 && c.Pointers[0] == transform.Pointer);
+
+        Assert.Equal("%b0247efb0d729ee6be8ab43b0b04fb8c9632937a", two.ClassName);
+        Assert.Equal(IntPtr.Zero, two.Object);
+        Assert.Equal(modifiers.Pointer, two.Pointers[1]);
+    }
+
+    [Fact]
     public void WaterCullingVolumeRebuildsItsWorldVerticesBoundsAndPlaneWhileDynamic()
     {
         WaterCullingVolume volume = New(p => new WaterCullingVolume(p));

@@ -51,6 +51,17 @@ public class RuntimeTests
     }
 
     [Fact]
+    public void GenericStaticCallsReachTheMethodClosedOverTheirTypeArgument()
+    {
+        Assert.Null(Pool.Get<Checksum>());
+        Assert.Null(Pool.Get<ByteArrayStream>());
+        var calls = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(NativeRuntime.Calls, c => c.ClassName == "Facepunch.Pool" && c.Pointers.Length == 0));
+        Assert.Equal(IntPtr.Zero, calls[^1].Object);
+        Assert.NotEqual(IntPtr.Zero, calls[^1].Method);
+        Assert.NotEqual(calls[^2].Method, calls[^1].Method);
+    }
+
+    [Fact]
     public void NativeExceptionsSurfaceAsIl2CppException()
     {
         new Checksum().Clear();

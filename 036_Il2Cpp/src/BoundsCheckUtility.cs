@@ -24,5 +24,11 @@ using IntPtr = System.IntPtr;
 [ObfuscatedName("%6a337d2fec8bd1d5da5d0235ac5aafbb80892aea")]
 public static class BoundsCheckUtility
 {
+    static BoundsCheckUtility()
+    {
+        global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%6a337d2fec8bd1d5da5d0235ac5aafbb80892aea");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_BaseEntity_Il2CppReferenceArray_1_BoundsCheck_Vector3_Quaternion_Vector3_LayerMask_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_BaseEntity_Il2CppReferenceArray_1_BoundsCheck_Vector3_Quaternion_Vector3_LayerMask_PDM_0", "");
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_BaseEntity_Il2CppReferenceArray_1_BoundsCheck_Vector3_Quaternion_Vector3_LayerMask_PDM_0;
 }

@@ -18,6 +18,8 @@ using Unity.Burst.Intrinsics;
 
 public class DecorSpawn : MonoBehaviour
 {
+    public DecorSpawn(System.IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Static, so one list is shared by every DecorSpawn rather than each component keeping its
     /// own.

@@ -17,6 +17,12 @@ using UnityEngine;
 [ObfuscatedName("%4ab66174974b6d7a5c75eb3fa727cf2aca22832d")]
 public static class ObjectPublicAbstractSealedBaCoUnique
 {
+	static ObjectPublicAbstractSealedBaCoUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%4ab66174974b6d7a5c75eb3fa727cf2aca22832d");
+		NativeMethodInfoPtr_Method_Public_Static_BaseEntity_Collision_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_BaseEntity_Collision_0", "");
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_BaseEntity_Collision_0;
 
 	[CallerCount(1)]

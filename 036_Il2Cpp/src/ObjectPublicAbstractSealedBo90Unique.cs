@@ -12,6 +12,12 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("%3a6ce9d57b1f569c796067620e544fd5c559d97c")]
 public static class ObjectPublicAbstractSealedBo90Unique
 {
+    static ObjectPublicAbstractSealedBo90Unique()
+    {
+        global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%3a6ce9d57b1f569c796067620e544fd5c559d97c");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_ObjectPublicIPooledBoCo1ObDaStBoAnTiBlUnique_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_ObjectPublicIPooledBoCo1ObDaStBoAnTiBlUnique_PDM_0", "");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 407578, XrefRangeEnd = 407583, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe bool Method_Public_Static_Boolean_ObjectPublicIPooledBoCo1ObDaStBoAnTiBlUnique_PDM_0(this ObjectPublicIPooledBoCo1ObDaStBoAnTiBlUnique param_0)

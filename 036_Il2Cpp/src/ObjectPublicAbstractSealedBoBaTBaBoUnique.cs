@@ -12,6 +12,13 @@ using Il2CppInterop.Common.Attributes;
 [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("%5e42f33d33d5227694d566a5b610fde8cfe066ed")]
 public static class ObjectPublicAbstractSealedBoBaTBaBoUnique
 {
+    static ObjectPublicAbstractSealedBoBaTBaBoUnique()
+    {
+        global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicAbstractSealedBoBaTBaBoUnique");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_BaseEntity_BaseEntity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_BaseEntity_BaseEntity_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_T_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_T_PDM_0", "");
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_BaseEntity_BaseEntity_0;
     
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_T_PDM_0;

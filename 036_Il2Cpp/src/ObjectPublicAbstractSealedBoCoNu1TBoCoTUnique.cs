@@ -18,13 +18,21 @@ using UnityEngine;
 [ObfuscatedName("%81638ded88d7c48a472eeb4fdf5c6cf663541e2a")]
 public static class ObjectPublicAbstractSealedBoCoNu1TBoCoTUnique
 {
+	static ObjectPublicAbstractSealedBoCoNu1TBoCoTUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%81638ded88d7c48a472eeb4fdf5c6cf663541e2a");
+		NativeMethodInfoPtr_Method_Public_Static_Boolean_Component_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_Component_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Nullable_1_Boolean_Component_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Nullable_1_Boolean_Component_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_T_T_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_T_PDM_0", "");
+	}
+
 	/// <summary>
 	/// As a generic class, each closed type T gets its own static Pointer, so every instantiation
 	/// can hold the handle of the native method specialised for that T.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_Boolean_Component_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_Boolean_Component_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_Component_0;
@@ -35,7 +43,7 @@ public static class ObjectPublicAbstractSealedBoCoNu1TBoCoTUnique
 
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_T_PDM_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_T_PDM_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>

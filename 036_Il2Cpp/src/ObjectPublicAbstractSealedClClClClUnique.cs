@@ -16,6 +16,13 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("%f87346beb9b75ca58d364a731e7eb339b01985d6")]
 public static class ObjectPublicAbstractSealedClClClClUnique
 {
+    static ObjectPublicAbstractSealedClClClClUnique()
+    {
+        global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%f87346beb9b75ca58d364a731e7eb339b01985d6");
+        NativeMethodInfoPtr_Method_Public_Static_ClanScoreEvents_ClanScoreEvents_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_ClanScoreEvents_ClanScoreEvents_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_ClanLog_ClanLogs_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_ClanLog_ClanLogs_PDM_0", "");
+    }
+
 
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ClanScoreEvents_ClanScoreEvents_PDM_0;
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ClanLog_ClanLogs_PDM_0;

@@ -15,6 +15,13 @@ using Il2CppInterop.Runtime.Runtime;
 [ObfuscatedName("%a26f1de10d4698fbbb23b789d333d5e1c6d3db27")]
 public static class ObjectPublicAbstractSealedInClLiCl1ClUnique
 {
+    static ObjectPublicAbstractSealedInClLiCl1ClUnique()
+    {
+        global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%a26f1de10d4698fbbb23b789d333d5e1c6d3db27");
+        NativeMethodInfoPtr_Method_Public_Static_Invitation_ClanInvitation_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Invitation_ClanInvitation_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_ClanInvitations_List_1_ClanInvitation_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_ClanInvitations_List_1_ClanInvitation_PDM_0", "");
+    }
+
 
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Invitation_ClanInvitation_PDM_0;
     private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ClanInvitations_List_1_ClanInvitation_PDM_0;

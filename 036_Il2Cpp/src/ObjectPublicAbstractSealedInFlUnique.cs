@@ -18,6 +18,37 @@ using Il2CppInterop.Runtime.Injection;
 
 [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("%c92eff40e84b3aa24462142149ec8614800a94aa")]
 public static class ObjectPublicAbstractSealedInFlUnique {
+    static ObjectPublicAbstractSealedInFlUnique()
+    {
+        global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicAbstractSealedInFlUnique");
+        NativeFieldInfoPtr_field_Private_Static_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Int32_0");
+        NativeFieldInfoPtr_field_Private_Static_FloatPackingPrecision_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_FloatPackingPrecision_0");
+        NativeMethodInfoPtr_Method_Public_Static_Vector2_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_Vector3_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_float4_Color_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_float4_Color_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Plane_Plane_Vector3_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Plane_Plane_Vector3_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Color_Color_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Color_Color_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_Plane_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_Plane_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_Vector3_Vector3_Color_Single_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Vector3_Vector3_Color_Single_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Single_Color_Int32_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Color_Int32_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Single_Bounds_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Bounds_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Matrix4x4_Gradient_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Matrix4x4_Gradient_Int32_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Boolean_Enum_Enum_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_Enum_Enum_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Single_Bounds_PDM_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Bounds_PDM_1", "");
+        NativeMethodInfoPtr_Method_Private_Static_Vector4_Vector4_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Private_Static_Vector4_Vector4_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Il2CppStructArray_1_Color_Gradient_Int32_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Il2CppStructArray_1_Color_Gradient_Int32_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Vector2_Vector3_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_Vector3_1", "");
+        NativeMethodInfoPtr_Method_Public_Static_String_Transform_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_String_Transform_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Vector2_Vector3_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_Vector3_2", "");
+        NativeMethodInfoPtr_Method_Public_Static_Vector2_Vector3_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_Vector3_3", "");
+        NativeMethodInfoPtr_Method_Public_Static_T_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_String_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_FloatPackingPrecision_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_FloatPackingPrecision_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_T_MonoBehaviour_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_MonoBehaviour_PDM_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_T_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_GameObject_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_0", "");
+        NativeMethodInfoPtr_Method_Public_Static_Vector2_Vector3_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_Vector3_4", "");
+        NativeMethodInfoPtr_Method_Public_Static_Vector2_Vector3_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_Vector3_5", "");
+    }
+
     /// <summary>
     /// Each handle is passed to the runtime by exactly one wrapper below, so the argument layout
     /// each wrapper builds must match the native routine behind its handle.
@@ -161,15 +192,15 @@ public static class ObjectPublicAbstractSealedInFlUnique {
     /// the native method for that exact T before the wrapper is called.
     /// </summary>
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_String_0<T> {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_String_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_MonoBehaviour_PDM_0<T> {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_MonoBehaviour_PDM_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_GameObject_0<T> {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_GameObject_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     /// <summary>

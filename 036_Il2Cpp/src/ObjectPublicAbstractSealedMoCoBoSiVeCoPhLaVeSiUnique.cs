@@ -18,6 +18,17 @@ using UnityEngine;
 [ObfuscatedName("%5660bf782d889625f516af178f62426fb72ab04c")]
 public static class ObjectPublicAbstractSealedMoCoBoSiVeCoPhLaVeSiUnique
 {
+	static ObjectPublicAbstractSealedMoCoBoSiVeCoPhLaVeSiUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%5660bf782d889625f516af178f62426fb72ab04c");
+		NativeMethodInfoPtr_Method_Public_Static_MonumentInfo_Collider_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_MonumentInfo_Collider_Boolean_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Single_Collider_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Collider_Vector3_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_PhysicMaterial_Collider_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_PhysicMaterial_Collider_Vector3_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Single_Collider_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Collider_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Boolean_Collider_Layer_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_Collider_Layer_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Boolean_Collider_Int32_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_Collider_Int32_PDM_0", "");
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_MonumentInfo_Collider_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Single_Collider_Vector3_0;

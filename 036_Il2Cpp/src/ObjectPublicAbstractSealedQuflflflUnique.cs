@@ -11,6 +11,13 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 [ObfuscatedName("%178efe60a942da3d72cb8936f0b834bc34189213")]
 public class ObjectPublicAbstractSealedQuflflflUnique : Il2CppSystem.Object
 {
+	static ObjectPublicAbstractSealedQuflflflUnique()
+	{
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectPublicAbstractSealedQuflflflUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%178efe60a942da3d72cb8936f0b834bc34189213");
+		NativeMethodInfoPtr_Method_Public_Static_Quaternion_float4x4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectPublicAbstractSealedQuflflflUnique>.NativeClassPtr, false, "Method_Public_Static_Quaternion_float4x4_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_float3_float4x4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectPublicAbstractSealedQuflflflUnique>.NativeClassPtr, false, "Method_Public_Static_float3_float4x4_0", "");
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Quaternion_float4x4_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_float3_float4x4_0;

@@ -13,43 +13,55 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 [ObfuscatedName("%e0db09ae7046fe6c5f09ee5d5e86e5dbf1b7dad7")]
 public static class ObjectPublicAbstractSealedTUITVoObInVoUITObUnique
 {
+	static ObjectPublicAbstractSealedTUITVoObInVoUITObUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%e0db09ae7046fe6c5f09ee5d5e86e5dbf1b7dad7");
+		NativeMethodInfoPtr_Method_Public_Static_T_Il2CppArrayBase_1_T_UInt32_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_Il2CppArrayBase_1_T_UInt32_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_Il2CppArrayBase_1_T_byref_UInt32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Il2CppArrayBase_1_T_byref_UInt32_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_Il2CppArrayBase_1_T_UInt32_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Il2CppArrayBase_1_T_UInt32_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_T_Il2CppArrayBase_1_T_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_Il2CppArrayBase_1_T_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_Il2CppArrayBase_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Il2CppArrayBase_1_T_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Il2CppArrayBase_1_T_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Il2CppArrayBase_1_T_Int32_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_T_Il2CppArrayBase_1_T_byref_UInt32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_T_Il2CppArrayBase_1_T_byref_UInt32_0", "");
+	}
+
 	/// <summary>
 	/// Each closed form, such as the store for int and the store for Vector3, has its own Pointer,
 	/// which lets one generic wrapper reach a different native method for each element type.
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_Il2CppArrayBase_1_T_UInt32_PDM_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_Il2CppArrayBase_1_T_UInt32_PDM_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_Void_Il2CppArrayBase_1_T_byref_UInt32_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_Void_Il2CppArrayBase_1_T_byref_UInt32_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_Void_Il2CppArrayBase_1_T_UInt32_PDM_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_Void_Il2CppArrayBase_1_T_UInt32_PDM_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_Il2CppArrayBase_1_T_PDM_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_Il2CppArrayBase_1_T_PDM_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_Void_Il2CppArrayBase_1_T_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_Void_Il2CppArrayBase_1_T_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_Il2CppArrayBase_1_T_Int32_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_Il2CppArrayBase_1_T_Int32_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_Il2CppArrayBase_1_T_byref_UInt32_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_Static_T_Il2CppArrayBase_1_T_byref_UInt32_0, global::System.IntPtr.Zero)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	/// <summary>

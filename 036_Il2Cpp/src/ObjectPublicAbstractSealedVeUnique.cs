@@ -15,6 +15,18 @@ using UnityEngine;
 [ObfuscatedName("%e6b54372a2513e8ce5aec45c2fe280c9503045cb")]
 public static class ObjectPublicAbstractSealedVeUnique
 {
+	static ObjectPublicAbstractSealedVeUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%e6b54372a2513e8ce5aec45c2fe280c9503045cb");
+		NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Il2CppStructArray_1_Vector3_0");
+		NativeMethodInfoPtr_Method_Public_Static_Rect_Bounds_Camera_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Rect_Bounds_Camera_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Single_Bounds_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Bounds_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Single_Bounds_Vector3_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Bounds_Vector3_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Bounds_Bounds_Matrix4x4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Bounds_Bounds_Matrix4x4_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Bounds_Bounds_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Bounds_Bounds_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Rect_Bounds_RectTransform_Camera_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Rect_Bounds_RectTransform_Camera_PDM_0", "");
+	}
+
 	private static readonly nint NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_Vector3_0;
 
 	private static readonly nint NativeMethodInfoPtr_Method_Public_Static_Rect_Bounds_Camera_PDM_0;

@@ -18,6 +18,13 @@ using UnityEngine;
 [ObfuscatedName("%401804f099153856426e05b55c04e9d36017ffe6")]
 public static class ObjectPublicAbstractSealedVoAnInBoSiVoAnInSiSiUnique
 {
+	static ObjectPublicAbstractSealedVoAnInBoSiVoAnInSiSiUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%401804f099153856426e05b55c04e9d36017ffe6");
+		NativeMethodInfoPtr_Method_Public_Static_Void_Animator_Int32_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Animator_Int32_Boolean_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_Animator_Int32_Single_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Animator_Int32_Single_Single_Single_0", "");
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Animator_Int32_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Animator_Int32_Single_Single_Single_0;

@@ -14,6 +14,13 @@ using UnityEngine;
 [Il2CppInterop.Common.Attributes.ObfuscatedName("%d68d03ca7e700b7fcafbf75e0f1c9c9342042bd7")]
 public class ObjectPublicAbstractSealedVoGaBoVoGaBoBoUnique : Il2CppObjectBase
 {
+	static ObjectPublicAbstractSealedVoGaBoVoGaBoBoUnique()
+	{
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectPublicAbstractSealedVoGaBoVoGaBoBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%d68d03ca7e700b7fcafbf75e0f1c9c9342042bd7");
+		NativeMethodInfoPtr_Method_Public_Static_Void_GameObject_Boolean_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectPublicAbstractSealedVoGaBoVoGaBoBoUnique>.NativeClassPtr, false, "Method_Public_Static_Void_GameObject_Boolean_PDM_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_GameObject_Boolean_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectPublicAbstractSealedVoGaBoVoGaBoBoUnique>.NativeClassPtr, false, "Method_Public_Static_Void_GameObject_Boolean_Boolean_0", "");
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_GameObject_Boolean_PDM_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_GameObject_Boolean_Boolean_0;

@@ -11,6 +11,14 @@ using UnityEngine.UI;
 [ObfuscatedName("%ba1f8046813ad5312e972b3dc7d62149cd797f4b")]
 public static class ObjectPublicAbstractSealedVoImVeReScVeVoVeUnique
 {
+	static ObjectPublicAbstractSealedVoImVeReScVeVoVeUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%ba1f8046813ad5312e972b3dc7d62149cd797f4b");
+		NativeMethodInfoPtr_Method_Public_Static_Void_Image_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_Image_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Vector2_RectTransform_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_RectTransform_Vector2_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_ScrollRect_Vector2_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_ScrollRect_Vector2_PDM_0", "");
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 378072, RefRangeEnd = 378074, XrefRangeStart = 378069, XrefRangeEnd = 378072, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public static unsafe void Method_Public_Static_Void_Image_0(this Image param_0)

@@ -14,6 +14,14 @@ using System;
 [ObfuscatedName("%a33b70d726c869ed86b7711b14d28a677d2f0fc9")]
 public static class ObjectPublicAbstractSealedVoLi10BaVoLi10SoUnique
 {
+	static ObjectPublicAbstractSealedVoLi10BaVoLi10SoUnique()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%a33b70d726c869ed86b7711b14d28a677d2f0fc9");
+		NativeMethodInfoPtr_Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_BaseEntity_Il2CppReferenceArray_1_Socket_Base_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_BaseEntity_Il2CppReferenceArray_1_Socket_Base_0", "");
+		NativeMethodInfoPtr_Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_1", "");
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_List_1_ObjectPublicIPooledInLi1ObBaSoStUnique_BaseEntity_Il2CppReferenceArray_1_Socket_Base_0;

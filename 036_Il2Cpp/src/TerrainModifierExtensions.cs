@@ -14,6 +14,13 @@ using UnityEngine;
 [ObfuscatedName("%b0247efb0d729ee6be8ab43b0b04fb8c9632937a")]
 public static class TerrainModifierExtensions
 {
+	static TerrainModifierExtensions()
+	{
+		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%b0247efb0d729ee6be8ab43b0b04fb8c9632937a");
+		NativeMethodInfoPtr_ApplyModifiers_Transform_TerrainModifierArray = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ApplyModifiers", "System.Void", "UnityEngine.Transform", "TerrainModifier[]");
+		NativeMethodInfoPtr_ApplyModifiers_Transform_TerrainModifierArray_Vector3_Quaternion_Vector3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ApplyModifiers", "System.Void", "UnityEngine.Transform", "TerrainModifier[]", "UnityEngine.Vector3", "UnityEngine.Quaternion", "UnityEngine.Vector3");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276222, XrefRangeEnd = 276227, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe static void ApplyModifiers(this Transform transform, Il2CppReferenceArray<TerrainModifier> modifiers)
