@@ -28,5 +28,9 @@ internal static partial class Program
         var privilege = new SimplePrivilege(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SimplePrivilege>.NativeClassPtr));
         privilege.IsAuthed(new BasePlayer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BasePlayer>.NativeClassPtr)));
         Console.WriteLine($"  SimplePrivilege.IsAuthed: call arrived at {NativeRuntime.Calls.Last().ClassName}");
+
+        var camera = new ScreenshotCamera();
+        camera.field_Private_Single_31 = 2.5f;
+        Console.WriteLine($"  ScreenshotCamera on RustCamera<ScreenshotCamera>: constructor arrived at {NativeRuntime.Calls.Last(c => c.Object == camera.Pointer).ClassName}, field written and read back: {camera.field_Private_Single_31}");
     }
 }
