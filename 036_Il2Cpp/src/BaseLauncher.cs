@@ -118,7 +118,7 @@ public class BaseLauncher : BaseProjectile
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 123669, XrefRangeEnd = 123710, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void LaunchProjectile()
+	public override unsafe void LaunchProjectile()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Resolving the virtual slot on the object's actual native class means a native subclass

@@ -56,7 +56,7 @@ public class BranchConfig : IOConfig<ElectricalBranch>
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 153427, XrefRangeEnd = 153433, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe virtual void SetTarget(ElectricalBranch param_1)
+	public unsafe override void SetTarget(ElectricalBranch param_1)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(this);
