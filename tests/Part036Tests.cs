@@ -56,4 +56,14 @@ public class Part036Tests
         NativeCall get = NativeRuntime.Calls.Last(c => c.Object == player.Pointer);
         Assert.Equal("BasePlayer", get.ClassName);
     }
+
+    [Fact]
+    public void ANestedClassOfAGenericClassFindsItsClassUnderTheClosedOuterClass()
+    {
+        // Wrapping a pointer runs the nested class's static constructor before anything asks for its class.
+        var outer = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectPublicTLi1TUnique<int>>.NativeClassPtr);
+        var nested = new ObjectPublicTLi1TUnique<int>.ValueTypeNPublicSealedTTTUnique(outer);
+        Assert.Equal(outer, nested.Pointer);
+        Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<ObjectPublicTLi1TUnique<int>.ValueTypeNPublicSealedTTTUnique>.NativeClassPtr);
+    }
 }

@@ -209,9 +209,11 @@ namespace Il2CppInterop.Runtime
             return klass;
         }
 
-        /// <summary>The native class of a managed type, through Il2CppClassPointerStore&lt;T&gt;.</summary>
+        /// <summary>The native class of a managed type, through Il2CppClassPointerStore&lt;T&gt;; an open generic
+        /// type (the declaring class of a nested class in a generic class) can't be a type argument and gets its own.</summary>
         public static IntPtr ClassPointerOf(Type t)
         {
+            if (t.ContainsGenericParameters) return ClassForUnregistered(t);
             var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(t);
             return (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
         }
