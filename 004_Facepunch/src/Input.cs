@@ -91,9 +91,8 @@ namespace Facepunch
 					{
 						return;
 					}
-					// Reads Binds[0] without a length check, so a transient bind on a button with
-					// an empty Binds array throws here.
-					int num2 = Input.FindBindRealm(button.Binds[0]);
+					// Reads Binds[0] only when present; an empty Binds array counts as no realm.
+					int num2 = button.Binds.Length > 0 ? Input.FindBindRealm(button.Binds[0]) : -1;
 					// A transient bind never overrides a button whose current first bind sits in a
 					// later realm than the button's own name.
 					bool flag4 = num2 >= 0 && num2 > num;
@@ -146,9 +145,9 @@ namespace Facepunch
 						bool flag8 = num3 >= 0;
 						if ( flag8 )
 						{
-							// When a match exists the new realm is appended at the end; only when
-							// none matches is it inserted at index 0 (num3 + 1 with num3 = -1).
-							Input.KeybindRealms.Add(new string[] { bind }.Concat(array).ToArray<string>());
+							// When a match exists the new realm is inserted right after it; when
+							// none matches it is inserted at index 0 (num3 + 1 with num3 = -1).
+							Input.KeybindRealms.Insert(num3 + 1, new string[] { bind }.Concat(array).ToArray<string>());
 						}
 						else
 						{
