@@ -39,6 +39,7 @@ public abstract class Pool<T> : Il2CppSystem.Object where T : class, new()
 		// Closes the open native generic over T's native class. This must run before the field
 		// lookup below, which reads this class pointer.
 		Il2CppClassPointerStore<Pool<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(genericType.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType })).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Pool<T>>.NativeClassPtr);
 		NativeFieldInfoPtr_Collection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Pool<T>>.NativeClassPtr, "Collection");
 	}
 }
