@@ -26,7 +26,7 @@ public class RequestParser : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[2]
 		{
-			(void*)IL2CPP.Il2CppObjectBaseToPtr(bytes),
+			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(bytes)),
 			(void*)IL2CPP.ManagedStringToIl2Cpp(scheme)
 		};
 		// A static native method takes no instance, hence the zero pointer; the two-slot array
