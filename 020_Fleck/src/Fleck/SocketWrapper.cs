@@ -42,6 +42,7 @@ public class SocketWrapper : Il2CppSystem.Object
 		// before any of them.
 		Il2CppClassPointerStore<SocketWrapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Fleck.dll", "Fleck", "SocketWrapper");
 		var classPointer = Il2CppClassPointerStore<SocketWrapper>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPointer);
 		NativeFieldInfoPtr_keepAliveValues = IL2CPP.GetIl2CppField(classPointer, "keepAliveValues");
 		NativeFieldInfoPtr__socket = IL2CPP.GetIl2CppField(classPointer, "_socket");
 		NativeFieldInfoPtr__tokenSource = IL2CPP.GetIl2CppField(classPointer, "_tokenSource");
