@@ -308,6 +308,9 @@ namespace Il2CppInterop.Runtime
             }
         }
 
+        /// <summary>Bytes a value of the class takes unboxed, as a box holds it.</summary>
+        internal static int ValueSize(IntPtr klass) => InstanceSize(ClassOf(klass)) - HeaderSize;
+
         internal static int ManagedSize(Type t) => (int)typeof(Unsafe).GetMethod("SizeOf").MakeGenericMethod(t).Invoke(null, null);
 
         /// <summary>How many bytes a static field holds: from the proxy member that reads it, else a pointer.</summary>
@@ -390,7 +393,7 @@ namespace Il2CppInterop.Runtime
         internal static IntPtr Box(IntPtr klass, IntPtr data)
         {
             IntPtr obj = NewObject(klass);
-            int size = InstanceSize(ClassOf(klass)) - HeaderSize;
+            int size = ValueSize(klass);
             if (data != IntPtr.Zero) Buffer.MemoryCopy((void*)data, (byte*)obj + HeaderSize, size, size);
             return obj;
         }

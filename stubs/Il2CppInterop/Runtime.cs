@@ -55,6 +55,8 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => NativeRuntime.Unbox(obj);
 
+        public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => NativeRuntime.ValueSize(klass);
+
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => NativeRuntime.Box(klass, data);
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeRuntime.VirtualMethod(obj, method);

@@ -84,16 +84,17 @@ public sealed unsafe class SpanWriter(nint ptr) : Il2CppSystem.ValueType(ptr)
             // The field offset is added to the boxed object pointer, so it already counts the
             // object header.
             nint fieldAddress = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + il2cpp_field_get_offset(NativeFieldInfoPtr__data));
-            nint valuePtr = *(nint*)fieldAddress;
-            // A zero slot maps to null instead of a pooled wrapper.
+            nint valuePtr = il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Span<byte>>.NativeClassPtr, fieldAddress);
+            // The inline value is copied into a new box, so the wrapper holds its own copy.
             return valuePtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Span<byte>>(valuePtr);
         }
         set
         {
             nint objectPtr = Il2CppObjectBaseToPtrNotNull(this);
-            // The write barrier keeps the garbage collector informed of the new reference stored
-            // in the field.
-            il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + il2cpp_field_get_offset(NativeFieldInfoPtr__data)), Il2CppObjectBaseToPtr(value));
+            // The boxed value's bytes are copied over the inline struct stored in the field.
+            uint align = 0;
+            int size = il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Span<byte>>.NativeClassPtr, ref align);
+            System.Buffer.MemoryCopy((void*)il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull(value)), (byte*)objectPtr + il2cpp_field_get_offset(NativeFieldInfoPtr__data), size, size);
         }
     }
 
