@@ -196,26 +196,22 @@ public partial class WebClient : Component
         }
 
         /// <summary>
-        /// Here the builder is read as an object reference and written through the write barrier,
-        /// unlike the inline builder of the download state machine; the two must not be handled the
-        /// same way.
+        /// Here the builder is a value type held inline, like the builder of the download state
+        /// machine; the getter boxes a copy and the setter copies the value's bytes into the field.
         /// </summary>
         public unsafe AsyncTaskMethodBuilder<WebResponse> __t__builder
         {
             get
             {
-                nint objPtr = *(nint*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                // A zero native pointer maps to null; otherwise the pool returns a wrapper for the
-                // existing native object.
-                return objPtr == 0 ? null : Il2CppObjectPool.Get<AsyncTaskMethodBuilder<WebResponse>>(objPtr);
+                // The field's address is boxed, copying the current inline bytes.
+                nint fieldPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                return new AsyncTaskMethodBuilder<WebResponse>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<WebResponse>>.NativeClassPtr, fieldPtr));
             }
             set
             {
-                nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // Reference fields are written through the GC write barrier so the collector sees
-                // the new reference; a raw pointer store could let the referenced object be
-                // collected or missed. Passing null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                // The unboxed bytes of value are copied over the inline field.
+                uint align = 0;
+                global::System.Runtime.CompilerServices.Unsafe.CopyBlock((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (uint)IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<WebResponse>>.NativeClassPtr, ref align));
             }
         }
 
