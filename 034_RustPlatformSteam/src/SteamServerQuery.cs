@@ -563,23 +563,17 @@ public class SteamServerQuery : Il2CppSystem.Object
 		{
 			get
 			{
-				// The awaiter is read as a reference at the field offset. Zero maps to null.
-				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-				Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<bool> result;
-				if (num == 0)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<bool>>(num);
-				}
-				return result;
+				// The awaiter is stored inline, so it is boxed from the field offset. The returned
+				// wrapper is a copy.
+				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<bool>>.NativeClassPtr, num));
 			}
 			set
 			{
-				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<bool>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)num, size, size);
 			}
 		}
 	}
