@@ -1257,7 +1257,7 @@ public class Construction : PrefabAttribute
 
 	/// <summary>
 	/// Takes three arguments. param_1 and param_2 may be null and are then passed as zero. param_3
-	/// must be a non-null wrapper, and its object pointer is passed. The ref variable itself is
+	/// must be a non-null wrapper, and a pointer to its unboxed data is passed. The ref variable itself is
 	/// never reassigned here, so the caller still holds the same wrapper after the call.
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
@@ -1269,7 +1269,7 @@ public class Construction : PrefabAttribute
 		nint* intPtr1 = stackalloc nint[3];
 		intPtr1[0] = IL2CPP.Il2CppObjectBaseToPtr(param_1);
 		intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(param_2);
-		intPtr1[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(param_3);
+		intPtr1[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param_3));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Boolean_Transform_Construction_byref_ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
