@@ -24,8 +24,8 @@ public abstract class ObjectPublicAbstractSealedVoMaObCaVoObVoObUnique : Il2CppS
 
 	/// <summary>
 	/// A static call, so the invoke gets IntPtr.Zero as its instance. Slot 0 holds the camera's
-	/// object pointer, and slot 1 holds the array's pointer, so param_1 must not be null. The
-	/// wrapper does not reassign param_1 after the call.
+	/// object pointer, and slot 1 holds the address of a local that holds the array's pointer,
+	/// which may be null. The wrapper reassigns param_1 from that local after the call.
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 350053, RefRangeEnd = 350054, XrefRangeStart = 350048, XrefRangeEnd = 350053, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -35,10 +35,12 @@ public abstract class ObjectPublicAbstractSealedVoMaObCaVoObVoObUnique : Il2CppS
 		// Two slots, one for each parameter, in the native parameter order.
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param_0);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(param_1);
+		IntPtr arrayPtr = IL2CPP.Il2CppObjectBaseToPtr(param_1);
+		ptr[1] = &arrayPtr;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Static_Void_Camera_byref_Il2CppStructArray_1_Plane_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Native exceptions are rethrown here, only after the native call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+		param_1 = ((arrayPtr == IntPtr.Zero) ? null : new Il2CppStructArray<Plane>(arrayPtr));
 	}
 
 	/// <summary>
