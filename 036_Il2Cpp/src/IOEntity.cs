@@ -1634,8 +1634,8 @@ public class IOEntity : DecayEntity
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(param_0);
-		// The second slot receives the wrapper's box pointer for the by-reference struct.
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(param_1);
+		// The second slot receives the unboxed data address of the by-reference struct.
+		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param_1));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Int32_InterfacePublicAbstract13_byref___c__DisplayClass53_0_0, IntPtr.Zero, ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The int result is read from the unboxed return value.
