@@ -75,6 +75,7 @@ public class ObjectPublicByByUnique : Il2CppSystem.Object
 		// The class pointer is stored first, since every lookup below takes it; field handles are
 		// found by native name, method handles by metadata token.
 		Il2CppClassPointerStore<ObjectPublicByByUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%fc45259efc3276b5ff83b0488064e9481dba6cbd");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicByByUnique>.NativeClassPtr);
 		NativeFieldInfoPtr_field_Public_Static_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicByByUnique>.NativeClassPtr, "%4d4d0d7d89748e621d28f9cde32eb1fed067bd1a");
 		NativeFieldInfoPtr_field_Public_Static_Il2CppStructArray_1_Byte_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicByByUnique>.NativeClassPtr, "%61380dcfe3c91c8fb77679e10a5711b75a13c84d");
 		NativeMethodInfoPtr_Method_Public_Static_Single_Single_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPublicByByUnique>.NativeClassPtr, 100686432);
