@@ -148,21 +148,22 @@ public class ServerBrowserInfo : SingletonComponent<ServerBrowserInfo>
 		}
 
 		/// <summary>
-		/// Handled as an object reference: a zero pointer reads as null, and writes go through the
-		/// GC write barrier.
+		/// Stored inline as a struct: the getter boxes the data at the field address, and the
+		/// setter copies the unboxed struct data into the field.
 		/// </summary>
 		public unsafe TaskAwaiter<Dictionary<string, string>> __u__1
 		{
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TaskAwaiter<Dictionary<string, string>>>(intPtr2);
+				return new TaskAwaiter<Dictionary<string, string>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Dictionary<string, string>>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<TaskAwaiter<Dictionary<string, string>>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy(((IntPtr)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))).ToPointer(), ((IntPtr)intPtr).ToPointer(), size, size);
 			}
 		}
 
