@@ -37,6 +37,10 @@ public class UIMapVendingMachineMarker : MonoBehaviour
     {
         // Stores the inverse of the argument, so passing true leaves opened false.
         this.opened = !isOutOfStock;
+        if (this.colorBackground != null)
+        {
+            this.colorBackground.color = isOutOfStock ? this.outOfStock : this.inStock;
+        }
     }
 
     public void Clicked()

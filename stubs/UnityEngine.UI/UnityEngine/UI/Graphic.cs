@@ -14,6 +14,8 @@ namespace UnityEngine.UI
 
         public Graphic(IntPtr pointer) : base(pointer) { }
 
+        public virtual Color color { get => NativeCalls.Call<Color>(this, "get_color"); set => NativeCalls.Call(this, "set_color", value); }
+
         public virtual void SetLayoutDirty() => NativeCalls.Call(this, "SetLayoutDirty");
         public virtual void OnPopulateMesh(VertexHelper vh) => NativeCalls.Call(this, "OnPopulateMesh", vh);
     }
