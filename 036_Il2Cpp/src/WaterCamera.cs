@@ -474,9 +474,9 @@ public class WaterCamera : MonoBehaviour
 		/// <summary>
 		/// Static native call that takes a Camera, a culling-volume list and a Plane array, and
 		/// returns a culling-volume list. The camera and the list may be null and arrive as zero
-		/// pointers. The Plane array goes through the NotNull conversion, so passing null throws
-		/// before the call. A zero result is returned as null; otherwise the result is wrapped from
-		/// the pool.
+		/// pointers. The Plane array is passed by the address of a local holding its pointer, which
+		/// may be null, and the array left there is handed back through param_2. A zero result is
+		/// returned as null; otherwise the result is wrapped from the pool.
 		/// </summary>
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 277843, RefRangeEnd = 277844, XrefRangeStart = 277791, XrefRangeEnd = 277843, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -489,9 +489,11 @@ public class WaterCamera : MonoBehaviour
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(param_0);
 			// Plain conversion for the list as well, so null is allowed here.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(param_1);
-			// NotNull conversion: the Plane array must be non-null, unlike the other two
-			// arguments.
-			args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(param_2);
+			// The Plane array may be null too; the native side can fill the slot.
+			IntPtr planes = IL2CPP.Il2CppObjectBaseToPtr(param_2);
+			// The by-reference parameter takes the address of the local holding the array
+			// pointer, so the native side can replace the array.
+			args[2] = (IntPtr)(&planes);
 			// Receives the native exception pointer.
 			IntPtr exception;
 			// Static call, so IntPtr.Zero stands in for the instance. For a reference return type,
@@ -500,6 +502,8 @@ public class WaterCamera : MonoBehaviour
 			// Checked before the result is looked at, because a failed call gives no usable
 			// result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
+			// Hands the array the native side left in the slot back to the caller's ref argument.
+			param_2 = (planes == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<Plane>>(planes);
 			Il2CppSystem.Collections.Generic.List<WaterCullingVolume> list;
 			// A zero pointer means the native method returned null, and null is passed on to the
 			// caller.
