@@ -103,6 +103,10 @@ public partial class WaterCullingVolume : MonoBehaviour
 			plane.Translate(mesh.normals[0]);
 		}
 		_hasMesh = mesh != null;
+		if (mesh != null)
+		{
+			UnityEngine.Object.Destroy(mesh);
+		}
 		_planeDistance = plane.distance;
 		_meshPlanes = obj.ToArray();
 	}

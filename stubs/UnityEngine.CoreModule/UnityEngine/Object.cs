@@ -17,5 +17,7 @@ namespace UnityEngine
         public Object() { }
 
         public static T Instantiate<T>(T original) where T : Object => NativeCalls.CallStatic<Object, T>("Instantiate", original);
+
+        public static void Destroy(Object obj) => NativeCalls.CallStatic<Object>("Destroy", obj);
     }
 }
