@@ -22,7 +22,7 @@ public class EngineTests
         System.Linq.Enumerable.LastOrDefault(NativeRuntime.Calls, c => c.Object == obj && (className == null || c.ClassName == className));
 
     [Fact]
-    public void ClothMaterialAndJobDataReachTheRuntime()
+    public unsafe void ClothMaterialAndJobDataReachTheRuntime()
     {
         var material = new BurstClothMaterial();
         Assert.NotNull(LastCallOn(material.Pointer));
@@ -33,13 +33,14 @@ public class EngineTests
 
         var job = new InitializeBoneStateJob();
         var bones = New<NativeArray<BoneData>>();
+        *(long*)IL2CPP.il2cpp_object_unbox(bones.Pointer) = 0x0102030405060708;
         job.Data = bones;
         job.DeltaTime = 0.5f;
         job.IterationCount = 3;
-        Assert.Equal(bones.Pointer, job.Data.Pointer);
+        Assert.Equal(0x0102030405060708, *(long*)IL2CPP.il2cpp_object_unbox(job.Data.Pointer));
         Assert.Equal(0.5f, job.DeltaTime);
         Assert.Equal(3, job.IterationCount);
-        Assert.Null(job.State);
+        Assert.Equal(0, *(long*)IL2CPP.il2cpp_object_unbox(job.State.Pointer));
     }
 
     [Fact]

@@ -20,18 +20,19 @@ public class RuntimeLibraryTests
     private static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
     [Fact]
-    public void BinaryDataAndTheReadOnlyMemoryStream()
+    public unsafe void BinaryDataAndTheReadOnlyMemoryStream()
     {
         var bytes = new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 });
         var data = new Il2CppSystem.BinaryData(bytes);
         Assert.Equal(bytes.Pointer, LastCallOn(data.Pointer).Pointers[0]);
 
         var memory = New<Il2CppSystem.ReadOnlyMemory<byte>>();
+        *(long*)IL2CPP.il2cpp_object_unbox(memory.Pointer) = 0x0102030405060708;
         data._bytes = memory;
-        Assert.Equal(memory.Pointer, data._bytes.Pointer);
+        Assert.Equal(0x0102030405060708, *(long*)IL2CPP.il2cpp_object_unbox(data._bytes.Pointer));
 
         var stream = new ReadOnlyMemoryStream(memory);
-        Assert.Equal(memory.Pointer, LastCallOn(stream.Pointer).Pointers[0]);
+        Assert.Equal(IL2CPP.il2cpp_object_unbox(memory.Pointer), LastCallOn(stream.Pointer).Pointers[0]);
         stream._position = 2;
         stream._isOpen = true;
         Assert.Equal(2, stream._position);

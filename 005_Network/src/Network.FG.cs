@@ -974,21 +974,22 @@ public class FullServerDemos : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Awaiter for the upload response. It is exposed as a reference wrapper, and a zero field
-		/// reads as null.
+		/// Awaiter for the upload response, stored inline. The getter returns a boxed copy; the
+		/// setter copies the value's bytes over the field.
 		/// </summary>
 		public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Azure.Response<Azure.Storage.Blobs.Models.BlobContentInfo>> __u__1
 		{
 			get
 			{
 				System.IntPtr ptr = System.IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FullServerDemos._CreateDemoUploadTask_d__28.NativeFieldInfoPtr___u__1));
-				System.IntPtr intPtr = *(System.IntPtr*)(void*)ptr;
-				return (intPtr == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Azure.Response<Azure.Storage.Blobs.Models.BlobContentInfo>>>(intPtr);
+				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Azure.Response<Azure.Storage.Blobs.Models.BlobContentInfo>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Azure.Response<Azure.Storage.Blobs.Models.BlobContentInfo>>>.NativeClassPtr, ptr));
 			}
 			set
 			{
-				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, System.IntPtr.Add(ptr, (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FullServerDemos._CreateDemoUploadTask_d__28.NativeFieldInfoPtr___u__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				System.IntPtr ptr = System.IntPtr.Add(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FullServerDemos._CreateDemoUploadTask_d__28.NativeFieldInfoPtr___u__1));
+				uint align = 0;
+				int size = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Azure.Response<Azure.Storage.Blobs.Models.BlobContentInfo>>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)ptr, size, size);
 			}
 		}
 	}

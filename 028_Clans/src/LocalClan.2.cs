@@ -30,26 +30,22 @@ public partial class LocalClan : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Reference-typed fields are read as a raw pointer; a null native slot returns null rather
-		/// than a wrapper, and a non-null one is wrapped through the object pool.
+		/// The builder is a value type stored inline: the getter boxes a copy of its bytes, and the
+		/// setter copies the value's bytes over the field.
 		/// </summary>
 		public unsafe AsyncValueTaskMethodBuilder<ClanResult> __t__builder
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_DeleteRole_d__71.NativeFieldInfoPtr___t__builder));
-				// The slot holds a pointer to the builder object, so it is dereferenced once
-				// before wrapping.
-				void* ptr = *(void**)(void*)intPtr;
-				return (ptr == null) ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>(new IntPtr(ptr));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Storing a reference must go through the write barrier so the native garbage
-				// collector sees the new reference; a plain pointer write could let the target be
-				// collected.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_DeleteRole_d__71.NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_DeleteRole_d__71.NativeFieldInfoPtr___t__builder));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
 			}
 		}
 
@@ -196,13 +192,14 @@ public partial class LocalClan : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_Disband_d__72.NativeFieldInfoPtr___t__builder));
-				void* ptr = *(void**)(void*)intPtr;
-				return (ptr == null) ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>(new IntPtr(ptr));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_Disband_d__72.NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_Disband_d__72.NativeFieldInfoPtr___t__builder));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
 			}
 		}
 
@@ -340,13 +337,14 @@ public partial class LocalClan : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_GetChatScrollback_d__75.NativeFieldInfoPtr___t__builder));
-				void* ptr = *(void**)(void*)intPtr;
-				return (ptr == null) ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanValueResult<ClanChatScrollback>>>(new IntPtr(ptr));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanValueResult<ClanChatScrollback>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanValueResult<ClanChatScrollback>>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(_GetChatScrollback_d__75.NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(_GetChatScrollback_d__75.NativeFieldInfoPtr___t__builder));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanValueResult<ClanChatScrollback>>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
 			}
 		}
 

@@ -12,27 +12,24 @@ public partial class LocalClan : Il2CppSystem.Object
     public sealed partial class _SetLogo_d__60 : Il2CppSystem.ValueType
     {
         /// <summary>
-        /// The builder is read and written as a reference to a native object. A zero pointer in the
-        /// field comes back as null instead of a wrapper.
+        /// The builder is a value type stored inline in the field. The getter boxes a copy of its
+        /// bytes, and the setter copies the value's bytes over the field.
         /// </summary>
         public unsafe AsyncValueTaskMethodBuilder<ClanResult> __t__builder
         {
             get
             {
                 IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                IntPtr intPtr = *(IntPtr*)(void*)obj;
-                // Il2CppObjectPool.Get returns a managed wrapper for the native pointer, so
-                // repeated reads of the same field are not guaranteed to yield distinct wrappers.
-                AsyncValueTaskMethodBuilder<ClanResult> result = ((!(intPtr == 0)) ? Il2CppObjectPool.Get<AsyncValueTaskMethodBuilder<ClanResult>>(intPtr) : null);
-                return result;
+                // Each read returns a new boxed copy, so changes made through it do not reach
+                // this field.
+                return new AsyncValueTaskMethodBuilder<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, obj));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                // Reference fields are stored through the GC write barrier so the native collector
-                // notices the new reference. A raw pointer write here could let the referenced
-                // object be collected while still in use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)), (void*)obj, size, size);
             }
         }
         

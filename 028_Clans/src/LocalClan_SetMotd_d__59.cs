@@ -102,7 +102,7 @@ public partial class LocalClan : Il2CppSystem.Object
         }
         
         /// <summary>
-        /// This allocates a new boxed native instance whose fields start zeroed: state 0, a null
+        /// This allocates a new boxed native instance whose fields start zeroed: state 0, a zeroed
         /// builder, a null owner, and an empty message.
         /// </summary>
         public _SetMotd_d__59()
@@ -131,14 +131,14 @@ public partial class LocalClan : Il2CppSystem.Object
             get
             {
                 IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                IntPtr intPtr = *(IntPtr*)(void*)obj;
-                AsyncValueTaskMethodBuilder<ClanResult> result = ((!(intPtr == 0)) ? Il2CppObjectPool.Get<AsyncValueTaskMethodBuilder<ClanResult>>(intPtr) : null);
-                return result;
+                return new AsyncValueTaskMethodBuilder<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, obj));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)value)), (void*)obj, size, size);
             }
         }
         

@@ -148,32 +148,22 @@ using System;
         }
 
         /// <summary>
-        /// Builder that completes the returned task; a zero field reads as null.
+        /// Builder that completes the returned task, stored inline; the getter boxes a copy and the
+        /// setter copies the value's bytes over the field.
         /// </summary>
         public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.Collections.Generic.Dictionary<string, string>> __t__builder
         {
             get
             {
                 IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___t__builder));
-                IntPtr value = *(IntPtr*)(void*)ptr;
-                Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.Collections.Generic.Dictionary<string, string>> result;
-                if (!(value == IntPtr.Zero))
-                {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.Collections.Generic.Dictionary<string, string>>>(value);
-                }
-                else
-                {
-                    result = null;
-                }
-
-                return result;
+                return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.Collections.Generic.Dictionary<string, string>>>.NativeClassPtr, ptr));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                // Reference stores go through the GC write barrier so the native collector tracks
-                // the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___t__builder));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.Collections.Generic.Dictionary<string, string>>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)), (void*)ptr, size, size);
             }
         }
 
@@ -191,30 +181,21 @@ using System;
         }
 
         /// <summary>
-        /// Awaiter kept while the state machine waits; a zero field reads as null.
+        /// Awaiter kept inline while the state machine waits; the getter returns a boxed copy.
         /// </summary>
         public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Collections.Generic.Dictionary<string, string>> __u__1
         {
             get
             {
                 IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___u__1));
-                IntPtr value = *(IntPtr*)(void*)ptr;
-                Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Collections.Generic.Dictionary<string, string>> result;
-                if (!(value == IntPtr.Zero))
-                {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Collections.Generic.Dictionary<string, string>>>(value);
-                }
-                else
-                {
-                    result = null;
-                }
-
-                return result;
+                return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Collections.Generic.Dictionary<string, string>>>.NativeClassPtr, ptr));
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ServerInfoExtensions._QueryRulesAsync_d__0.NativeFieldInfoPtr___u__1));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<Il2CppSystem.Collections.Generic.Dictionary<string, string>>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)), (void*)ptr, size, size);
             }
         }
     }

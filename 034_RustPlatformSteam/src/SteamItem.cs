@@ -308,24 +308,15 @@ public class SteamItem : Il2CppSystem.Object
 			get
 			{
 				IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamItem._Consume_d__12.NativeFieldInfoPtr___u__1);
-				IntPtr value2 = *(IntPtr*)value;
-				TaskAwaiter<Il2CppSystem.Nullable<InventoryResult>> result;
-				if (value2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<TaskAwaiter<Il2CppSystem.Nullable<InventoryResult>>>(value2);
-				}
-				return result;
+				return new TaskAwaiter<Il2CppSystem.Nullable<InventoryResult>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Nullable<InventoryResult>>>.NativeClassPtr, value));
 			}
 			set
 			{
-				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Same write-barrier rule as for the owning-item field, since the awaiter is
-				// stored as a reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(SteamItem._Consume_d__12.NativeFieldInfoPtr___u__1), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SteamItem._Consume_d__12.NativeFieldInfoPtr___u__1);
+				// The awaiter is stored inline, so its bytes are copied over the field.
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<TaskAwaiter<Il2CppSystem.Nullable<InventoryResult>>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)pointer, size, size);
 			}
 		}
 	}

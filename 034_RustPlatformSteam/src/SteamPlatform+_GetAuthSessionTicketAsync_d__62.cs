@@ -59,32 +59,22 @@ namespace Rust.Platform.Steam
 			}
 
 			/// <summary>
-			/// Reference-typed fields return a managed wrapper over the native pointer; a zero
-			/// pointer maps to null instead of a wrapper around address zero.
+			/// The builder is stored inline: the getter returns a boxed copy and the setter
+			/// copies the value's bytes over the field.
 			/// </summary>
 			public unsafe AsyncTaskMethodBuilder<IAuthTicket> __t__builder
 			{
 				get
 				{
 					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					IntPtr intPtr3 = *(IntPtr*)intPtr2.ToPointer();
-					AsyncTaskMethodBuilder<IAuthTicket> asyncTaskMethodBuilder;
-					if (intPtr3 == IntPtr.Zero)
-					{
-						asyncTaskMethodBuilder = null;
-					}
-					else
-					{
-						asyncTaskMethodBuilder = Il2CppObjectPool.Get<AsyncTaskMethodBuilder<IAuthTicket>>(intPtr3);
-					}
-					return asyncTaskMethodBuilder;
+					return new AsyncTaskMethodBuilder<IAuthTicket>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<IAuthTicket>>.NativeClassPtr, intPtr2));
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// Stores go through the write barrier so the native garbage collector sees the
-					// new reference; a raw pointer write could let it collect or miss the object.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					uint align = 0;
+					int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<IAuthTicket>>.NativeClassPtr, ref align);
+					Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), intPtr2.ToPointer(), size, size);
 				}
 			}
 
@@ -135,22 +125,14 @@ namespace Rust.Platform.Steam
 				get
 				{
 					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-					IntPtr intPtr3 = *(IntPtr*)intPtr2.ToPointer();
-					TaskAwaiter<AuthTicket> taskAwaiter;
-					if (intPtr3 == IntPtr.Zero)
-					{
-						taskAwaiter = null;
-					}
-					else
-					{
-						taskAwaiter = Il2CppObjectPool.Get<TaskAwaiter<AuthTicket>>(intPtr3);
-					}
-					return taskAwaiter;
+					return new TaskAwaiter<AuthTicket>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<AuthTicket>>.NativeClassPtr, intPtr2));
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					uint align = 0;
+					int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<TaskAwaiter<AuthTicket>>.NativeClassPtr, ref align);
+					Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), intPtr2.ToPointer(), size, size);
 				}
 			}
 		}

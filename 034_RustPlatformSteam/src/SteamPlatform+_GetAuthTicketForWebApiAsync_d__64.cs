@@ -77,7 +77,7 @@ namespace Rust.Platform.Steam
 
 			/// <summary>
 			/// Allocates a fresh native instance whose fields start zeroed, so the state reads 0
-			/// and every reference property reads null until set.
+			/// and the builder and awaiter are zeroed structs until set.
 			/// </summary>
 			public _GetAuthTicketForWebApiAsync_d__64() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SteamPlatform._GetAuthTicketForWebApiAsync_d__64>.NativeClassPtr))
 			{
@@ -106,22 +106,14 @@ namespace Rust.Platform.Steam
 				get
 				{
 					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					IntPtr intPtr3 = *(IntPtr*)intPtr2.ToPointer();
-					AsyncTaskMethodBuilder<IAuthTicket> asyncTaskMethodBuilder;
-					if (intPtr3 == IntPtr.Zero)
-					{
-						asyncTaskMethodBuilder = null;
-					}
-					else
-					{
-						asyncTaskMethodBuilder = Il2CppObjectPool.Get<AsyncTaskMethodBuilder<IAuthTicket>>(intPtr3);
-					}
-					return asyncTaskMethodBuilder;
+					return new AsyncTaskMethodBuilder<IAuthTicket>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<IAuthTicket>>.NativeClassPtr, intPtr2));
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					uint align = 0;
+					int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<IAuthTicket>>.NativeClassPtr, ref align);
+					Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), intPtr2.ToPointer(), size, size);
 				}
 			}
 
@@ -130,22 +122,14 @@ namespace Rust.Platform.Steam
 				get
 				{
 					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-					IntPtr intPtr3 = *(IntPtr*)intPtr2.ToPointer();
-					TaskAwaiter<AuthTicket> taskAwaiter;
-					if (intPtr3 == IntPtr.Zero)
-					{
-						taskAwaiter = null;
-					}
-					else
-					{
-						taskAwaiter = Il2CppObjectPool.Get<TaskAwaiter<AuthTicket>>(intPtr3);
-					}
-					return taskAwaiter;
+					return new TaskAwaiter<AuthTicket>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<AuthTicket>>.NativeClassPtr, intPtr2));
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					uint align = 0;
+					int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<TaskAwaiter<AuthTicket>>.NativeClassPtr, ref align);
+					Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), intPtr2.ToPointer(), size, size);
 				}
 			}
 

@@ -70,7 +70,7 @@ namespace Rust.Platform.Steam
 			}
 
 			/// <summary>
-			/// New instances begin zeroed: state 0, builder and awaiter null.
+			/// New instances begin zeroed: state 0, builder and awaiter zeroed structs.
 			/// </summary>
 			public _GetItemDefinitionsWithPrices_d__30() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SteamPlatform._GetItemDefinitionsWithPrices_d__30>.NativeClassPtr))
 			{
@@ -91,30 +91,21 @@ namespace Rust.Platform.Steam
 			}
 
 			/// <summary>
-			/// Getting the builder wraps the native pointer each time; null comes back when the
-			/// field holds zero.
+			/// The builder is stored inline; getting it returns a boxed copy each time.
 			/// </summary>
 			public unsafe AsyncTaskMethodBuilder<List<IPlayerItemDefinition>> __t__builder
 			{
 				get
 				{
 					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-					IntPtr intPtr3 = *(IntPtr*)intPtr2.ToPointer();
-					AsyncTaskMethodBuilder<List<IPlayerItemDefinition>> asyncTaskMethodBuilder;
-					if (intPtr3 == IntPtr.Zero)
-					{
-						asyncTaskMethodBuilder = null;
-					}
-					else
-					{
-						asyncTaskMethodBuilder = Il2CppObjectPool.Get<AsyncTaskMethodBuilder<List<IPlayerItemDefinition>>>(intPtr3);
-					}
-					return asyncTaskMethodBuilder;
+					return new AsyncTaskMethodBuilder<List<IPlayerItemDefinition>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<List<IPlayerItemDefinition>>>.NativeClassPtr, intPtr2));
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					uint align = 0;
+					int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<List<IPlayerItemDefinition>>>.NativeClassPtr, ref align);
+					Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), intPtr2.ToPointer(), size, size);
 				}
 			}
 
@@ -127,22 +118,14 @@ namespace Rust.Platform.Steam
 				get
 				{
 					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-					IntPtr intPtr3 = *(IntPtr*)intPtr2.ToPointer();
-					TaskAwaiter<Il2CppReferenceArray<InventoryDef>> taskAwaiter;
-					if (intPtr3 == IntPtr.Zero)
-					{
-						taskAwaiter = null;
-					}
-					else
-					{
-						taskAwaiter = Il2CppObjectPool.Get<TaskAwaiter<Il2CppReferenceArray<InventoryDef>>>(intPtr3);
-					}
-					return taskAwaiter;
+					return new TaskAwaiter<Il2CppReferenceArray<InventoryDef>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Il2CppReferenceArray<InventoryDef>>>.NativeClassPtr, intPtr2));
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr intPtr2 = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					uint align = 0;
+					int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<TaskAwaiter<Il2CppReferenceArray<InventoryDef>>>.NativeClassPtr, ref align);
+					Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), intPtr2.ToPointer(), size, size);
 				}
 			}
 

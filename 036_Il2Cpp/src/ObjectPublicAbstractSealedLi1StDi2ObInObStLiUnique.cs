@@ -739,21 +739,22 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		}
 
 		/// <summary>
-		/// Direct access to the nullable field at its offset, independent of the property above
-		/// that goes through native methods.
+		/// Direct access to the inline nullable field at its offset, independent of the property
+		/// above that goes through native methods; reads box a copy, writes copy the bytes in.
 		/// </summary>
 		public Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique> field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0
 		{
 			get
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0);
-				nint num2 = *(nint*)num;
-				return num2 == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>(num2);
+				return new Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>.NativeClassPtr, num));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Nullable_1_ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique_0);
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Nullable<ValueTypePublicSealedIEquatable1ObfIPInVoObEqObBoGeInBoUnique>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)num, size, size);
 			}
 		}
 
@@ -952,21 +953,22 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 			}
 
 			/// <summary>
-			/// Pending awaiter whose result type matches the entry class's value-type field; read
-			/// through the pool and stored through the write barrier.
+			/// Pending awaiter whose result type matches the entry class's value-type field; stored
+			/// inline, read as a boxed copy and written by copying its bytes into the field.
 			/// </summary>
 			public TaskAwaiter<ObjectPublicAbstractSealedLoUnique.ValueTypeNPublicSealedNu1ObStBoObStUnique> __u__1
 			{
 				get
 				{
 					nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-					nint num2 = *(nint*)num;
-					return num2 == 0 ? null : Il2CppObjectPool.Get<TaskAwaiter<ObjectPublicAbstractSealedLoUnique.ValueTypeNPublicSealedNu1ObStBoObStUnique>>(num2);
+					return new TaskAwaiter<ObjectPublicAbstractSealedLoUnique.ValueTypeNPublicSealedNu1ObStBoObStUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<ObjectPublicAbstractSealedLoUnique.ValueTypeNPublicSealedNu1ObStBoObStUnique>>.NativeClassPtr, num));
 				}
 				set
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+					uint align = 0;
+					int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<TaskAwaiter<ObjectPublicAbstractSealedLoUnique.ValueTypeNPublicSealedNu1ObStBoObStUnique>>.NativeClassPtr, ref align);
+					System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)num, size, size);
 				}
 			}
 
@@ -1499,20 +1501,22 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		}
 
 		/// <summary>
-		/// Builder for the string result, read through the pool and stored with the write barrier.
+		/// Builder for the string result, stored inline: read as a boxed copy, written by copying
+		/// its bytes into the field.
 		/// </summary>
 		public AsyncTaskMethodBuilder<string> __t__builder
 		{
 			get
 			{
 				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-				nint num2 = *(nint*)num;
-				return num2 == 0 ? null : Il2CppObjectPool.Get<AsyncTaskMethodBuilder<string>>(num2);
+				return new AsyncTaskMethodBuilder<string>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<string>>.NativeClassPtr, num));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<string>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)num, size, size);
 			}
 		}
 
@@ -1532,21 +1536,22 @@ public abstract unsafe class ObjectPublicAbstractSealedLi1StDi2ObInObStLiUnique 
 		}
 
 		/// <summary>
-		/// Pending awaiter for a dictionary of strings to strings, read through the pool and stored
-		/// through the write barrier.
+		/// Pending awaiter for a dictionary of strings to strings, stored inline: read as a boxed
+		/// copy, written by copying its bytes into the field.
 		/// </summary>
 		public TaskAwaiter<Dictionary<string, string>> __u__1
 		{
 			get
 			{
 				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-				nint num2 = *(nint*)num;
-				return num2 == 0 ? null : Il2CppObjectPool.Get<TaskAwaiter<Dictionary<string, string>>>(num2);
+				return new TaskAwaiter<Dictionary<string, string>>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter<Dictionary<string, string>>>.NativeClassPtr, num));
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<TaskAwaiter<Dictionary<string, string>>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)num, size, size);
 			}
 		}
 

@@ -276,8 +276,8 @@ public class ObjectPublicIDisposableQuSiMeInNuQu1VeNaInUnique : Il2CppSystem.Obj
     }
 
     /// <summary>
-    /// Read and written the same way as the mesh array: a zero slot reads as null, a non-zero slot
-    /// is fetched through the object pool, and the setter uses the write barrier. Each element has
+    /// The NativeArray struct is stored inline: the getter boxes a copy of the bytes at the field
+    /// address, and the setter copies the value's unboxed bytes over the field. Each element has
     /// the 92-byte layout of the second nested struct.
     /// </summary>
     public unsafe Unity.Collections.NativeArray<ValueTypeNPublicSealedInflObUnique> field_Private_NativeArray_1_ValueTypeNPublicSealedInflObUnique_0
@@ -285,13 +285,14 @@ public class ObjectPublicIDisposableQuSiMeInNuQu1VeNaInUnique : Il2CppSystem.Obj
         get
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtr(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_NativeArray_1_ValueTypeNPublicSealedInflObUnique_0);
-            IntPtr intPtr = Marshal.ReadIntPtr(num);
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Unity.Collections.NativeArray<ValueTypeNPublicSealedInflObUnique>>(intPtr);
+            return new Unity.Collections.NativeArray<ValueTypeNPublicSealedInflObUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeArray<ValueTypeNPublicSealedInflObUnique>>.NativeClassPtr, num));
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtr(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_NativeArray_1_ValueTypeNPublicSealedInflObUnique_0), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint num = IL2CPP.Il2CppObjectBaseToPtr(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_NativeArray_1_ValueTypeNPublicSealedInflObUnique_0);
+            uint align = 0;
+            int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Unity.Collections.NativeArray<ValueTypeNPublicSealedInflObUnique>>.NativeClassPtr, ref align);
+            Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)num, size, size);
         }
     }
 

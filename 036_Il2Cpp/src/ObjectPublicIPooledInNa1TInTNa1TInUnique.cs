@@ -263,18 +263,16 @@ public class ObjectPublicIPooledInNa1TInTNa1TInUnique<T> : Il2CppSystem.Object w
       get
       {
         IntPtr obj = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ObjectPublicIPooledInNa1TInTNa1TInUnique<T>.NativeFieldInfoPtr_field_Private_NativeArray_1_T_0));
-        IntPtr intPtr = *(IntPtr*) obj;
-        // Reads the pointer stored at the field offset; a non-zero pointer is handed to
-        // Il2CppObjectPool for its wrapper.
-        return intPtr == IntPtr.Zero ? (NativeArray<T>) null : Il2CppObjectPool.Get<NativeArray<T>>(intPtr);
+        // The struct is stored inline, so the bytes at the field offset are boxed into a copy.
+        return new NativeArray<T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<T>>.NativeClassPtr, obj));
       }
       set
       {
-        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        // The store goes through il2cpp_gc_wbarrier_set_field so the native garbage collector
-        // records the new reference. Il2CppObjectBaseToPtr, unlike the NotNull form, turns a null
-        // value into a zero pointer instead of throwing.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr) ((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(ObjectPublicIPooledInNa1TInTNa1TInUnique<T>.NativeFieldInfoPtr_field_Private_NativeArray_1_T_0)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IntPtr obj = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(ObjectPublicIPooledInNa1TInTNa1TInUnique<T>.NativeFieldInfoPtr_field_Private_NativeArray_1_T_0));
+        // Copies the unboxed struct bytes over the inline field.
+        uint align = 0;
+        int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<NativeArray<T>>.NativeClassPtr, ref align);
+        Buffer.MemoryCopy((void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) value)), (void*) obj, size, size);
       }
     }
 

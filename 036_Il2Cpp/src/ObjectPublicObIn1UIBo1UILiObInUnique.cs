@@ -452,30 +452,22 @@ public class ObjectPublicObIn1UIBo1UILiObInUnique : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Uses the same reference-read pattern as the other pointer fields: a zero slot returns null,
-    /// and any other value is passed to the pool.
+    /// The NativeArray struct is stored inline: the getter boxes a copy of the bytes at the field
+    /// address, and the setter copies the value's unboxed bytes over the field.
     /// </summary>
     public unsafe NativeArray<ValueTypePublicSealedInUIInUIUIInUIUIUnique> field_Public_NativeArray_1_ValueTypePublicSealedInUIInUIUIInUIUIUnique_0
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicObIn1UIBo1UILiObInUnique.NativeFieldInfoPtr_field_Public_NativeArray_1_ValueTypePublicSealedInUIInUIUIInUIUIUnique_0));
-            NativeArray<ValueTypePublicSealedInUIInUIUIInUIUIUnique> result;
-            if ((long)intPtr == 0L)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<NativeArray<ValueTypePublicSealedInUIInUIUIInUIUIUnique>>(intPtr);
-            }
-            return result;
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicObIn1UIBo1UILiObInUnique.NativeFieldInfoPtr_field_Public_NativeArray_1_ValueTypePublicSealedInUIInUIUIInUIUIUnique_0));
+            return new NativeArray<ValueTypePublicSealedInUIInUIUIInUIUIUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<ValueTypePublicSealedInUIInUIUIInUIUIUnique>>.NativeClassPtr, intPtr));
         }
         set
         {
-            IntPtr pointer;
-            pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicObIn1UIBo1UILiObInUnique.NativeFieldInfoPtr_field_Public_NativeArray_1_ValueTypePublicSealedInUIInUIUIInUIUIUnique_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicObIn1UIBo1UILiObInUnique.NativeFieldInfoPtr_field_Public_NativeArray_1_ValueTypePublicSealedInUIInUIUIInUIUIUnique_0));
+            uint align = 0;
+            int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<NativeArray<ValueTypePublicSealedInUIInUIUIInUIUIUnique>>.NativeClassPtr, ref align);
+            Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
         }
     }
 

@@ -1027,30 +1027,22 @@ public class ServerBrowserItem : MonoBehaviour
 		}
 
 		/// <summary>
-		/// The awaiter field is read as a pointer-sized reference. It returns null when that
-		/// reference is zero and is written through the GC write barrier.
+		/// The awaiter is stored inline: the getter boxes a copy of the field data, and the setter
+		/// copies the unboxed awaiter data into the field.
 		/// </summary>
 		public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string> __u__1
 		{
 			get
 			{
 				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServerBrowserItem._AddFavoriteServer_d__18.NativeFieldInfoPtr___u__1));
-				nint valuePtr = *(nint*)fieldAddress;
-				Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string> result;
-				if (valuePtr == 0)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string>>(valuePtr);
-				}
-				return result;
+				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string>>.NativeClassPtr, fieldAddress));
 			}
 			set
 			{
-				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ServerBrowserItem._AddFavoriteServer_d__18.NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServerBrowserItem._AddFavoriteServer_d__18.NativeFieldInfoPtr___u__1));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)fieldAddress, size, size);
 			}
 		}
 

@@ -30,16 +30,16 @@ public sealed class InitializeBoneStateJob : Il2CppSystem.ValueType
 			// The field offset is queried at each access, not cached, and is added to the object
 			// base to reach the field.
 			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-			IntPtr intPtr = *(IntPtr*)obj;
-			// A zero pointer in the field is reported as null rather than wrapped.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NativeArray<Facepunch.BurstCloth.Jobs.BoneData>>(intPtr);
+			// The array struct is stored inline, so a boxed copy of it is returned.
+			return new NativeArray<Facepunch.BurstCloth.Jobs.BoneData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.BoneData>>.NativeClassPtr, obj));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// Stored through the write barrier so the native garbage collector tracks the new
-			// reference; a plain pointer write would bypass that.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+			// The value's struct bytes are copied over the inline field.
+			uint align = 0;
+			int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.BoneData>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)obj, size, size);
 		}
 	}
 
@@ -48,13 +48,14 @@ public sealed class InitializeBoneStateJob : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-			IntPtr intPtr = *(IntPtr*)obj;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NativeArray<Facepunch.BurstCloth.Jobs.BoneState>>(intPtr);
+			return new NativeArray<Facepunch.BurstCloth.Jobs.BoneState>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.BoneState>>.NativeClassPtr, obj));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+			uint align = 0;
+			int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.BoneState>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)obj, size, size);
 		}
 	}
 

@@ -23,15 +23,16 @@ public sealed class InitializeColliderStateJob : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-			IntPtr intPtr = *(IntPtr*)obj;
-			// A null native field yields null instead of a wrapper.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NativeArray<Facepunch.BurstCloth.Jobs.ColliderData>>(intPtr);
+			// The array struct is stored inline, so a boxed copy of it is returned.
+			return new NativeArray<Facepunch.BurstCloth.Jobs.ColliderData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.ColliderData>>.NativeClassPtr, obj));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			// The write barrier keeps the native garbage collector aware of the stored reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
+			// The value's struct bytes are copied over the inline field.
+			uint align = 0;
+			int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.ColliderData>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)obj, size, size);
 		}
 	}
 
@@ -40,13 +41,14 @@ public sealed class InitializeColliderStateJob : Il2CppSystem.ValueType
 		get
 		{
 			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
-			IntPtr intPtr = *(IntPtr*)obj;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NativeArray<Facepunch.BurstCloth.Jobs.ColliderState>>(intPtr);
+			return new NativeArray<Facepunch.BurstCloth.Jobs.ColliderState>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.ColliderState>>.NativeClassPtr, obj));
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+			uint align = 0;
+			int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<NativeArray<Facepunch.BurstCloth.Jobs.ColliderState>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)obj, size, size);
 		}
 	}
 

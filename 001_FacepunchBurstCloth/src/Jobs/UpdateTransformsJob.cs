@@ -21,20 +21,17 @@ namespace Facepunch.BurstCloth.Jobs
             get
             {
                 System.IntPtr intPtr1 = (System.IntPtr) ((System.Byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Facepunch.BurstCloth.Jobs.UpdateTransformsJob.NativeFieldInfoPtr_Data));
-                // The field holds an object pointer, so one dereference yields the native array
-                // object itself.
-                System.IntPtr intPtr2 = *(System.IntPtr*) intPtr1;
-                // A zero field value maps to null, not an empty array, so callers must null-check
-                // before using the result.
-                return intPtr2 == System.IntPtr.Zero ? (Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneData>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneData>>(intPtr2);
+                // The array struct is stored inline in the job, so a boxed copy of it is
+                // returned; changes to the copy do not reach the job.
+                return new Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneData>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneData>>.NativeClassPtr, intPtr1));
             }
             set
             {
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                // Writes go through the GC write barrier so the collector sees the new reference;
-                // a plain store could let the referenced object be collected or missed. A null
-                // value stores a null pointer.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr) ((System.Byte*) intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Facepunch.BurstCloth.Jobs.UpdateTransformsJob.NativeFieldInfoPtr_Data)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                System.IntPtr intPtr1 = (System.IntPtr) ((System.Byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Facepunch.BurstCloth.Jobs.UpdateTransformsJob.NativeFieldInfoPtr_Data));
+                // The value's struct bytes are copied over the inline field.
+                uint align = 0;
+                int size = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneData>>.NativeClassPtr, ref align);
+                System.Buffer.MemoryCopy((void*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)), (void*) intPtr1, size, size);
             }
         }
 
@@ -43,15 +40,16 @@ namespace Facepunch.BurstCloth.Jobs
             get
             {
                 System.IntPtr intPtr1 = (System.IntPtr) ((System.Byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Facepunch.BurstCloth.Jobs.UpdateTransformsJob.NativeFieldInfoPtr_State));
-                System.IntPtr intPtr2 = *(System.IntPtr*) intPtr1;
-                // As with Data, a zero pointer comes back as null.
-                return intPtr2 == System.IntPtr.Zero ? (Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneState>) null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneState>>(intPtr2);
+                // As with Data, a boxed copy of the inline struct.
+                return new Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneState>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneState>>.NativeClassPtr, intPtr1));
             }
             set
             {
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                // Same barrier rule as the Data setter applies to State.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr) ((System.Byte*) intPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Facepunch.BurstCloth.Jobs.UpdateTransformsJob.NativeFieldInfoPtr_State)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                System.IntPtr intPtr1 = (System.IntPtr) ((System.Byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Facepunch.BurstCloth.Jobs.UpdateTransformsJob.NativeFieldInfoPtr_State));
+                // Same byte copy as the Data setter.
+                uint align = 0;
+                int size = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.NativeArray<global::Facepunch.BurstCloth.Jobs.BoneState>>.NativeClassPtr, ref align);
+                System.Buffer.MemoryCopy((void*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value)), (void*) intPtr1, size, size);
             }
         }
 
@@ -76,7 +74,7 @@ namespace Facepunch.BurstCloth.Jobs
 
         /// <summary>
         /// Allocates a fresh native object of this class, so its fields start zeroed and both
-        /// getters return null until set.
+        /// getters return zeroed arrays until set.
         /// </summary>
         public UpdateTransformsJob() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Facepunch.BurstCloth.Jobs.UpdateTransformsJob>.NativeClassPtr))
         {

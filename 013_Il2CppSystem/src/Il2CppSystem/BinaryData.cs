@@ -43,25 +43,16 @@ public partial class BinaryData : Il2CppSystem.Object
     public unsafe ReadOnlyMemory<System.Byte> _bytes
     {
         get {
-            // Reads the native field as a reference: a zero pointer yields the default value,
-            // otherwise the pointer is resolved through the object pool.
+            // The field holds the struct inline, so a copy of its bytes is boxed.
             nint intPtr = (nint)((byte*)(void*)this.Pointer + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bytes));
-            nint intPtr2 = *(nint*)intPtr;
-            ReadOnlyMemory<System.Byte> result;
-            if (intPtr2 == 0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ReadOnlyMemory<System.Byte>>(intPtr2);
-            }
-            return result;
+            return new ReadOnlyMemory<System.Byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ReadOnlyMemory<System.Byte>>.NativeClassPtr, intPtr));
         }
         set {
-            nint pointer = this.Pointer;
-            // Stores through the GC write barrier so the collector sees the new reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)(void*)pointer + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bytes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            // Copies the value's unboxed bytes over the inline field.
+            nint intPtr = (nint)((byte*)(void*)this.Pointer + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bytes));
+            uint align = 0;
+            int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ReadOnlyMemory<System.Byte>>.NativeClassPtr, ref align);
+            Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
         }
     }
 
@@ -73,7 +64,7 @@ public partial class BinaryData : Il2CppSystem.Object
         nint ptr = 0;
         // One-slot argument array on the stack; it lives only for this call.
         nint* ptr2 = stackalloc nint[1];
-        *ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
+        *ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data));
         // The native object is allocated by the chained constructor first, then its native
         // constructor runs on it with the wrapped argument.
         nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BinaryData.NativeMethodInfoPtr__ctor_Public_Void_ReadOnlyMemory_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);

@@ -1,11 +1,11 @@
 /*
- * Wraps a native object so managed code can read and replace its two reference fields and call its
- * native methods. The static constructor runs once and resolves the class pointer, two field
- * handles and eight method handles. Every later property and method reads those cached handles.
- * Each property computes a field's address as the instance pointer plus the offset the runtime
- * reports. Getters turn the stored pointer into a pooled managed wrapper, and setters store
- * through the GC write barrier. Each method packs its arguments into a pointer array, calls
- * il2cpp_runtime_invoke and rethrows any native exception as a managed one.
+ * Wraps a native object so managed code can read and replace its two fields and call its native
+ * methods. The static constructor runs once and resolves the class pointer, two field handles and
+ * eight method handles. Every later property and method reads those cached handles. Each property
+ * computes a field's address as the instance pointer plus the offset the runtime reports. The
+ * reference field is read as a pooled managed wrapper and stored through the GC write barrier; the
+ * inline struct field is boxed on read and copied on write. Each method packs its arguments into
+ * a pointer array, calls il2cpp_runtime_invoke and rethrows any native exception as a managed one.
  */
 using System;
 using Il2CppInterop.Common.Attributes;
@@ -50,21 +50,22 @@ public class ObjectPublic1ObNa1ObUnique : Il2CppSystem.Object
     }
     
     /// <summary>
-    /// This second field is read and written exactly like the first: the same offset arithmetic,
-    /// null on a zero pointer, and a write-barrier store.
+    /// This second field uses the same offset arithmetic, but the NativeArray struct is stored
+    /// inline: the getter boxes a copy of its bytes, and the setter copies the value's bytes back.
     /// </summary>
     public unsafe Unity.Collections.NativeArray<ValueTypePublicSealedUIUIUnique> field_Public_NativeArray_1_ValueTypePublicSealedUIUIUnique_0
     {
         get
         {
             IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeArray_1_ValueTypePublicSealedUIUIUnique_0));
-            IntPtr singlePtr = *(IntPtr*)fieldPtr;
-            return singlePtr != IntPtr.Zero ? Il2CppObjectPool.Get<Unity.Collections.NativeArray<ValueTypePublicSealedUIUIUnique>>(singlePtr) : null;
+            return new Unity.Collections.NativeArray<ValueTypePublicSealedUIUIUnique>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Collections.NativeArray<ValueTypePublicSealedUIUIUnique>>.NativeClassPtr, fieldPtr));
         }
         set
         {
-            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(fieldPtr, (IntPtr)((byte*)fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeArray_1_ValueTypePublicSealedUIUIUnique_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeArray_1_ValueTypePublicSealedUIUIUnique_0));
+            uint align = 0;
+            int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Unity.Collections.NativeArray<ValueTypePublicSealedUIUIUnique>>.NativeClassPtr, ref align);
+            Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)fieldPtr, size, size);
         }
     }
     

@@ -22,29 +22,17 @@ namespace Il2CppSystem.IO
 				// The field offset comes from the runtime at every access, so the native class
 				// layout alone decides where _content lives; nothing here hard-codes it.
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ReadOnlyMemoryStream.NativeFieldInfoPtr__content));
-				// The slot holds a native object pointer, not the value itself; a zero pointer
-				// maps to null rather than to an empty wrapper.
-				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				ReadOnlyMemory<byte> readOnlyMemory;
-				if (intPtr2 == IntPtr.Zero)
-				{
-					readOnlyMemory = null;
-				}
-				else
-				{
-					// Goes through the object pool so repeated reads of the same native pointer
-					// can share one managed wrapper instead of building a new one each time.
-					readOnlyMemory = Il2CppObjectPool.Get<ReadOnlyMemory<byte>>(intPtr2);
-				}
-				return readOnlyMemory;
+				// The slot holds the struct itself, not a pointer; a copy of its bytes is boxed,
+				// so changes made through the returned wrapper do not reach the field.
+				return new ReadOnlyMemory<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ReadOnlyMemory<byte>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Reference stores must pass through the GC write barrier; a plain pointer write
-				// could let the native collector miss the new reference and free it while still in
-				// use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(ReadOnlyMemoryStream.NativeFieldInfoPtr__content)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ReadOnlyMemoryStream.NativeFieldInfoPtr__content));
+				// The value's unboxed bytes are copied over the inline field.
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ReadOnlyMemory<byte>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
 			}
 		}
 
@@ -54,7 +42,7 @@ namespace Il2CppSystem.IO
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(content);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(content));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryStream.NativeMethodInfoPtr__ctor_Public_Void_ReadOnlyMemory_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Native exceptions are only reported through the out pointer; this rethrows them as
 			// managed exceptions, and skipping it would let a failed constructor look successful.
@@ -188,7 +176,7 @@ namespace Il2CppSystem.IO
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(buffer);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(buffer));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ReadOnlyMemoryStream.NativeMethodInfoPtr_ReadBuffer_Private_Int32_Span_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -147,28 +147,17 @@ public class ChannelReader<T> : Il2CppSystem.Object
             get
             {
                 nint objectPointer = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                nint intPtr = *(nint*)(void*)objectPointer;
-                Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<T> result;
-                // A zero native reference maps to null instead of a wrapper. Otherwise the pool
-                // returns the wrapper for that pointer.
-                if (!(intPtr == 0))
-                {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<T>>(intPtr);
-                }
-                else
-                {
-                    result = null;
-                }
-
-                return result;
+                // The builder is a value type stored inline, so a copy of its bytes is boxed;
+                // changes made through the returned wrapper do not reach this field.
+                return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<T>>.NativeClassPtr, objectPointer));
             }
             set
             {
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // Reference stores into native objects go through the GC write barrier, so the
-                // native collector sees the new reference. A raw pointer write here could let the
-                // referenced object be collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint objectPointer = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                // The value's unboxed bytes are copied over the inline field.
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<T>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)objectPointer, size, size);
             }
         }
 
@@ -213,23 +202,14 @@ public class ChannelReader<T> : Il2CppSystem.Object
             get
             {
                 nint objectPointer = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                nint intPtr = *(nint*)(void*)objectPointer;
-                Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter result;
-                if (!(intPtr == 0))
-                {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter>(intPtr);
-                }
-                else
-                {
-                    result = null;
-                }
-
-                return result;
+                return new Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter>.NativeClassPtr, objectPointer));
             }
             set
             {
-                nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint objectPointer = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredValueTaskAwaitable<bool>.ConfiguredValueTaskAwaiter>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)objectPointer, size, size);
             }
         }
 

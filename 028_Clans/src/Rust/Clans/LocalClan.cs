@@ -255,20 +255,22 @@ public partial class LocalClan : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Here the builder is read as a reference field and pooled instead of being boxed from
-		/// inline data, unlike the RefreshIfStale builder.
+		/// As with the RefreshIfStale builder, the builder is stored inline and boxed as a copy;
+		/// the setter copies the value's bytes over the field.
 		/// </summary>
 		public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult> __t__builder
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___t__builder));
-				return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>(intPtr));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___t__builder));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___t__builder));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
 			}
 		}
 
@@ -313,19 +315,21 @@ public partial class LocalClan : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Awaiter saved across an await; it is null until the state machine first suspends.
+		/// Awaiter saved inline across an await; it is zeroed until the state machine first suspends.
 		/// </summary>
 		public unsafe Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<ClanResult> __u__1
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___u__1));
-				return ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<ClanResult>>(intPtr));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___u__1));
+				return new Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<ClanResult>>.NativeClassPtr, intPtr));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(_Kick_d__65.NativeFieldInfoPtr___u__1));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ValueTaskAwaiter<ClanResult>>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
 			}
 		}
 

@@ -159,29 +159,18 @@ public partial class LocalClan : Il2CppSystem.Object
 		{
 			get
 			{
-				nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-				AsyncValueTaskMethodBuilder<ClanResult> result;
-				// A zero pointer means the native field holds no object, so null is returned and
-				// no wrapper is made.
-				if (value == 0)
-				{
-					result = null;
-				}
-				else
-				{
-					// A non-zero pointer is turned into a managed wrapper through the object pool
-					// instead of being exposed raw.
-					result = Il2CppObjectPool.Get<AsyncValueTaskMethodBuilder<ClanResult>>(value);
-				}
-				return result;
+				// The builder is a value type stored inline, so the field's bytes are boxed into a
+				// copy; changes made through the returned wrapper do not reach this field.
+				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				return new AsyncValueTaskMethodBuilder<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, value));
 			}
 			set
 			{
-				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// The store goes through the garbage collector's write barrier so the native
-				// collector sees the new reference. Writing the pointer straight into memory could
-				// let the referenced object be collected or missed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr(value));
+				// The value's unboxed bytes are copied over the inline field.
+				nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)fieldPtr, size, size);
 			}
 		}
 
@@ -207,7 +196,7 @@ public partial class LocalClan : Il2CppSystem.Object
 			set
 			{
 				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Reference store, so it goes through the write barrier like the builder.
+				// Reference store, so it goes through the write barrier.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
@@ -343,22 +332,15 @@ public partial class LocalClan : Il2CppSystem.Object
 		{
 			get
 			{
-				nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-				AsyncValueTaskMethodBuilder<ClanResult> result;
-				if (value == 0)
-				{
-					result = null;
-				}
-				else
-				{
-					result = Il2CppObjectPool.Get<AsyncValueTaskMethodBuilder<ClanResult>>(value);
-				}
-				return result;
+				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				return new AsyncValueTaskMethodBuilder<ClanResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, value));
 			}
 			set
 			{
-				nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncValueTaskMethodBuilder<ClanResult>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)fieldPtr, size, size);
 			}
 		}
 
