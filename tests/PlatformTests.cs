@@ -117,6 +117,6 @@ public class PlatformTests
 
         var appInfo = new ChromaSDK.APPINFOTYPE();
         Assert.Equal(0, ChromaSDK.ChromaAnimationAPI.CoreInitSDK(ref appInfo));
-        Assert.Equal(appInfo.Pointer, LastStaticCallOf("ChromaSDK.ChromaAnimationAPI").Pointers[0]);
+        Assert.Equal(IL2CPP.il2cpp_object_unbox(appInfo.Pointer), LastStaticCallOf("ChromaSDK.ChromaAnimationAPI").Pointers[0]);
     }
 }

@@ -326,8 +326,8 @@ public partial class Database : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Static wrapper that takes the nested value type by ref but passes only its object pointer to
-	/// the native method.
+	/// Static wrapper that takes the nested value type by ref and passes a pointer to its unboxed
+	/// data to the native method.
 	/// </summary>
 	[CallerCount( 0 )]
 	[CachedScanResults( RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1299747, XrefRangeEnd = 1299765, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0 )]
@@ -335,10 +335,9 @@ public partial class Database : Il2CppSystem.Object
 	{
 		nint exception;
 		nint* args = stackalloc nint[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull( displayClass );
+		*args = IL2CPP.il2cpp_object_unbox( IL2CPP.Il2CppObjectBaseToPtrNotNull( displayClass ) );
 		// The instance pointer is zero because the target method is static. displayClass is passed
-		// as a pointer to its native object, so a null displayClass throws before the call is
-		// made.
+		// as a pointer to its unboxed data, so a null displayClass throws before the call is made.
 		nint result = IL2CPP.il2cpp_runtime_invoke( MethodInfoStoreGeneric_Method_Internal_Static_Exception_byref___c__DisplayClass37_0_1_T_PDM_0<T>.Pointer, (nint)0, (void**)args, out exception );
 		Il2CppException.RaiseExceptionIfNecessary( exception );
 		// A zero result means the native method returned null, not that the call failed; failures

@@ -22,7 +22,7 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr zero = System.IntPtr.Zero;
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(options);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(options));
 			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleActivity<T>.NativeMethodInfoPtr_Invoke_Public_Virtual_New_ActivitySamplingResult_byref_ActivityCreationOptions_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The sampling result comes back boxed and is read as the enum from the unboxed data.

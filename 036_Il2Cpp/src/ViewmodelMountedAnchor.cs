@@ -66,7 +66,7 @@ public class ViewmodelMountedAnchor : MonoBehaviour
         // The by-ref struct argument must be non-null, while a null player is passed as a zero
         // pointer.
         var array = stackalloc IntPtr[2];
-        *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(param_1);
+        *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(param_1));
         *(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(param_2);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_byref_ValueTypePublicSealedTVeQuMaVeMaVeVeVeUnique_1_BaseViewModel_BasePlayer_0, this.Pointer, (void**) array, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

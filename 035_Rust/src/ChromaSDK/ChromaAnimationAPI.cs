@@ -67,7 +67,7 @@ namespace ChromaSDK
 			// One slot per native parameter. The slot lives on this method's stack, so it is valid
 			// only for the duration of the invoke call.
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(appInfo);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(appInfo));
 			// The returned status code is passed through unchanged, so callers decide what a
 			// non-zero result means.
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ChromaAnimationAPI.NativeMethodInfoPtr_CoreInitSDK_Public_Static_Int32_byref_APPINFOTYPE_0, IntPtr.Zero, (void**)args, ref exception);
@@ -105,7 +105,7 @@ namespace ChromaSDK
 		{
 			IntPtr exception = default;
 			IntPtr* args = stackalloc IntPtr[1];
-			*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(appInfo);
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(appInfo));
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ChromaAnimationAPI.NativeMethodInfoPtr_PluginCoreInitSDK_Private_Static_Int32_byref_APPINFOTYPE_0, IntPtr.Zero, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
