@@ -13,6 +13,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		// The namespace is empty because the compiler places this type at the global level.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Ping.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		_PrivateImplementationDetails_.NativeFieldInfoPtr_18F96F4BB39FDBE91A36BC14A96E5CC03F606025E84AB16CF6C63ADAE1ED9ACF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "18F96F4BB39FDBE91A36BC14A96E5CC03F606025E84AB16CF6C63ADAE1ED9ACF");
 		_PrivateImplementationDetails_.NativeFieldInfoPtr_A69B0568E90E8F261BEC1FB6B41390A349CC345CA0F57021B43AE8A23DD04F9E = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "A69B0568E90E8F261BEC1FB6B41390A349CC345CA0F57021B43AE8A23DD04F9E");
 	}

@@ -73,6 +73,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		// The empty namespace and the angle-bracketed name must match the native class exactly, or
 		// the lookup fails.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Localization.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		// Fields are looked up by their hash-style names, so these strings must stay identical to
 		// the native ones.
 		_PrivateImplementationDetails_.NativeFieldInfoPtr_71E51B66AE7FF1C9004919B50A642F958C9B8A2E0E0509A13E746832280750B9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "71E51B66AE7FF1C9004919B50A642F958C9B8A2E0E0509A13E746832280750B9");

@@ -44,6 +44,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		// The native class sits in the global namespace, hence the empty namespace string.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Platform.Common.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_7A82DD19D470133CCA84404BE4C14626ADC4593FB61DC50C4D86F229068E56C1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "7A82DD19D470133CCA84404BE4C14626ADC4593FB61DC50C4D86F229068E56C1");
 		NativeFieldInfoPtr_A30B06E9DD1B697E0ABBFB096998EE40D18EB026BFC4432E98510FA5608347DF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "A30B06E9DD1B697E0ABBFB096998EE40D18EB026BFC4432E98510FA5608347DF");
 	}

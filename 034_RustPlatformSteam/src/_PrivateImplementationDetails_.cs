@@ -74,6 +74,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		// Its class pointer must be set before the nested struct types below look themselves up
 		// through it.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rust.Platform.Steam.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_0220DC0C7E222ECD2D1F328BB0E55969A49BE46856FD638A8803695A0899699E = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "0220DC0C7E222ECD2D1F328BB0E55969A49BE46856FD638A8803695A0899699E");
 		NativeFieldInfoPtr_1D4D1D1305E53A8C8A117C7AD1B6A4C79422266CAE48DF19785ABB4E4D05A537 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "1D4D1D1305E53A8C8A117C7AD1B6A4C79422266CAE48DF19785ABB4E4D05A537");
 	}

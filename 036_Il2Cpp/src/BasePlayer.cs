@@ -20,6 +20,7 @@ public partial class BasePlayer : BaseCombatEntity {
     static BasePlayer()
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BasePlayer");
+        IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr);
         NativeFieldInfoPtr_PetEntity = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, "PetEntity");
         NativeMethodInfoPtr_Method_Public_Boolean_17 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, true, "Method_Public_Boolean_17", "");
         NativeMethodInfoPtr_ShowToast_Public_Void_Styles_Phrase_Il2CppStringArray_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BasePlayer>.NativeClassPtr, false, "ShowToast", "System.Void", "GameTip.Styles", "Translate.Phrase", "System.String[]");

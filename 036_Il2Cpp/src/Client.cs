@@ -38,6 +38,7 @@ public unsafe partial class Client : SingletonComponent<Client> {
     static Client()
     {
         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Client");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr);
         NativeFieldInfoPtr_field_Private_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Boolean_0");
         NativeFieldInfoPtr_field_Private_Boolean_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Boolean_1");
         NativeFieldInfoPtr_field_Private_Coroutine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Client>.NativeClassPtr, "field_Private_Coroutine_0");

@@ -20,6 +20,7 @@ public static class ObjectPublicAbstractSealedChUnique
     static ObjectPublicAbstractSealedChUnique()
     {
         global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%8f4ec033f65582091f27e73e1ef9e5ac5729c9c1");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
         NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_Char_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Il2CppStructArray_1_Char_0");
         NativeMethodInfoPtr_Method_Public_Static_Boolean_VariableDictionary_String_byref_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Boolean_VariableDictionary_String_byref_String_0", "");
         NativeMethodInfoPtr_Method_Public_Static_String_NexusZoneDetails_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_String_NexusZoneDetails_0", "");

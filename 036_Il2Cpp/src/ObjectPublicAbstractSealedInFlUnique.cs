@@ -21,6 +21,7 @@ public static class ObjectPublicAbstractSealedInFlUnique {
     static ObjectPublicAbstractSealedInFlUnique()
     {
         global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicAbstractSealedInFlUnique");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
         NativeFieldInfoPtr_field_Private_Static_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Int32_0");
         NativeFieldInfoPtr_field_Private_Static_FloatPackingPrecision_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_FloatPackingPrecision_0");
         NativeMethodInfoPtr_Method_Public_Static_Vector2_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Vector2_Vector3_0", "");

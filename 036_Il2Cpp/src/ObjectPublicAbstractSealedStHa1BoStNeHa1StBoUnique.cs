@@ -22,6 +22,7 @@ public abstract partial class ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique
         static ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedStHa1BoStNeHa1StBoUnique>.NativeClassPtr, "ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique>.NativeClassPtr);
             NativeFieldInfoPtr_field_Public_Static_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNPublicAbstractSealedBoInSiInSiInSiInSiInUnique>.NativeClassPtr, "field_Public_Static_Boolean_0");
         }
 

@@ -37,6 +37,7 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
     static ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique()
     {
         global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%c83aa9818abdd3dae8f5dbdc4436b31405e89f51");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
         NativeFieldInfoPtr_field_Private_Static_Texture2D_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture2D_0");
         NativeFieldInfoPtr_field_Private_Static_Mesh_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Mesh_0");
         NativeFieldInfoPtr_field_Private_Static_Texture3D_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Texture3D_0");
@@ -974,6 +975,7 @@ public static class ObjectPublicAbstractSealedTeMeObTeMaIEOb1TyDiUnique
         static __c()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%c83aa9818abdd3dae8f5dbdc4436b31405e89f51"), "<>c");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
             NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9");
             NativeFieldInfoPtr___9__86_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "__9__86_0");
             NativeMethodInfoPtr__GetAllAssemblyTypes_b__86_0_Internal_IEnumerable_1_Type_Assembly_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "_GetAllAssemblyTypes_b__86_0", "");

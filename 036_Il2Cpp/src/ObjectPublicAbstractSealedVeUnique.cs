@@ -18,6 +18,7 @@ public static class ObjectPublicAbstractSealedVeUnique
 	static ObjectPublicAbstractSealedVeUnique()
 	{
 		global::System.IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%e6b54372a2513e8ce5aec45c2fe280c9503045cb");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
 		NativeFieldInfoPtr_field_Private_Static_Il2CppStructArray_1_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "field_Private_Static_Il2CppStructArray_1_Vector3_0");
 		NativeMethodInfoPtr_Method_Public_Static_Rect_Bounds_Camera_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Rect_Bounds_Camera_PDM_0", "");
 		NativeMethodInfoPtr_Method_Public_Static_Single_Bounds_PDM_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Method_Public_Static_Single_Bounds_PDM_0", "");

@@ -12,6 +12,7 @@ public partial class OcclusionCulling : MonoBehaviour
 	static OcclusionCulling()
 	{
 		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "OcclusionCulling");
+		IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr);
 		NativeFieldInfoPtr_field_Private_Material_0 = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr, "field_Private_Material_0");
 		NativeFieldInfoPtr_field_Private_Material_1 = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr, "field_Private_Material_1");
 		NativeFieldInfoPtr_field_Private_Matrix4x4_0 = IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr, "field_Private_Matrix4x4_0");

@@ -19,6 +19,7 @@ namespace Facepunch
 		static Pool()
 		{
 			global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch", "Pool");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
 			NativeFieldInfoPtr_Directory = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "Directory");
 			NativeMethodInfoPtr_FreeList_Public_Static_Void_byref_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FreeList", "");
 			NativeMethodInfoPtr_FreeListAndItems_Public_Static_Void_byref_List_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FreeListAndItems", "");
@@ -404,6 +405,7 @@ namespace Facepunch
 			static PoolCollection()
 			{
 				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Facepunch.System.dll", "Facepunch", "Pool"), "PoolCollection`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr);
 				NativeFieldInfoPtr_collectionLock = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "collectionLock");
 				NativeFieldInfoPtr_buffer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "buffer");
 				NativeFieldInfoPtr__ItemsCapacity_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PoolCollection<T>>.NativeClassPtr, "_ItemsCapacity_k__BackingField");

@@ -61,6 +61,7 @@ public abstract class ObjectPrivateAbstractSealedDi2TyPrMeDi2PrUnique : Il2CppSy
     static ObjectPrivateAbstractSealedDi2TyPrMeDi2PrUnique()
     {
         Il2CppClassPointerStore<ObjectPrivateAbstractSealedDi2TyPrMeDi2PrUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "%3169ed7cb37aadbca35f33f4e422040803ec3c9b");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedDi2TyPrMeDi2PrUnique>.NativeClassPtr);
         NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Type_PrimitiveType_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPrivateAbstractSealedDi2TyPrMeDi2PrUnique>.NativeClassPtr, "%bf162100e9f5390eed4dbd5df67b4fdbcb50d82c");
         NativeFieldInfoPtr_field_Private_Static_Dictionary_2_PrimitiveType_Mesh_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPrivateAbstractSealedDi2TyPrMeDi2PrUnique>.NativeClassPtr, "%3b2528f56a6caabb70882a0c155192e9863052cf");
         NativeMethodInfoPtr_Method_Internal_Static_Mesh_PrimitiveType_PDM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedDi2TyPrMeDi2PrUnique>.NativeClassPtr, 100689616);
