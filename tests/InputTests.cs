@@ -68,4 +68,19 @@ public class InputTests
         Input.ClearBinds();
         Assert.Null(Input.GetBind("Jump"));
     }
+
+    [Fact]
+    public void SetBindOnAnEmptiedButtonAndInALaterRealm()
+    {
+        var jump = Reset(new[] { "Menu" }, new[] { "Jump" }, new[] { "Chat" }, new[] { "Other" });
+        Input.SetBind("Jump", "kspace");
+        // The new realm comes right after the last realm at or before the one after Jump's.
+        Assert.Equal(new[] { "kspace" }, Input.KeybindRealms[3]);
+        Assert.Equal(new[] { "Other" }, Input.KeybindRealms[4]);
+        Assert.Equal(new[] { "kspace" }, jump.Binds);
+
+        Input.ClearBinds();
+        Input.SetBind("Jump", "kq", transient: true);
+        Assert.Equal(new[] { "kq" }, jump.Binds);
+    }
 }

@@ -95,6 +95,8 @@ public class Part036PZTests
         NativeCall set = NativeRuntime.Calls.Last(c => c.Object == copy && c.Pointers.Length == 1);
         Vector3 written = new Il2CppStructArray<Vector3>(set.Pointers[0])[1];
         Assert.Equal((1f, 5f, 0f), Rounded(written.x, written.y, written.z));
+        // The copy is destroyed once read, so none is left behind each frame.
+        Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "UnityEngine.Object" && c.Pointers.Length == 1 && c.Pointers[0] == copy);
 
         Send(volume, "OnDisable");
         Assert.DoesNotContain(volume, WaterCullingVolume.All);

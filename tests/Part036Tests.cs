@@ -66,4 +66,22 @@ public class Part036Tests
         Assert.Equal(outer, nested.Pointer);
         Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<ObjectPublicTLi1TUnique<int>.ValueTypeNPublicSealedTTTUnique>.NativeClassPtr);
     }
+
+    [Fact]
+    public unsafe void ByReferenceArgumentsPassTheStructDataOrTheArraySlot()
+    {
+        var construction = new Construction(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Construction>.NativeClassPtr));
+        var placement = new Construction.ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Construction.ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique>.NativeClassPtr));
+        construction.Method_Public_Boolean_Transform_Construction_byref_ValueTypeNPublicSealedBoRaBaSoVeBoVeBaVeBoUnique_0(null, null, ref placement);
+        Assert.Equal(IL2CPP.il2cpp_object_unbox(placement.Pointer), NativeRuntime.Calls.Last(c => c.Object == construction.Pointer).Pointers[2]);
+
+        // A plane array by reference goes as the address of a slot that holds the array, and may be null.
+        var camera = new UnityEngine.Camera(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Camera>.NativeClassPtr));
+        var planes = new Il2CppStructArray<UnityEngine.Plane>(6);
+        Facepunch.UnityEngine.ObjectPublicAbstractSealedVoMaObCaVoObVoObUnique.Method_Public_Static_Void_Camera_byref_Il2CppStructArray_1_Plane_0(camera, ref planes);
+        Assert.Equal(planes.Pointer, NativeRuntime.Calls.Last(c => c.Pointers.Length == 2 && c.Pointers[0] == camera.Pointer).Arg<IntPtr>(1));
+        Il2CppStructArray<UnityEngine.Plane> none = null;
+        Facepunch.UnityEngine.ObjectPublicAbstractSealedVoMaObCaVoObVoObUnique.Method_Public_Static_Void_Camera_byref_Il2CppStructArray_1_Plane_0(camera, ref none);
+        Assert.Null(none);
+    }
 }

@@ -74,6 +74,18 @@ public class PlatformTests
     }
 
     [Fact]
+    public unsafe void AQueryStateMachineHoldsItsAwaiterInline()
+    {
+        var machine = New<SteamServerQuery._RunQueryAsync_d__16>();
+        var awaiter = New<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<bool>>();
+        *(long*)IL2CPP.il2cpp_object_unbox(awaiter.Pointer) = 0x0102030405060708;
+        machine.__u__1 = awaiter;
+        IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SteamServerQuery._RunQueryAsync_d__16>.NativeClassPtr, "<>u__1");
+        Assert.Equal(0x0102030405060708, *(long*)(machine.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)));
+        Assert.Equal(0x0102030405060708, *(long*)IL2CPP.il2cpp_object_unbox(machine.__u__1.Pointer));
+    }
+
+    [Fact]
     public void SteamPlatformAndItsQueries()
     {
         var platform = new SteamPlatform();
