@@ -142,19 +142,10 @@ namespace Facepunch
 							int num4;
 							return x.Length != 0 && (num4 = Input.FindBindRealm(x[0])) >= 0 && num4 <= bindRealm;
 						});
-						bool flag8 = num3 >= 0;
-						if ( flag8 )
-						{
-							// When a match exists the new realm is inserted right after it; when
-							// none matches it is inserted at index 0 (num3 + 1 with num3 = -1).
-							Input.KeybindRealms.Insert(num3 + 1, new string[] { bind }.Concat(array).ToArray<string>());
-						}
-						else
-						{
-							// Holds the new bind followed by the old binds, so the previous binds
-							// stay reachable through this realm.
-							Input.KeybindRealms.Insert(num3 + 1, new string[] { bind }.Concat(array).ToArray<string>());
-						}
+						// The new realm goes right after the match, or at index 0 when none matches
+						// (num3 = -1). It holds the new bind followed by the old binds, so the
+						// previous binds stay reachable through this realm.
+						Input.KeybindRealms.Insert(num3 + 1, new string[] { bind }.Concat(array).ToArray<string>());
 						array = new string[]
 						{
 							bind
