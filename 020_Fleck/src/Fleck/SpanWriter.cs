@@ -84,9 +84,8 @@ public sealed unsafe class SpanWriter(nint ptr) : Il2CppSystem.ValueType(ptr)
             // The field offset is added to the boxed object pointer, so it already counts the
             // object header.
             nint fieldAddress = (nint)((byte*)Il2CppObjectBaseToPtrNotNull(this) + il2cpp_field_get_offset(NativeFieldInfoPtr__data));
-            nint valuePtr = il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Span<byte>>.NativeClassPtr, fieldAddress);
             // The inline value is copied into a new box, so the wrapper holds its own copy.
-            return valuePtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Span<byte>>(valuePtr);
+            return new Il2CppSystem.Span<byte>(il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Span<byte>>.NativeClassPtr, fieldAddress));
         }
         set
         {
