@@ -233,7 +233,7 @@ public partial class Database : Il2CppSystem.Object
 	[CachedScanResults( RefRangeStart = 1298649, RefRangeEnd = 1298675, XrefRangeStart = 1298647, XrefRangeEnd = 1298649, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0 )]
 	public unsafe void Execute( string query )
 	{
-		// A database opened by the managed layer (Database.2.cs) runs the statement on its own file.
+		// A database opened by the managed layer (Database.ManagedSqlite.cs) runs the statement on its own file.
 		if ( _sqlite != null ) { Execute( new SqliteCommand( query ) ); return; }
 		IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
 		nint exception;
