@@ -31,7 +31,7 @@ public class Part036OcclusionCullingTests
     [Fact]
     public void OcclusionCullingFieldsRoundTripAndTheMessageHandlerReachesTheRuntime()
     {
-        // OcclusionCulling.3's handles are resolved in the class's one static constructor.
+        // The handles of OcclusionCulling.ComponentFields.cs are resolved in the class's one static constructor.
         var culling = new OcclusionCulling(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OcclusionCulling>.NativeClassPtr));
         var matrix = new UnityEngine.Matrix4x4 { m00 = 2f, m23 = 5f };
         culling.field_Private_Matrix4x4_0 = matrix;

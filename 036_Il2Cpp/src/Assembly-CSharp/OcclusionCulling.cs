@@ -1,4 +1,4 @@
-// Proxy for OcclusionCulling's nested ObjectNPublicQu1VaInLiDi1Va2UIUnique`1 of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor; and OcclusionCulling's own pointer constructor and the field handles that OcclusionCulling.3.cs reads (set in its static constructor), with only the members that the files call.
+// Proxy for OcclusionCulling's nested ObjectNPublicQu1VaInLiDi1Va2UIUnique`1 of Assembly-CSharp.dll (the game's main assembly, this part): class lookup and pointer constructor; and OcclusionCulling's own pointer constructor and the field handles that OcclusionCulling.ComponentFields.cs reads (set in its static constructor), with only the members that the files call.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
