@@ -45,7 +45,7 @@ public class Part036SubfolderTests
     {
         PostProcessLayer layer = New(p => new PostProcessLayer(p));
 
-        // Fields of three pieces (.3, .4 and UnityEngine.Rendering.PostProcessing.cs) beside each other.
+        // Fields of three pieces (UpscalingAndAntialiasingFields, BundleRefsAndLambdas, EffectAndBundleFields) beside each other.
         layer.field_Private_Single_0 = 0.75f;
         layer.field_Private_Boolean_4 = true;
         layer.m_ShowToolkit = true;
@@ -54,14 +54,14 @@ public class Part036SubfolderTests
         Assert.True(layer.m_ShowToolkit);
         Assert.False(layer.field_Private_Boolean_5);
 
-        // Methods of PostProcessLayer.cs and ._4233.cs, with the handles that .2's static constructor resolves.
+        // Methods of PostProcessLayer.cs and .Methods.cs, with the handles that NativeHandles' static constructor resolves.
         layer.ResetHistory();
         layer.OnEnable();
         NativeCall[] calls = NativeRuntime.Calls.Where(c => c.Object == layer.Pointer).TakeLast(2).ToArray();
         Assert.All(calls, c => Assert.Equal("UnityEngine.Rendering.PostProcessing.PostProcessLayer", c.ClassName));
         Assert.Equal(new long[] { 100689158, 100689098 }, calls.Select(c => c.Token));
 
-        // The nested <>c class of .4 is found under the layer's class.
+        // The nested <>c class of BundleRefsAndLambdas is found under the layer's class.
         var lambdas = new PostProcessLayer.__c();
         Assert.False(lambdas._SetMipMapBias_b__36_5(null));
         Assert.Equal("UnityEngine.Rendering.PostProcessing.PostProcessLayer+<>c", NativeRuntime.Calls.Last(c => c.Object == lambdas.Pointer).ClassName);
