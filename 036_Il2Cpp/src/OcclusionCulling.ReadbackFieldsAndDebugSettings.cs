@@ -402,18 +402,18 @@ public partial class OcclusionCulling : MonoBehaviour
 		}
 
 		/// <summary>
-		/// Unlike the flags around it, this member is a 32-bit int and is accessed four bytes wide,
-		/// so treating it as a bool would read or write the wrong width.
+		/// Like the flags around it, this member is a one-byte bool and is accessed one byte wide,
+		/// so the flags beside it are left as they are.
 		/// </summary>
-		public unsafe int showMainLod
+		public unsafe bool showMainLod
 		{
 			get
 			{
-				return *(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(OcclusionCulling.DebugSettings.NativeFieldInfoPtr_showMainLod)));
+				return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(OcclusionCulling.DebugSettings.NativeFieldInfoPtr_showMainLod)));
 			}
 			set
 			{
-				*(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(OcclusionCulling.DebugSettings.NativeFieldInfoPtr_showMainLod))) = value;
+				*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(OcclusionCulling.DebugSettings.NativeFieldInfoPtr_showMainLod))) = value;
 			}
 		}
 
